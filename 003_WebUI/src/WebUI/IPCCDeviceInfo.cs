@@ -1,0 +1,8 @@
+namespace WebUI
+{
+	public struct IPCCDeviceInfo
+	{
+		public string ID;
+		public string Name;
+	}
+}

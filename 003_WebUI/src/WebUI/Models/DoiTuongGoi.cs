@@ -1,0 +1,8 @@
+namespace WebUI.Models
+{
+    public class DoiTuongGoi
+    {
+        public int doituong_id { get; set; }
+        public string doituong_ten { get; set; }
+    }
+}
