@@ -664,7 +664,7 @@ public static class HsfService
             // Empty items are dropped and items are trimmed. The LaunchPad technique is then put
             // first with any earlier copies removed. Example: "Techniques=A,LP,B" becomes
             // "Techniques=LP,A,B".
-            var values = line[(separator + 1)..].Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
+            var values = line[(separator + 1)..].Split(',').Select(item => item.Trim()).Where(item => item.Length > 0);
             var ordered = new List<string> { LaunchPadTechnique };
             ordered.AddRange(values.Where(item => !item.Equals(LaunchPadTechnique, StringComparison.OrdinalIgnoreCase)));
             var replacement = prefix + string.Join(',', ordered);

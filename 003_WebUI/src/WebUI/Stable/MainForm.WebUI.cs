@@ -527,8 +527,7 @@ namespace WebUI.Stable
         {
             using var dialog = new FolderBrowserDialog
             {
-                Description = Lang("选择游戏文件夹，会自动识别里面的游戏 exe", "Select a game folder; the game exe inside will be detected automatically"),
-                UseDescriptionForTitle = true
+                Description = Lang("选择游戏文件夹，会自动识别里面的游戏 exe", "Select a game folder; the game exe inside will be detected automatically")
             };
             if (dialog.ShowDialog(this) != DialogResult.OK) return;
             GameInfo? game = GameScanner.AddGameByDirectory(dialog.SelectedPath);

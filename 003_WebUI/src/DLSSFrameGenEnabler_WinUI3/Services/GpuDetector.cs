@@ -1,0 +1,52 @@
+using System.Management;
+using System.Text.RegularExpressions;
+using DLSSFrameGenEnabler_WinUI3.Models;
+
+namespace DLSSFrameGenEnabler_WinUI3.Services;
+
+public static class GpuDetector
+{
+    /// <summary>Every display adapter Windows lists (WMI Win32_VideoController); none where WMI is missing.</summary>
+    public static GpuInfo[] GetAllGpus()
+    {
+        var list = new List<GpuInfo>();
+        try
+        {
+            using var searcher = new ManagementObjectSearcher("SELECT Name FROM Win32_VideoController");
+            foreach (var o in searcher.Get())
+            {
+                var name = o["Name"]?.ToString() ?? "";
+                if (name.Length > 0) list.Add(FromName(name));
+            }
+        }
+        catch { }
+        return list.ToArray();
+    }
+
+    /// <summary>The GPU chosen in the settings, else the first NVIDIA card, else the first discrete one, else the first.</summary>
+    public static GpuInfo DetectPrimaryGpu()
+    {
+        var all = GetAllGpus();
+        var chosen = SettingsService.Instance.SelectedGpuName;
+        return all.FirstOrDefault(g => chosen.Length > 0 && g.Name == chosen)
+            ?? all.FirstOrDefault(g => g.IsNvidia)
+            ?? all.FirstOrDefault(g => !g.IsIntegrated)
+            ?? all.FirstOrDefault()
+            ?? new GpuInfo { Name = "Unknown" };
+    }
+
+    public static GpuInfo FromName(string name)
+    {
+        var m = Regex.Match(name, @"RTX\s*A?(\d)\d{2,3}", RegexOptions.IgnoreCase);
+        bool nvidia = Regex.IsMatch(name, "NVIDIA|GeForce|RTX|GTX|Quadro", RegexOptions.IgnoreCase);
+        bool amd = Regex.IsMatch(name, "AMD|Radeon", RegexOptions.IgnoreCase);
+        return new GpuInfo
+        {
+            Name = name,
+            Series = nvidia && m.Success && m.Groups[1].Value is "2" or "3" or "4" or "5" ? "RTX" + m.Groups[1].Value + "0" : "",
+            IsNvidia = nvidia,
+            IsAmd = amd,
+            IsIntegrated = Regex.IsMatch(name, @"Intel.*(UHD|HD Graphics|Iris)|Radeon\(TM\) Graphics|Radeon Graphics|Vega \d+ Graphics", RegexOptions.IgnoreCase),
+        };
+    }
+}
