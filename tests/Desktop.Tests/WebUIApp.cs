@@ -1,0 +1,105 @@
+using System.Diagnostics;
+using System.Text.Json;
+using Microsoft.Web.WebView2.Core;
+using Xunit;
+
+/// <summary>Runs a copy of WebUI.exe under Mono with its own HOME and drives its page over the DevTools protocol.</summary>
+public sealed class WebUIApp : IDisposable
+{
+    public static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
+    public readonly string Dir = NewDir("webui-app-");
+    public readonly string Home = NewDir("webui-home-");
+    public string Config => Path.Combine(Home, ".config", "DLSSFrameGenEnabler");
+    public Process? Proc;
+    public Cdp? Page;
+
+    /// <summary>A fresh copy of out/desktop; settings start with no startup notice and updates pointed at a closed local port.</summary>
+    public WebUIApp(string settingsJson = "{}")
+    {
+        var src = Path.Combine(Root, "out", "desktop");
+        foreach (var f in Directory.GetFiles(src, "*", SearchOption.AllDirectories))
+        {
+            var rel = f.Substring(src.Length + 1);
+            if (rel.EndsWith(".log") || rel.EndsWith(".png")) continue;
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(Dir, rel))!);
+            File.Copy(f, Path.Combine(Dir, rel));
+        }
+        var settings = JsonSerializer.Deserialize<Dictionary<string, object>>(settingsJson)!;
+        foreach (var kv in new Dictionary<string, object> { ["ShowStartupDialog"] = false, ["AutoCheckUpdate"] = false, ["UpdateCheckUrl"] = "http://127.0.0.1:18149/update.json" })
+            if (!settings.ContainsKey(kv.Key)) settings[kv.Key] = kv.Value;
+        Directory.CreateDirectory(Config);
+        File.WriteAllText(Path.Combine(Config, "settings.json"), JsonSerializer.Serialize(settings));
+    }
+
+    static string NewDir(string prefix)
+    {
+        var d = Path.Combine(Path.GetTempPath(), prefix + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(d);
+        return d;
+    }
+
+    public JsonElement SavedSettings() => JsonDocument.Parse(File.ReadAllText(Path.Combine(Config, "settings.json"))).RootElement;
+
+    /// <summary>Starts exe (WebUI.exe or the launcher) from the copy and waits for the page to have loaded.</summary>
+    public WebUIApp Start(string exe = "WebUI.exe", params string[] args)
+    {
+        var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(Dir, exe) + "\" " + string.Join(" ", args)) { UseShellExecute = false, WorkingDirectory = Dir };
+        psi.EnvironmentVariables["HOME"] = Home;
+        psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(Home, ".config");
+        psi.EnvironmentVariables["XDG_DATA_HOME"] = Path.Combine(Home, ".local", "share");
+        psi.EnvironmentVariables["PATH"] = Path.Combine(Root, "stubs", "bin") + ":" + Environment.GetEnvironmentVariable("PATH");
+        Proc = Process.Start(psi);
+        Page = Cdp.ConnectAsync(Path.Combine(Home, ".local", "share", "DLSSFrameGenEnabler", "WebView2", "EBWebView"), 60000).GetAwaiter().GetResult();
+        WaitFor("location.host === 'app.local' && document.readyState === 'complete' && !!window.__beta && document.querySelector('#appInfo').textContent.length > 0");
+        return this;
+    }
+
+    public string Eval(string js) => Page!.EvaluateAsync(js).GetAwaiter().GetResult();
+
+    /// <summary>A script's string value.</summary>
+    public string Text(string js) => JsonSerializer.Deserialize<string>(Eval(js)) ?? "";
+
+    public void WaitFor(string condition, int ms = 20000)
+    {
+        var sw = Stopwatch.StartNew();
+        while (true)
+        {
+            try { if (Eval("!!(" + condition + ")") == "true") return; } catch when (sw.ElapsedMilliseconds < ms) { }
+            if (sw.ElapsedMilliseconds > ms) Assert.Fail("timed out waiting for: " + condition);
+            Thread.Sleep(150);
+        }
+    }
+
+    public void Click(string selector) => Eval("document.querySelector(" + JsonSerializer.Serialize(selector) + ").click()");
+
+    /// <summary>Sets a settings control the way a user does: change its value, then fire change.</summary>
+    public void Set(string key, object value) =>
+        Eval($"(function(c){{if(c.type==='checkbox')c.checked={JsonSerializer.Serialize(value)};else c.value={JsonSerializer.Serialize(value.ToString())};c.dispatchEvent(new Event('change'));}})(document.querySelector('[data-set={key}]'))");
+
+    /// <summary>Closes the window from the page and waits for the program to end.</summary>
+    public void Close()
+    {
+        if (Proc == null) return;
+        try { Click("#btnClose"); } catch { }
+        var exited = Proc.WaitForExit(20000);
+        Stop();
+        Assert.True(exited, "WebUI did not exit after close");
+    }
+
+    void Stop()
+    {
+        Page?.Dispose();
+        Page = null;
+        try { if (Proc is { HasExited: false }) Proc.Kill(); } catch { }
+        Proc = null;
+        // A killed WebUI leaves its Chromium behind: end the ones started for this HOME.
+        foreach (var d in Directory.GetDirectories("/proc"))
+            try { if (File.ReadAllText(Path.Combine(d, "cmdline")).Contains(Home)) Process.GetProcessById(int.Parse(Path.GetFileName(d))).Kill(); } catch { }
+    }
+
+    public void Dispose()
+    {
+        Stop();
+        try { Directory.Delete(Dir, true); Directory.Delete(Home, true); } catch { }
+    }
+}
