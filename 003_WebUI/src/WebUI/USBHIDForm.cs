@@ -1950,6 +1950,7 @@ namespace WebUI
                         {
                             str3 = strx00;
                             tempRead1 = 2;
+                            bf_dz = Convert.ToInt32(sLine.Substring(0, 2), 16);//第一行的数据字节数
                         }
                         else
                         {
@@ -1969,7 +1970,7 @@ namespace WebUI
 
                             if (bint == 1)
                             {
-                                bf_dz = a10;
+                                bf_dz1 = a10;
                                 bint = 2;
                             }
                             else
