@@ -24,7 +24,7 @@ public static class HsfService
     private static readonly string OriginalAddonRoot = Path.Combine(PatchRoot, "Original");
     private static readonly string BackupBaseDir = Path.Combine(AppContext.BaseDirectory, "backup", "HSF");
     private static readonly string[] ProxyCandidates = ["dxgi.dll", "d3d9.dll", "d3d11.dll", "d3d12.dll", "opengl32.dll", "vulkan-1.dll"];
-    private const string LaunchPadArchiveUrl = "https://github.com/martymcmodding/iMMERSE/archive/refs/heads/main.zip";
+    private static string LaunchPadArchiveUrl => SettingsService.Instance.LaunchPadArchiveUrl;
     private const string LaunchPadTechnique = "MartysMods_Launchpad@MartysMods_LAUNCHPAD.fx";
     public const string LaunchPadSourceUrl = "https://github.com/martymcmodding/iMMERSE";
     private static readonly object PackageLock = new();

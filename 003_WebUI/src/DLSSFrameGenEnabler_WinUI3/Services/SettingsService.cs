@@ -27,6 +27,10 @@ public class SettingsService
     public string SkipUpdateVersion { get; set; } = "";
     public string GithubUrl { get; set; } = "https://github.com/example-dev/DLSS-FrameGen-Enabler-and-DLSS5";
     public string UpdateCheckUrl { get; set; } = "https://api.github.com/repos/example-dev/DLSS-FrameGen-Enabler-and-DLSS5/update.json";
+    /// <summary>Where the GitHub releases API is asked for release packages.</summary>
+    public string GithubApiUrl { get; set; } = "https://api.github.com";
+    /// <summary>The iMMERSE archive the HSF LaunchPad install downloads.</summary>
+    public string LaunchPadArchiveUrl { get; set; } = "https://github.com/martymcmodding/iMMERSE/archive/refs/heads/main.zip";
 
     private static SettingsService Load()
     {

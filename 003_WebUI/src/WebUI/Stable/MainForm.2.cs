@@ -237,7 +237,7 @@ public partial class MainForm : Form
                 var segments = uri.AbsolutePath.Trim('/').Split('/');
                 if (segments.Length >= 2 && segments[0].Length > 0 && segments[1].Length > 0)
                 {
-                    return "https://api.github.com/repos/" + segments[0] + "/" + segments[1] + "/releases";
+                    return _settings.GithubApiUrl + "/repos/" + segments[0] + "/" + segments[1] + "/releases";
                 }
             }
         }

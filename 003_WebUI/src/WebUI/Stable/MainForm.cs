@@ -53,7 +53,7 @@ public partial class MainForm : Form {
     [DllImport("dwmapi.dll", PreserveSig = true)]
     private static extern int DwmSetWindowAttribute(IntPtr hwnd, int attr, ref int value, int size);
 
-    private const string GithubReleasesApi = "https://api.github.com/repos/example-dev/DLSS-FrameGen-Enabler-and-DLSS5/releases";
+    private string GithubReleasesApi => _settings.GithubApiUrl + "/repos/example-dev/DLSS-FrameGen-Enabler-and-DLSS5/releases";
     private bool _smoothBusy;
 
     public MainForm(bool snapMode = false, bool scanMode = false, bool demoDialog = false, bool demoSm86 = false, string demoPage = "", bool demoDetect = false, bool demoDark = false, bool demoEnglish = false, bool demoScrollEnd = false, bool demoStartup = false, bool demoOn = false, bool demoSelect = false, bool demoBackup = false, bool demoCheck = false, bool demoBeta = false, bool demoBig = false) {
