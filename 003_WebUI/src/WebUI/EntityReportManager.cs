@@ -10,7 +10,6 @@ using System.Linq;
 using System.Web;
 using WebUI.Controllers;
 using WebUI.Models;
-using WebUI.Services.ReportFormatting;
 
 namespace WebUI
 {

@@ -6,10 +6,7 @@ using NORVOVAN.DRARINO.TML.WSDevKit;
 using Cutils;
 using System.Web.Http;
 using System.Net.Http;
-using TML.Packages.Hotline.SDK;
 using System.Data.SqlClient;
-using TML.Packages.PortalCore.PortalUserManagementLibrary.SDK;
-using WebUI.main.models;
 
 namespace WebUI
 {

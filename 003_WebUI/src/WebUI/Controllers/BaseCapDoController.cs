@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using WSDevKit;
 using WebUI.Models;
 using WebUI.DBWrappers;
 using System.IO;

@@ -1,5 +1,4 @@
 using ClosedXML.Excel;
-using Quasazo.Core.Utils.Logging;
 using HotlineCore;
 using Newtonsoft.Json.Linq;
 using System;

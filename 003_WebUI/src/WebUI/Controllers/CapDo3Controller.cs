@@ -12,7 +12,6 @@ using WebUI;
 using WebUI.Controllers;
 using WebUI.Models;
 using WebUI.Models.Form;
-using WebUI.Models.View;
 using Constant = HotlineCore.Constant;
 
 namespace WebUI.Controllers

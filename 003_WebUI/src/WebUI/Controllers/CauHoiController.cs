@@ -7,7 +7,6 @@ using System.Web;
 using System.Web.Mvc;
 using WebUI.Models;
 using WebUI.Models.Form;
-using WebUI.Models.View;
 
 namespace WebUI.Controllers
 {

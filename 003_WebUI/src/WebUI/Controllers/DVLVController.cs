@@ -1,11 +1,8 @@
 using HotlineCore;
-using HotlineCore.HotlineDAO;
-using FENSATRA.Controllers;
 using System;
 using System.Web;
 using System.Web.Mvc;
 using WebUI.Models;
-using WebUI.Util;
 
 namespace WebUI.Controllers
 {

@@ -5,8 +5,6 @@ using System.Web.Mvc;
 using FENSATRA.Core;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
-using FENSATRA.Controllers;
-using TML.Packages.PortalCore.PortalUserManagementLibrary;
 using WebUI.Models;
 
 namespace WebUI.Controllers

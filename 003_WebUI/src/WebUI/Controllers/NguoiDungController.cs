@@ -6,7 +6,6 @@ using System.Web.Mvc;
 using WebUI.Models;
 using Cutils;
 using Newtonsoft.Json;
-using ERCHelper;
 using log4net;
 using WebUI.ViewModels;
 using WebUI.Models.Form;

@@ -8,7 +8,6 @@ using System.Web;
 using System.Web.Mvc;
 using WebUI.Models;
 using WebUI.Models.Entity;
-using WebUI.Controllers.Commons;
 using WebUI.WebServices;
 using RestSharp;
 

@@ -1,7 +1,7 @@
 using ClosedXML.Excel;
 using log4net;
 using Newtonsoft.Json;
-using PA1022.Core;
+using FENSATRA.Core;
 using RestSharp;
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Services;
 using System.Web.UI;
-using WS_Demo.WebServices;
 
 namespace WebUI.Controllers
 {

@@ -10,8 +10,6 @@ using System.Web;
 using System.Web.Mvc;
 using WebUI.Models;
 using WebUI.Models.Entity;
-using WebUI.Services;
-using WebUI.Controllers.Commons;
 
 namespace WebUI.Controllers
 {

@@ -11,7 +11,6 @@ using System.Web.Configuration;
 using WebUI.Models;
 using System.Data.Entity;
 using HotlineCore;
-using WebUI.Commons;
 using WebUI.Controllers;
 using System.Data.Sql;
 using System.Data.SqlClient;

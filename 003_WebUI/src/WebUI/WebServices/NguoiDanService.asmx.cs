@@ -4,7 +4,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Services;
 using WebUI.Models;
-using WebUI.Common;
 
 namespace WebUI.WebServices
 {

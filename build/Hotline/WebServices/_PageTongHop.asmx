@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="_PageTongHop.asmx.cs" Class="WebUI.WebServices._PageTongHop" %>

@@ -1,0 +1,51 @@
+#!/usr/bin/env bash
+# Starts the hotline site: nginx on 127.0.0.1:PORT in front of fastcgi-mono-server4, against
+# the PostgreSQL database DB (created from hotline.sql when it does not exist yet).
+# Usage: build/Hotline/start.sh [PORT=18200] [DB=hotline]. Runs until stopped (Ctrl+C / SIGTERM).
+set -euo pipefail
+PORT="${1:-18200}"
+DB="${2:-hotline}"
+HERE="$(cd "$(dirname "$0")" && pwd)"
+RUN="${TMPDIR:-/tmp}/hotline-$PORT"
+export MONO_IOMAP=all
+
+[ -f "$HERE/bin/WebUI.dll" ] || dotnet build "$HERE/Hotline.csproj" -v q
+
+# The site is run from a copy whose Web.config names the chosen database.
+rm -rf "$RUN"; mkdir -p "$RUN/site" "$RUN/tmp"
+cp -r "$HERE/bin" "$HERE/Views" "$HERE/Content" "$HERE/WebServices" "$HERE/Global.asax" "$HERE/contactus.aspx" "$RUN/site/"
+sed "s/Database=hotline;/Database=$DB;/" "$HERE/Web.config" > "$RUN/site/Web.config"
+find "$RUN/site/WebServices" -name '*.cs' -delete
+
+cat > "$RUN/nginx.conf" <<CONF
+worker_processes 1;
+daemon off;
+pid $RUN/nginx.pid;
+error_log $RUN/nginx-error.log;
+events { worker_connections 64; }
+http {
+  access_log off;
+  client_body_temp_path $RUN/tmp/body; proxy_temp_path $RUN/tmp/proxy; fastcgi_temp_path $RUN/tmp/fastcgi;
+  uwsgi_temp_path $RUN/tmp/uwsgi; scgi_temp_path $RUN/tmp/scgi;
+  client_max_body_size 50m;
+  server {
+    listen 127.0.0.1:$PORT;
+    root $RUN/site;
+    location / {
+      include /etc/nginx/fastcgi_params;
+      fastcgi_param PATH_INFO "";
+      fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+      fastcgi_pass unix:$RUN/fcgi.sock;
+    }
+  }
+}
+CONF
+
+fastcgi-mono-server4 /applications=/:"$RUN/site" /socket=unix:"$RUN/fcgi.sock" /loglevels=Standard > "$RUN/fastcgi.log" 2>&1 &
+FCGI=$!
+trap 'kill $FCGI 2>/dev/null; [ -f "$RUN/nginx.pid" ] && kill "$(cat "$RUN/nginx.pid")" 2>/dev/null; exit 0' INT TERM EXIT
+for i in $(seq 50); do [ -S "$RUN/fcgi.sock" ] && break; sleep 0.2; done
+chmod 777 "$RUN/fcgi.sock"
+echo "hotline site: http://127.0.0.1:$PORT/ (database $DB)"
+nginx -c "$RUN/nginx.conf" &
+wait $!
