@@ -108,7 +108,7 @@ namespace Web.App.Web.Base.Adm
                 ((TextBox)this.FormView1.FindControl("tbxBody")).Enabled =
                 ((TextBox)this.FormView1.FindControl("tbxComment")).Enabled = RuleWrite(User.Identity.Name, 4);
             }
-            else
+            else if (FormView1.CurrentMode == FormViewMode.Insert)
             {
                 ((TextBox)this.FormView1.FindControl("tbxBody")).Enabled =
                 ((TextBox)this.FormView1.FindControl("tbxComment")).Enabled = true;

@@ -1,0 +1,52 @@
+using System;
+using System.Data;
+using System.Text;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Web
+{
+    /// <summary>Base of the site's pages: rights of the signed-in user and the compiled pages' string resource.</summary>
+    public class BasePage : Page
+    {
+        /// <summary>An editor opened with ?id= shows that record (its FormView1 read-only, with its edit button);
+        /// without it, the form for a new one.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (!IsPostBack && !string.IsNullOrEmpty(Request.QueryString["id"]) && FindControl("FormView1") is FormView form && form.DefaultMode == FormViewMode.Insert)
+                form.ChangeMode(FormViewMode.ReadOnly);
+            base.OnLoad(e);
+        }
+
+        /// <summary>Whether the user holds write right <paramref name="mode"/> (flags of <see cref="Lib.InRule"/>)
+        /// on the site as a whole: 4 is the editor's right to change what others sent.</summary>
+        public bool RuleWrite(string user, int mode)
+        {
+            return Lib.InRule("", user, mode);
+        }
+
+        /// <summary>The attached files of a post (File0Name/File0Size ... File9Name/File9Size) as a list.</summary>
+        public string GetFileList(DataRowView row)
+        {
+            if (row == null) return "";
+            StringBuilder list = new StringBuilder();
+            for (int i = 0; i < 10; i++)
+            {
+                string name = Convert.ToString(row["File" + i + "Name"]);
+                if (name.Length == 0) continue;
+                list.AppendFormat("<span class=\"file\">{0} ({1:N0} KB)</span> ",
+                    HttpUtility.HtmlEncode(name), (row["File" + i + "Size"] == DBNull.Value ? 0 : Convert.ToInt64(row["File" + i + "Size"])) / 1024);
+            }
+            return list.ToString();
+        }
+
+        // The compiled pages in ASP/ kept their static markup in a Win32 string resource of their assembly,
+        // which is not in the repository: these stand in for TemplateControl's readers of it, so that the static
+        // text renders empty while the controls and their jobs work.
+        public new object ReadStringResource() => null;
+        protected new void SetStringResourcePointer(object stringResourcePointer, int maxResourceOffset) { }
+        protected new void WriteUTF8ResourceString(HtmlTextWriter output, int offset, int size, bool fAsciiOnly) { }
+        protected new LiteralControl CreateResourceBasedLiteralControl(int offset, int size, bool fAsciiOnly) => new LiteralControl();
+    }
+}

@@ -1,0 +1,104 @@
+// Stand-in for SQL Server, which cannot run here: an ADO.NET provider that hands the pages' T-SQL
+// to PostgreSQL through Npgsql, with the dialect adapted ([x] -> x, ISNULL -> COALESCE, getdate() -> now(),
+// LEN -> length, CHAR(n) -> chr(n), dbo. dropped, null parameters -> DBNull); tsql.sql gives PostgreSQL
+// T-SQL's + on strings and its conversions of a string parameter to the column's type. Registered in Web.config
+// under the invariant name "Std.Sql" (system.data/DbProviderFactories) and named by the ConnWeb connection string;
+// TSqlModule points the SqlDataSources that the compiled pages build in code (with no ProviderName) at it.
+using System;
+using System.Configuration;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Data;
+using System.Data.Common;
+using System.Text.RegularExpressions;
+using Npgsql;
+
+namespace Std.Sql
+{
+    public sealed class TSqlFactory : DbProviderFactory
+    {
+        public static readonly TSqlFactory Instance = new TSqlFactory();
+        public override DbConnection CreateConnection() => new NpgsqlConnection();
+        public override DbCommand CreateCommand() => new TSqlCommand();
+        public override DbParameter CreateParameter() => new NpgsqlParameter();
+        public override DbDataAdapter CreateDataAdapter() => new TSqlDataAdapter();
+        public override DbCommandBuilder CreateCommandBuilder() => new NpgsqlCommandBuilder();
+        public override DbConnectionStringBuilder CreateConnectionStringBuilder() => new NpgsqlConnectionStringBuilder();
+    }
+
+    public sealed class TSqlModule : IHttpModule
+    {
+        public void Init(HttpApplication app) => app.PreRequestHandlerExecute += (s, e) =>
+        {
+            if (app.Context.Handler is Page page) page.InitComplete += (o, a) => UseConnWeb(page);
+        };
+        public void Dispose() { }
+
+        static void UseConnWeb(Control control)
+        {
+            if (control is SqlDataSource source && string.IsNullOrEmpty(source.ProviderName))
+                source.ProviderName = ConfigurationManager.ConnectionStrings["ConnWeb"].ProviderName;
+            // A data-bound control's Controls would build its children before their view state is back.
+            if (control is DataBoundControl || !control.HasControls()) return;
+            foreach (Control child in control.Controls) UseConnWeb(child);
+        }
+    }
+
+    public sealed class TSqlDataAdapter : DbDataAdapter { }
+
+    /// <summary>Turns T-SQL as the pages write it into PostgreSQL.</summary>
+    public static class TSql
+    {
+        static readonly (Regex, string)[] Rules =
+        {
+            (new Regex(@"\[([A-Za-z0-9_]+)\]"), "$1"),
+            (new Regex(@"\bdbo\.", RegexOptions.IgnoreCase), ""),
+            (new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase), "COALESCE("),
+            (new Regex(@"\bgetdate\s*\(\s*\)", RegexOptions.IgnoreCase), "now()"),
+            (new Regex(@"\bLEN\s*\(", RegexOptions.IgnoreCase), "length("),
+            (new Regex(@"\bCHAR\s*\(", RegexOptions.IgnoreCase), "chr("),
+            (new Regex(@"\bN'", RegexOptions.IgnoreCase), "'"),
+        };
+
+        public static string ToPostgres(string sql)
+        {
+            if (string.IsNullOrEmpty(sql)) return sql;
+            foreach (var (rule, to) in Rules) sql = rule.Replace(sql, to);
+            return sql;
+        }
+    }
+
+    public sealed class TSqlCommand : DbCommand
+    {
+        readonly NpgsqlCommand inner = new NpgsqlCommand();
+        string text;
+
+        public override string CommandText { get => text; set { text = value; inner.CommandText = TSql.ToPostgres(value); } }
+        public override int CommandTimeout { get => inner.CommandTimeout; set => inner.CommandTimeout = value; }
+        public override CommandType CommandType { get => inner.CommandType; set => inner.CommandType = value; }
+        public override bool DesignTimeVisible { get; set; }
+        public override UpdateRowSource UpdatedRowSource { get => inner.UpdatedRowSource; set => inner.UpdatedRowSource = value; }
+        protected override DbConnection DbConnection { get => inner.Connection; set => inner.Connection = (NpgsqlConnection)value; }
+        protected override DbParameterCollection DbParameterCollection => inner.Parameters;
+        protected override DbTransaction DbTransaction { get => inner.Transaction; set => inner.Transaction = (NpgsqlTransaction)value; }
+        public override void Cancel() => inner.Cancel();
+        public override void Prepare() { }
+        protected override DbParameter CreateDbParameter() => inner.CreateParameter();
+
+        NpgsqlCommand Ready()
+        {
+            foreach (NpgsqlParameter p in inner.Parameters)
+            {
+                if (p.Value == null) p.Value = DBNull.Value;
+                // An untyped null goes as text, which PostgreSQL converts to the column's type (tsql.sql).
+                if (p.Value == DBNull.Value && p.DbType == DbType.Object) p.NpgsqlDbType = NpgsqlTypes.NpgsqlDbType.Text;
+            }
+            return inner;
+        }
+        public override int ExecuteNonQuery() => Ready().ExecuteNonQuery();
+        public override object ExecuteScalar() => Ready().ExecuteScalar();
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Ready().ExecuteReader(behavior);
+        protected override void Dispose(bool disposing) { if (disposing) inner.Dispose(); base.Dispose(disposing); }
+    }
+}
