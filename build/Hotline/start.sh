@@ -11,6 +11,14 @@ export MONO_IOMAP=all
 
 [ -f "$HERE/bin/WebUI.dll" ] || dotnet build "$HERE/Hotline.csproj" -v q
 
+# The database: created from hotline.sql the first time.
+export PGPASSWORD="${PGPASSWORD:-postgres}"
+PSQL="psql -h 127.0.0.1 -U postgres -v ON_ERROR_STOP=1 -q"
+if [ -z "$($PSQL -tAc "select 1 from pg_database where datname = '$DB'")" ]; then
+  $PSQL -c "create database \"$DB\""
+  $PSQL -d "$DB" -f "$HERE/hotline.sql"
+fi
+
 # The site is run from a copy whose Web.config names the chosen database.
 rm -rf "$RUN"; mkdir -p "$RUN/site" "$RUN/tmp"
 cp -r "$HERE/bin" "$HERE/Views" "$HERE/Content" "$HERE/WebServices" "$HERE/Global.asax" "$HERE/contactus.aspx" "$RUN/site/"

@@ -34,6 +34,17 @@ namespace Hotline.Tests
         }
 
         [Fact]
+        public void DvhcApiAnswersWithDistrictsAndWards()
+        {
+            using (var client = site.NewClient())
+            {
+                var json = client.GetStringAsync("/api/Dvhc").Result;
+                Assert.Contains("\"dvs\":", json);
+                Assert.Contains("\"hps\":", json);
+            }
+        }
+
+        [Fact]
         public void PortalWebServiceAnswersJson()
         {
             using (var client = site.NewClient())

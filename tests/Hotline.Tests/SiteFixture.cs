@@ -1,14 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using System.Threading;
+using Npgsql;
 using Xunit;
 
 namespace Hotline.Tests
 {
-    /// <summary>Runs build/Hotline/start.sh on port 18201 against the database hotline_test for the tests of a collection.</summary>
+    /// <summary>Runs build/Hotline/start.sh on port 18201 against a new database hotline_test for the tests of a collection.</summary>
     public class SiteFixture : IDisposable
     {
         public const int Port = 18201;
@@ -17,8 +20,15 @@ namespace Hotline.Tests
         public static readonly string RepoRoot = FindRepoRoot();
         private readonly Process site;
 
+        public const string ConnectionString = "Host=127.0.0.1;Port=5432;Database=" + Database + ";Username=postgres;Password=postgres";
+
         public SiteFixture()
         {
+            using (var conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=postgres;Username=postgres;Password=postgres"))
+            {
+                conn.Open();
+                new NpgsqlCommand("drop database if exists " + Database + " with (force)", conn).ExecuteNonQuery();
+            }
             var start = new ProcessStartInfo("bash", $"\"{Path.Combine(RepoRoot, "build/Hotline/start.sh")}\" {Port} {Database}")
             {
                 UseShellExecute = false,
@@ -50,6 +60,39 @@ namespace Hotline.Tests
         {
             var handler = new HttpClientHandler { AllowAutoRedirect = followRedirects, CookieContainer = new CookieContainer() };
             return new HttpClient(handler) { BaseAddress = new Uri(BaseUrl), Timeout = TimeSpan.FromSeconds(60) };
+        }
+
+        /// <summary>Runs SQL on the test database; values go as parameters @p0, @p1, ...</summary>
+        public List<object[]> Sql(string sql, params object[] args)
+        {
+            using (var conn = new NpgsqlConnection(ConnectionString))
+            {
+                conn.Open();
+                var cmd = new NpgsqlCommand(sql, conn);
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("p" + i, args[i] ?? DBNull.Value);
+                var rows = new List<object[]>();
+                using (var reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        var row = new object[reader.FieldCount];
+                        reader.GetValues(row);
+                        rows.Add(row);
+                    }
+                }
+                return rows;
+            }
+        }
+
+        /// <summary>Signs in through the login form (with its anti-forgery token); returns the response to the post.</summary>
+        public HttpResponseMessage LogIn(HttpClient client, string user, string password)
+        {
+            var form = client.GetStringAsync("/DangNhap").Result;
+            var token = Regex.Match(form, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            return client.PostAsync("/DangNhap", new FormUrlEncodedContent(new Dictionary<string, string>
+            {
+                { "__RequestVerificationToken", token }, { "username", user }, { "password", password }, { "remember", "false" }
+            })).Result;
         }
 
         public void Dispose()

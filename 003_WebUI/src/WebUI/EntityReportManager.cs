@@ -4,7 +4,7 @@ using RestSharp;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Globalization;
 using System.Linq;
 using System.Web;
@@ -92,7 +92,7 @@ namespace WebUI
         /// </summary>
         public Dictionary<string, DataTable> ThongKeSoLieuTuNgayDenNgay2(string tn, string dn)
         {
-            using (SqlConnection conn = new SqlConnection(BaseController.HOTLINE_HCC_CONNECTION_STRING))
+            using (NpgsqlConnection conn = new NpgsqlConnection(BaseController.HOTLINE_HCC_CONNECTION_STRING))
             {
                 try
                 {

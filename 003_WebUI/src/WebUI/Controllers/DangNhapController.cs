@@ -7,7 +7,7 @@ namespace WebUI.Controllers
     using System.Web.Security;
     using WebUI.Models;
     using WebUI.ViewModels;
-    using System.Data.Entity;
+    using Microsoft.EntityFrameworkCore;
     using Cutils;
 
     public class DangNhapController : LoggableMVCController

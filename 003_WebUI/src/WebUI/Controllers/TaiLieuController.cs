@@ -33,7 +33,7 @@ namespace WebUI.Controllers
                     doc.created_date = DateTime.Now;
                     doc.create_user_id = _UserName;
                     doc.su_dung = 1;
-                    entity.TaiLieu.AddOrUpdate(doc);                    
+                    entity.TaiLieu.Update(doc);                    
                     return entity.SaveChanges() > 0;
                 }
 
@@ -89,7 +89,7 @@ namespace WebUI.Controllers
                         doc.created_date = DateTime.Now;
                         doc.create_user_id = _UserName;
                         doc.su_dung = 1;
-                        entity.TaiLieu.AddOrUpdate(doc);
+                        entity.TaiLieu.Update(doc);
                         if (entity.SaveChanges() > 0)
                         {
                             yeucau.yeuCauLogWhenUpdateInfor(entity, _UserName);

@@ -80,8 +80,7 @@ namespace WebUI.Controllers
         {
             using (HotlineEntities ent = new HotlineEntities())
             {
-                ObjectContext objCtx = ((IObjectContextAdapter)ent).ObjectContext;
-                objCtx.CommandTimeout = 10 * 60;
+                Microsoft.EntityFrameworkCore.RelationalDatabaseFacadeExtensions.SetCommandTimeout(ent.Database, 10 * 60);
                 List<p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonViV2_Result> list =
                     ent.p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonViV2(startDay, endDay, donviID, typeReport).ToList();
                 return list;
@@ -93,8 +92,7 @@ namespace WebUI.Controllers
         {
             using (HotlineEntities ent = new HotlineEntities())
             {
-                ObjectContext objCtx = ((IObjectContextAdapter)ent).ObjectContext;
-                objCtx.CommandTimeout = 10 * 60;
+                Microsoft.EntityFrameworkCore.RelationalDatabaseFacadeExtensions.SetCommandTimeout(ent.Database, 10 * 60);
                 List<p_BaoCao_SNV_DanhSach_TheoDonViV2_Result> list = ent.p_BaoCao_SNV_DanhSach_TheoDonViV2(startDay, endDay, donviID, typeReport).ToList();
                 return list;
             }
@@ -105,8 +103,7 @@ namespace WebUI.Controllers
         {
             using (HotlineEntities ent = new HotlineEntities())
             {
-                ObjectContext objCtx = ((IObjectContextAdapter)ent).ObjectContext;
-                objCtx.CommandTimeout = 10 * 60;
+                Microsoft.EntityFrameworkCore.RelationalDatabaseFacadeExtensions.SetCommandTimeout(ent.Database, 10 * 60);
                 List<p_BaoCao_SNV_DanhSach_TheoDonViV2_Result> list = ent.p_BaoCao_SNV_DanhSach_TheoDonViV2(startDay, endDay, donviID, typeReport).ToList();
                 return list;
             }

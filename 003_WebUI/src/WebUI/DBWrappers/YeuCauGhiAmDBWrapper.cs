@@ -1,7 +1,7 @@
 using HotlineCore;
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using Npgsql;
 using System.IO;
 using System.Linq;
 using System.Web;
@@ -20,7 +20,7 @@ namespace WebUI.DBWrappers
         {
             try
             {
-                using (var conn = new System.Data.SqlClient.SqlConnection(SystemConfigs.HOTLINE_HCC_CONNECTION_STRING))
+                using (var conn = new NpgsqlConnection(SystemConfigs.HOTLINE_HCC_CONNECTION_STRING))
                 {
                     conn.Open();
 
@@ -35,9 +35,9 @@ namespace WebUI.DBWrappers
                         Directory.CreateDirectory(fullSavePath);
                     }
 
-                    SqlCommand sqlCommand = new SqlCommand("select * from dbo.yeucauaudio", conn);
+                    NpgsqlCommand sqlCommand = new NpgsqlCommand("select * from dbo.yeucauaudio", conn);
                     DataTable dt = new DataTable();
-                    SqlDataAdapter sqlData = new SqlDataAdapter(sqlCommand);
+                    NpgsqlDataAdapter sqlData = new NpgsqlDataAdapter(sqlCommand);
                     // All rows, including the audio bytes, are loaded into memory before any file
                     // is written.
                     sqlData.Fill(dt);
@@ -51,7 +51,7 @@ namespace WebUI.DBWrappers
                         String YEUCAU_ID = row["yeucau_id"].ToString();
                         String ID_NGUOIDUNG_UPLOAD = row["id_nguoidung_upload"].ToString();
 
-                        SqlCommand cmd = new SqlCommand("dbo.p_upload_yeucau_audio", conn);
+                        NpgsqlCommand cmd = new NpgsqlCommand("dbo.p_upload_yeucau_audio", conn);
                         cmd.CommandType = CommandType.StoredProcedure;
                         cmd.Parameters.AddWithValue("@yeucau_id", YEUCAU_ID);
                         cmd.Parameters.AddWithValue("@ten_file", TEN_FILE);
@@ -59,7 +59,7 @@ namespace WebUI.DBWrappers
                         cmd.Parameters.AddWithValue("@save_path", SAVE_PATH);
                         cmd.Parameters.AddWithValue("@id_nguoidung_upload", ID_NGUOIDUNG_UPLOAD);
                         //return identity value in <@CacheId>
-                        var rIDParameter = new SqlParameter("@cache_id", SqlDbType.Int);
+                        var rIDParameter = new NpgsqlParameter("@cache_id", DbType.Int32);
                         rIDParameter.Direction = ParameterDirection.Output;
                         cmd.Parameters.Add(rIDParameter);
                         cmd.ExecuteNonQuery();

@@ -1,7 +1,7 @@
 namespace WebUI.Models
 {
     using System;
-    using System.Data.Entity;
+    using Microsoft.EntityFrameworkCore;
     using System.Data.Entity.Infrastructure;
     using System.Data.Entity.Core.Objects;
     
@@ -9,7 +9,7 @@ namespace WebUI.Models
     /// Sets and procedure wrappers mirror the designer model. A name or argument changed here
     /// without the model, or the reverse, fails at run time rather than at compile time.
     /// </summary>
-    public class HotlineEntities : DbContext
+    public partial class HotlineEntities : DbContext
     {
         /// <summary>
         /// The connection string is looked up by name in the application configuration. If no entry
@@ -17,22 +17,19 @@ namespace WebUI.Models
         /// needs that entry.
         /// </summary>
         public HotlineEntities()
-            : base("name=HotlineEntities")
+            : base()
         {
             // With lazy loading off, navigation properties stay null or empty unless the query
             // asks for them with Include or they are loaded explicitly. Code that reads a related
             // record after a plain query will see no data rather than trigger a second round trip.
-            this.Configuration.LazyLoadingEnabled = false;
+            this.ChangeTracker.LazyLoadingEnabled = false;
         }
     
-        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
-            // This context only works with a model loaded from the designer metadata named in the
-            // connection string. If that string ever points at a plain database connection
-            // instead, Entity Framework falls back to building the model in code, reaches this
-            // override and throws. Do not add Fluent API configuration here; change the designer
-            // model instead.
-            throw new UnintentionalCodeFirstException();
+            // The model is built in code (HotlineEntities.Model.cs): keys, and the lower-case
+            // table and column names of the PostgreSQL schema hotline.sql.
+            configureModel(modelBuilder);
         }
     
         public virtual DbSet<CapDo> CapDo { get; set; }
@@ -106,7 +103,7 @@ namespace WebUI.Models
             // ExecuteFunction<T> runs the procedure and streams the rows. The returned
             // ObjectResult can be enumerated only once; call ToList() if the rows are needed twice
             // or after the context is disposed.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_Xoa_Result>("p_YeuCau_Xoa", yeucau_idParameter, lydo_idParameter, nguoi_xoaParameter);
+            return this.ExecuteFunction<p_YeuCau_Xoa_Result>("p_YeuCau_Xoa", yeucau_idParameter, lydo_idParameter, nguoi_xoaParameter);
         }
     
         /// <summary>
@@ -127,7 +124,7 @@ namespace WebUI.Models
                 new ObjectParameter("khoa_acc", khoa_acc) :
                 new ObjectParameter("khoa_acc", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_NguoiDung_DanhSach_Result>("p_NguoiDung_DanhSach", capdo_idParameter, donvi_idParameter, khoa_accParameter);
+            return this.ExecuteFunction<p_NguoiDung_DanhSach_Result>("p_NguoiDung_DanhSach", capdo_idParameter, donvi_idParameter, khoa_accParameter);
         }
     
         /// <summary>
@@ -199,7 +196,7 @@ namespace WebUI.Models
     
             // groupby_id and orderby_id are plain integers passed through unchanged. Their
             // meaning, and what happens on an unknown value, is up to the procedure.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_ThongKeV2_Result>("p_YeuCau_ThongKeV2", ngaytuParameter, ngaydenParameter, loaiyc_idParameter, capdo_idParameter, trangthai_idParameter, donvi_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter, linhvuc_idParameter, kenhtn_idParameter, hinhthuc_idParameter, doituong_idParameter, groupby_idParameter, orderby_idParameter);
+            return this.ExecuteFunction<p_YeuCau_ThongKeV2_Result>("p_YeuCau_ThongKeV2", ngaytuParameter, ngaydenParameter, loaiyc_idParameter, capdo_idParameter, trangthai_idParameter, donvi_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter, linhvuc_idParameter, kenhtn_idParameter, hinhthuc_idParameter, doituong_idParameter, groupby_idParameter, orderby_idParameter);
         }
     
         /// <summary>
@@ -221,7 +218,7 @@ namespace WebUI.Models
                 new ObjectParameter("ngayden", ngayden) :
                 new ObjectParameter("ngayden", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_thongke_theo_linhvuc_Result>("p_thongke_theo_linhvuc", donvi_idParameter, ngaytuParameter, ngaydenParameter);
+            return this.ExecuteFunction<p_thongke_theo_linhvuc_Result>("p_thongke_theo_linhvuc", donvi_idParameter, ngaytuParameter, ngaydenParameter);
         }
     
         /// <summary>
@@ -234,7 +231,7 @@ namespace WebUI.Models
                 new ObjectParameter("yeucau_id", yeucau_id) :
                 new ObjectParameter("yeucau_id", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCauV1_Result>("p_YeuCauV1", yeucau_idParameter);
+            return this.ExecuteFunction<p_YeuCauV1_Result>("p_YeuCauV1", yeucau_idParameter);
         }
     
         /// <summary>
@@ -247,7 +244,7 @@ namespace WebUI.Models
                 new ObjectParameter("Id", id) :
                 new ObjectParameter("Id", typeof(long));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_NguoiDung_Result>("p_NguoiDung", idParameter);
+            return this.ExecuteFunction<p_NguoiDung_Result>("p_NguoiDung", idParameter);
         }
     
         /// <summary>
@@ -292,7 +289,7 @@ namespace WebUI.Models
                 new ObjectParameter("huyen_id", huyen_id) :
                 new ObjectParameter("huyen_id", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_ThongKe_Theo_DonViV1_Result>("p_ThongKe_Theo_DonViV1", ngaytuParameter, ngaydenParameter, loaiyc_idParameter, capdo_idParameter, trangthai_idParameter, donvi_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter);
+            return this.ExecuteFunction<p_ThongKe_Theo_DonViV1_Result>("p_ThongKe_Theo_DonViV1", ngaytuParameter, ngaydenParameter, loaiyc_idParameter, capdo_idParameter, trangthai_idParameter, donvi_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter);
         }
     
         /// <summary>
@@ -305,7 +302,7 @@ namespace WebUI.Models
                 new ObjectParameter("yeucau_id", yeucau_id) :
                 new ObjectParameter("yeucau_id", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_get_playlist_Result>("p_get_playlist", yeucau_idParameter);
+            return this.ExecuteFunction<p_get_playlist_Result>("p_get_playlist", yeucau_idParameter);
         }
     
         /// <summary>
@@ -340,7 +337,7 @@ namespace WebUI.Models
             // affected-row count rather than data. The count depends on how the procedure reports
             // rows, so callers should rely on the output parameter for the new id, not on this
             // number.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("p_upload_yeucau_audio", yeucau_idParameter, ten_fileParameter, file_sizeParameter, save_pathParameter, id_nguoidung_uploadParameter, cache_id);
+            return this.ExecuteFunction("p_upload_yeucau_audio", yeucau_idParameter, ten_fileParameter, file_sizeParameter, save_pathParameter, id_nguoidung_uploadParameter, cache_id);
         }
     
         /// <summary>
@@ -405,7 +402,7 @@ namespace WebUI.Models
                 new ObjectParameter("ghiam", ghiam) :
                 new ObjectParameter("ghiam", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_DanhSachV4_Result>("p_YeuCau_DanhSachV4", ngaytuParameter, ngaydenParameter, loaiyc_idParameter, capdo_idParameter, trangthai_idParameter, donvi_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter, linhvuc_idParameter, kenhtn_idParameter, hinhthuc_idParameter, doituong_idParameter, ghiamParameter);
+            return this.ExecuteFunction<p_YeuCau_DanhSachV4_Result>("p_YeuCau_DanhSachV4", ngaytuParameter, ngaydenParameter, loaiyc_idParameter, capdo_idParameter, trangthai_idParameter, donvi_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter, linhvuc_idParameter, kenhtn_idParameter, hinhthuc_idParameter, doituong_idParameter, ghiamParameter);
         }
     
         /// <summary>
@@ -471,7 +468,7 @@ namespace WebUI.Models
                 new ObjectParameter("GHIAM", gHIAM) :
                 new ObjectParameter("GHIAM", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_TinhTrang_Result>("p_YeuCau_TinhTrang", nGAYTUParameter, nGAYDENParameter, lOAIYC_IDParameter, cAPDO_IDParameter, tRANGTHAI_IDParameter, dONVI_IDParameter, nGUOIDUNG_IDParameter, pHUONG_IDParameter, hUYEN_IDParameter, lINHVUC_IDParameter, kENHTN_IDParameter, hINHTHUC_IDParameter, dOITUONG_IDParameter, gHIAMParameter);
+            return this.ExecuteFunction<p_YeuCau_TinhTrang_Result>("p_YeuCau_TinhTrang", nGAYTUParameter, nGAYDENParameter, lOAIYC_IDParameter, cAPDO_IDParameter, tRANGTHAI_IDParameter, dONVI_IDParameter, nGUOIDUNG_IDParameter, pHUONG_IDParameter, hUYEN_IDParameter, lINHVUC_IDParameter, kENHTN_IDParameter, hINHTHUC_IDParameter, dOITUONG_IDParameter, gHIAMParameter);
         }
     
         /// <summary>
@@ -544,7 +541,7 @@ namespace WebUI.Models
                 new ObjectParameter("ORDERBY_ID", oRDERBY_ID) :
                 new ObjectParameter("ORDERBY_ID", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_TinhTrang_ThongKe_Result>("p_YeuCau_TinhTrang_ThongKe", nGAYTUParameter, nGAYDENParameter, lOAIYC_IDParameter, cAPDO_IDParameter, tRANGTHAI_IDParameter, dONVI_IDParameter, nGUOIDUNG_IDParameter, pHUONG_IDParameter, hUYEN_IDParameter, lINHVUC_IDParameter, kENHTN_IDParameter, hINHTHUC_IDParameter, dOITUONG_IDParameter, gHIAMParameter, gROUPBY_IDParameter, oRDERBY_IDParameter);
+            return this.ExecuteFunction<p_YeuCau_TinhTrang_ThongKe_Result>("p_YeuCau_TinhTrang_ThongKe", nGAYTUParameter, nGAYDENParameter, lOAIYC_IDParameter, cAPDO_IDParameter, tRANGTHAI_IDParameter, dONVI_IDParameter, nGUOIDUNG_IDParameter, pHUONG_IDParameter, hUYEN_IDParameter, lINHVUC_IDParameter, kENHTN_IDParameter, hINHTHUC_IDParameter, dOITUONG_IDParameter, gHIAMParameter, gROUPBY_IDParameter, oRDERBY_IDParameter);
         }
     
         /// <summary>
@@ -565,7 +562,7 @@ namespace WebUI.Models
                 new ObjectParameter("nguoidung_id", nguoidung_id) :
                 new ObjectParameter("nguoidung_id", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_LogV1_Result>("p_YeuCau_LogV1", yeucau_idParameter, action_idParameter, nguoidung_idParameter);
+            return this.ExecuteFunction<p_YeuCau_LogV1_Result>("p_YeuCau_LogV1", yeucau_idParameter, action_idParameter, nguoidung_idParameter);
         }
     
         /// <summary>
@@ -578,7 +575,7 @@ namespace WebUI.Models
                 new ObjectParameter("yeucau_id", yeucau_id) :
                 new ObjectParameter("yeucau_id", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<P_YeuCau_Log_DanhSach_Result>("P_YeuCau_Log_DanhSach", yeucau_idParameter);
+            return this.ExecuteFunction<P_YeuCau_Log_DanhSach_Result>("P_YeuCau_Log_DanhSach", yeucau_idParameter);
         }
     
         /// <summary>
@@ -594,7 +591,7 @@ namespace WebUI.Models
                 new ObjectParameter("NGAYDEN", nGAYDEN) :
                 new ObjectParameter("NGAYDEN", typeof(System.DateTime));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_SNV_OnlyLinhVuc_Result>("p_BaoCao_SNV_OnlyLinhVuc", nGAYTUParameter, nGAYDENParameter);
+            return this.ExecuteFunction<p_BaoCao_SNV_OnlyLinhVuc_Result>("p_BaoCao_SNV_OnlyLinhVuc", nGAYTUParameter, nGAYDENParameter);
         }
     
         /// <summary>
@@ -616,7 +613,7 @@ namespace WebUI.Models
                 new ObjectParameter("data", data) :
                 new ObjectParameter("data", typeof(byte[]));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("updateYeuCauFileData", cache_idParameter, sizeParameter, dataParameter);
+            return this.ExecuteFunction("updateYeuCauFileData", cache_idParameter, sizeParameter, dataParameter);
         }
     
         /// <summary>
@@ -629,7 +626,7 @@ namespace WebUI.Models
                 new ObjectParameter("cache_id", cache_id) :
                 new ObjectParameter("cache_id", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<getYeuCauFileData_Result>("getYeuCauFileData", cache_idParameter);
+            return this.ExecuteFunction<getYeuCauFileData_Result>("getYeuCauFileData", cache_idParameter);
         }
     
         /// <summary>
@@ -650,7 +647,7 @@ namespace WebUI.Models
                 new ObjectParameter("typeReport", typeReport) :
                 new ObjectParameter("typeReport", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_SNV_DanhSach_Result>("p_BaoCao_SNV_DanhSach", nGAYTUParameter, nGAYDENParameter, typeReportParameter);
+            return this.ExecuteFunction<p_BaoCao_SNV_DanhSach_Result>("p_BaoCao_SNV_DanhSach", nGAYTUParameter, nGAYDENParameter, typeReportParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_SNV_ThongKe_Result> p_BaoCao_SNV_ThongKe(Nullable<System.DateTime> nGAYTU, Nullable<System.DateTime> nGAYDEN)
@@ -663,7 +660,7 @@ namespace WebUI.Models
                 new ObjectParameter("NGAYDEN", nGAYDEN) :
                 new ObjectParameter("NGAYDEN", typeof(System.DateTime));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_SNV_ThongKe_Result>("p_BaoCao_SNV_ThongKe", nGAYTUParameter, nGAYDENParameter);
+            return this.ExecuteFunction<p_BaoCao_SNV_ThongKe_Result>("p_BaoCao_SNV_ThongKe", nGAYTUParameter, nGAYDENParameter);
         }
     
         /// <summary>
@@ -684,7 +681,7 @@ namespace WebUI.Models
                 new ObjectParameter("DonVi", donVi) :
                 new ObjectParameter("DonVi", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_SNV_OnlyLinhVucV1_Result>("p_BaoCao_SNV_OnlyLinhVucV1", nGAYTUParameter, nGAYDENParameter, donViParameter);
+            return this.ExecuteFunction<p_BaoCao_SNV_OnlyLinhVucV1_Result>("p_BaoCao_SNV_OnlyLinhVucV1", nGAYTUParameter, nGAYDENParameter, donViParameter);
         }
     
         public virtual ObjectResult<p_LinhVuc_DonVi_Result> p_LinhVuc_DonVi(Nullable<int> donViId)
@@ -693,7 +690,7 @@ namespace WebUI.Models
                 new ObjectParameter("donViId", donViId) :
                 new ObjectParameter("donViId", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_LinhVuc_DonVi_Result>("p_LinhVuc_DonVi", donViIdParameter);
+            return this.ExecuteFunction<p_LinhVuc_DonVi_Result>("p_LinhVuc_DonVi", donViIdParameter);
         }
     
         /// <summary>
@@ -769,7 +766,7 @@ namespace WebUI.Models
                 new ObjectParameter("huyen_id", huyen_id) :
                 new ObjectParameter("huyen_id", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_DanhSachV5_Result>("p_YeuCau_DanhSachV5", ngaytuParameter, ngaydenParameter, tukhoaParameter, donvi_idParameter, linhvuc_idParameter, loaiyc_idParameter, hinhthuc_idParameter, doituong_idParameter, kenhtn_idParameter, capdo_idParameter, trangthai_idParameter, ghiamParameter, phanloaitthc_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter);
+            return this.ExecuteFunction<p_YeuCau_DanhSachV5_Result>("p_YeuCau_DanhSachV5", ngaytuParameter, ngaydenParameter, tukhoaParameter, donvi_idParameter, linhvuc_idParameter, loaiyc_idParameter, hinhthuc_idParameter, doituong_idParameter, kenhtn_idParameter, capdo_idParameter, trangthai_idParameter, ghiamParameter, phanloaitthc_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter);
         }
     
         /// <summary>
@@ -778,7 +775,7 @@ namespace WebUI.Models
         /// </summary>
         public virtual ObjectResult<Nullable<int>> p_YeuCau_Web_Waiting()
         {
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<Nullable<int>>("p_YeuCau_Web_Waiting");
+            return this.ExecuteFunction<Nullable<int>>("p_YeuCau_Web_Waiting");
         }
     
         /// <summary>
@@ -786,7 +783,7 @@ namespace WebUI.Models
         /// </summary>
         public virtual ObjectResult<Nullable<decimal>> p_ThongKe_YeuCau_PhanAnh()
         {
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<Nullable<decimal>>("p_ThongKe_YeuCau_PhanAnh");
+            return this.ExecuteFunction<Nullable<decimal>>("p_ThongKe_YeuCau_PhanAnh");
         }
     
         public virtual ObjectResult<p_BaoCao_STTTT_ThuTucHanhChinh_Result> p_BaoCao_STTTT_ThuTucHanhChinh(Nullable<System.DateTime> ngayTu, Nullable<System.DateTime> ngayDen, Nullable<int> typeReport)
@@ -803,7 +800,7 @@ namespace WebUI.Models
                 new ObjectParameter("typeReport", typeReport) :
                 new ObjectParameter("typeReport", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_STTTT_ThuTucHanhChinh_Result>("p_BaoCao_STTTT_ThuTucHanhChinh", ngayTuParameter, ngayDenParameter, typeReportParameter);
+            return this.ExecuteFunction<p_BaoCao_STTTT_ThuTucHanhChinh_Result>("p_BaoCao_STTTT_ThuTucHanhChinh", ngayTuParameter, ngayDenParameter, typeReportParameter);
         }
     
         /// <summary>
@@ -847,7 +844,7 @@ namespace WebUI.Models
                 new ObjectParameter("donvi_id", donvi_id) :
                 new ObjectParameter("donvi_id", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<tonghop_p_admin_request_get_Result>("tonghop_p_admin_request_get", sessionIDParameter, lastCodeParameter, directionParameter, howManyParameter, searchKeywordParameter, isVerifiedParameter, linhvuc_idParameter, donvi_idParameter);
+            return this.ExecuteFunction<tonghop_p_admin_request_get_Result>("tonghop_p_admin_request_get", sessionIDParameter, lastCodeParameter, directionParameter, howManyParameter, searchKeywordParameter, isVerifiedParameter, linhvuc_idParameter, donvi_idParameter);
         }
     
         public virtual ObjectResult<p_TaiLieu_getList_Result> p_TaiLieu_getList(string yeucau_id)
@@ -856,17 +853,17 @@ namespace WebUI.Models
                 new ObjectParameter("yeucau_id", yeucau_id) :
                 new ObjectParameter("yeucau_id", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_TaiLieu_getList_Result>("p_TaiLieu_getList", yeucau_idParameter);
+            return this.ExecuteFunction<p_TaiLieu_getList_Result>("p_TaiLieu_getList", yeucau_idParameter);
         }
     
         public virtual ObjectResult<p_NguoiDung_Log_Result> p_NguoiDung_Log()
         {
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_NguoiDung_Log_Result>("p_NguoiDung_Log");
+            return this.ExecuteFunction<p_NguoiDung_Log_Result>("p_NguoiDung_Log");
         }
     
         public virtual ObjectResult<p_V1_Business_GetListRequest_Result> p_V1_Business_GetListRequest()
         {
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_V1_Business_GetListRequest_Result>("p_V1_Business_GetListRequest");
+            return this.ExecuteFunction<p_V1_Business_GetListRequest_Result>("p_V1_Business_GetListRequest");
         }
     
         /// <summary>
@@ -878,7 +875,7 @@ namespace WebUI.Models
                 new ObjectParameter("Id", id) :
                 new ObjectParameter("Id", typeof(long));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_V1_Business_GetRequestById_Result>("p_V1_Business_GetRequestById", idParameter);
+            return this.ExecuteFunction<p_V1_Business_GetRequestById_Result>("p_V1_Business_GetRequestById", idParameter);
         }
     
         /// <summary>
@@ -920,7 +917,7 @@ namespace WebUI.Models
                 new ObjectParameter("SortOrder", sortOrder) :
                 new ObjectParameter("SortOrder", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("p_V1_Business_UpdateRequest", requestIdParameter, statusIdParameter, requestContentParameter, userResolveIdParameter, userSessionIdParameter, divisionIdParameter, levelIdParameter, sortOrderParameter);
+            return this.ExecuteFunction("p_V1_Business_UpdateRequest", requestIdParameter, statusIdParameter, requestContentParameter, userResolveIdParameter, userSessionIdParameter, divisionIdParameter, levelIdParameter, sortOrderParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi_Result> p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi(Nullable<System.DateTime> ngayTu, Nullable<System.DateTime> ngayDen, Nullable<int> donviID, Nullable<int> typeReport)
@@ -941,7 +938,7 @@ namespace WebUI.Models
                 new ObjectParameter("typeReport", typeReport) :
                 new ObjectParameter("typeReport", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi_Result>("p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi", ngayTuParameter, ngayDenParameter, donviIDParameter, typeReportParameter);
+            return this.ExecuteFunction<p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi_Result>("p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi", ngayTuParameter, ngayDenParameter, donviIDParameter, typeReportParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_SNV_DanhSach_TheoDonVi_Result> p_BaoCao_SNV_DanhSach_TheoDonVi(Nullable<System.DateTime> nGAYTU, Nullable<System.DateTime> nGAYDEN, Nullable<int> donViID, Nullable<int> typeReport)
@@ -962,7 +959,7 @@ namespace WebUI.Models
                 new ObjectParameter("typeReport", typeReport) :
                 new ObjectParameter("typeReport", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_SNV_DanhSach_TheoDonVi_Result>("p_BaoCao_SNV_DanhSach_TheoDonVi", nGAYTUParameter, nGAYDENParameter, donViIDParameter, typeReportParameter);
+            return this.ExecuteFunction<p_BaoCao_SNV_DanhSach_TheoDonVi_Result>("p_BaoCao_SNV_DanhSach_TheoDonVi", nGAYTUParameter, nGAYDENParameter, donViIDParameter, typeReportParameter);
         }
     
         public virtual ObjectResult<p_YeuCau_DanhSachV6_Result> p_YeuCau_DanhSachV6(Nullable<System.DateTime> ngaytu, Nullable<System.DateTime> ngayden, string tukhoa, Nullable<int> donvi_id, Nullable<int> linhvuc_id, Nullable<int> loaiyc_id, Nullable<int> hinhthuc_id, Nullable<int> doituong_id, Nullable<int> kenhtn_id, Nullable<int> capdo_id, Nullable<int> trangthai_id, Nullable<int> ghiam, Nullable<int> phanloaitthc_id, Nullable<int> nguoidung_id, Nullable<int> phuong_id, Nullable<int> huyen_id)
@@ -1031,7 +1028,7 @@ namespace WebUI.Models
                 new ObjectParameter("huyen_id", huyen_id) :
                 new ObjectParameter("huyen_id", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_DanhSachV6_Result>("p_YeuCau_DanhSachV6", ngaytuParameter, ngaydenParameter, tukhoaParameter, donvi_idParameter, linhvuc_idParameter, loaiyc_idParameter, hinhthuc_idParameter, doituong_idParameter, kenhtn_idParameter, capdo_idParameter, trangthai_idParameter, ghiamParameter, phanloaitthc_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter);
+            return this.ExecuteFunction<p_YeuCau_DanhSachV6_Result>("p_YeuCau_DanhSachV6", ngaytuParameter, ngaydenParameter, tukhoaParameter, donvi_idParameter, linhvuc_idParameter, loaiyc_idParameter, hinhthuc_idParameter, doituong_idParameter, kenhtn_idParameter, capdo_idParameter, trangthai_idParameter, ghiamParameter, phanloaitthc_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter);
         }
     
         /// <summary>
@@ -1044,7 +1041,7 @@ namespace WebUI.Models
                 new ObjectParameter("nguoidung_id", nguoidung_id) :
                 new ObjectParameter("nguoidung_id", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<getUserAudioPermission_Result>("getUserAudioPermission", nguoidung_idParameter);
+            return this.ExecuteFunction<getUserAudioPermission_Result>("getUserAudioPermission", nguoidung_idParameter);
         }
     
         /// <summary>
@@ -1073,7 +1070,7 @@ namespace WebUI.Models
                 new ObjectParameter("nguoigoi_email", nguoigoi_email) :
                 new ObjectParameter("nguoigoi_email", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("insert_yeucau_web", yeucau_noidungParameter, nguoigoi_hotenParameter, nguoigoi_sdtParameter, nguoigoi_diachiParameter, nguoigoi_emailParameter);
+            return this.ExecuteFunction("insert_yeucau_web", yeucau_noidungParameter, nguoigoi_hotenParameter, nguoigoi_sdtParameter, nguoigoi_diachiParameter, nguoigoi_emailParameter);
         }
     
         /// <summary>
@@ -1086,7 +1083,7 @@ namespace WebUI.Models
                 new ObjectParameter("nguoidung_id", nguoidung_id) :
                 new ObjectParameter("nguoidung_id", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<Nullable<bool>>("isUserCanUploadAudio", nguoidung_idParameter);
+            return this.ExecuteFunction<Nullable<bool>>("isUserCanUploadAudio", nguoidung_idParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_SNV_Result> p_BaoCao_SNV(Nullable<System.DateTime> nGAYTU, Nullable<System.DateTime> nGAYDEN)
@@ -1099,12 +1096,12 @@ namespace WebUI.Models
                 new ObjectParameter("NGAYDEN", nGAYDEN) :
                 new ObjectParameter("NGAYDEN", typeof(System.DateTime));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_SNV_Result>("p_BaoCao_SNV", nGAYTUParameter, nGAYDENParameter);
+            return this.ExecuteFunction<p_BaoCao_SNV_Result>("p_BaoCao_SNV", nGAYTUParameter, nGAYDENParameter);
         }
     
         public virtual ObjectResult<p_DonVi_DanhSach_Result> p_DonVi_DanhSach()
         {
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_DonVi_DanhSach_Result>("p_DonVi_DanhSach");
+            return this.ExecuteFunction<p_DonVi_DanhSach_Result>("p_DonVi_DanhSach");
         }
     
         /// <summary>
@@ -1121,7 +1118,7 @@ namespace WebUI.Models
                 new ObjectParameter("sudung", sudung) :
                 new ObjectParameter("sudung", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("p_donvi_sudung", dvidParameter, sudungParameter);
+            return this.ExecuteFunction("p_donvi_sudung", dvidParameter, sudungParameter);
         }
     
         public virtual ObjectResult<p_DonVi_TheoCapDo_Result> p_DonVi_TheoCapDo(Nullable<int> capdo_id)
@@ -1130,7 +1127,7 @@ namespace WebUI.Models
                 new ObjectParameter("capdo_id", capdo_id) :
                 new ObjectParameter("capdo_id", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_DonVi_TheoCapDo_Result>("p_DonVi_TheoCapDo", capdo_idParameter);
+            return this.ExecuteFunction<p_DonVi_TheoCapDo_Result>("p_DonVi_TheoCapDo", capdo_idParameter);
         }
     
         public virtual ObjectResult<p_DonVi_TheoNguoiDung_Result> p_DonVi_TheoNguoiDung(string nguoidung_id)
@@ -1139,7 +1136,7 @@ namespace WebUI.Models
                 new ObjectParameter("nguoidung_id", nguoidung_id) :
                 new ObjectParameter("nguoidung_id", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_DonVi_TheoNguoiDung_Result>("p_DonVi_TheoNguoiDung", nguoidung_idParameter);
+            return this.ExecuteFunction<p_DonVi_TheoNguoiDung_Result>("p_DonVi_TheoNguoiDung", nguoidung_idParameter);
         }
     
         /// <summary>
@@ -1155,7 +1152,7 @@ namespace WebUI.Models
                 new ObjectParameter("sudung", sudung) :
                 new ObjectParameter("sudung", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("p_linhvuc_sudung", lvidParameter, sudungParameter);
+            return this.ExecuteFunction("p_linhvuc_sudung", lvidParameter, sudungParameter);
         }
     
         /// <summary>
@@ -1184,7 +1181,7 @@ namespace WebUI.Models
                 new ObjectParameter("ngayden", ngayden) :
                 new ObjectParameter("ngayden", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("p_thongke_theo_dvhc", donvi_idParameter, huyen_idParameter, phuong_idParameter, ngaytuParameter, ngaydenParameter);
+            return this.ExecuteFunction("p_thongke_theo_dvhc", donvi_idParameter, huyen_idParameter, phuong_idParameter, ngaytuParameter, ngaydenParameter);
         }
     
         public virtual ObjectResult<p_YeuCau_Result> p_YeuCau(string yeucau_id)
@@ -1193,7 +1190,7 @@ namespace WebUI.Models
                 new ObjectParameter("yeucau_id", yeucau_id) :
                 new ObjectParameter("yeucau_id", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_Result>("p_YeuCau", yeucau_idParameter);
+            return this.ExecuteFunction<p_YeuCau_Result>("p_YeuCau", yeucau_idParameter);
         }
     
         /// <summary>
@@ -1210,7 +1207,7 @@ namespace WebUI.Models
                 new ObjectParameter("trangthai_id", trangthai_id) :
                 new ObjectParameter("trangthai_id", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("p_yeucau_set_trangthai", yeucau_idParameter, trangthai_idParameter);
+            return this.ExecuteFunction("p_yeucau_set_trangthai", yeucau_idParameter, trangthai_idParameter);
         }
     
         /// <summary>
@@ -1226,7 +1223,7 @@ namespace WebUI.Models
                 new ObjectParameter("ngayden", ngayden) :
                 new ObjectParameter("ngayden", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("p_YeuCau_thongke_sl_tiepnhan", ngaytuParameter, ngaydenParameter);
+            return this.ExecuteFunction("p_YeuCau_thongke_sl_tiepnhan", ngaytuParameter, ngaydenParameter);
         }
     
         /// <summary>
@@ -1246,7 +1243,7 @@ namespace WebUI.Models
     
             // The id parameter is passed through unchanged after dvid and ten. Argument order and
             // names must stay in step with the function import in the model.
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("ThemLV", dvidParameter, tenParameter, id);
+            return this.ExecuteFunction("ThemLV", dvidParameter, tenParameter, id);
         }
     
         /// <summary>
@@ -1258,7 +1255,7 @@ namespace WebUI.Models
                 new ObjectParameter("ma_phan_anh", ma_phan_anh) :
                 new ObjectParameter("ma_phan_anh", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<thongke_tracuu_theo_ma_Result>("thongke_tracuu_theo_ma", ma_phan_anhParameter);
+            return this.ExecuteFunction<thongke_tracuu_theo_ma_Result>("thongke_tracuu_theo_ma", ma_phan_anhParameter);
         }
     
         /// <summary>
@@ -1271,7 +1268,7 @@ namespace WebUI.Models
                 new ObjectParameter("lvid", lvid) :
                 new ObjectParameter("lvid", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("XoaLV", lvidParameter);
+            return this.ExecuteFunction("XoaLV", lvidParameter);
         }
     
         /// <summary>
@@ -1292,7 +1289,7 @@ namespace WebUI.Models
                 new ObjectParameter("ngayden", ngayden) :
                 new ObjectParameter("ngayden", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("p_thongke_theo_linhvuc1", donvi_idParameter, ngaytuParameter, ngaydenParameter);
+            return this.ExecuteFunction("p_thongke_theo_linhvuc1", donvi_idParameter, ngaytuParameter, ngaydenParameter);
         }
     
         public virtual int p_thongke_theo_linhvucV2(Nullable<int> donvi_id, string ngaytu, string ngayden)
@@ -1309,7 +1306,7 @@ namespace WebUI.Models
                 new ObjectParameter("ngayden", ngayden) :
                 new ObjectParameter("ngayden", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("p_thongke_theo_linhvucV2", donvi_idParameter, ngaytuParameter, ngaydenParameter);
+            return this.ExecuteFunction("p_thongke_theo_linhvucV2", donvi_idParameter, ngaytuParameter, ngaydenParameter);
         }
     
         public virtual int p_thongke_theo_linhvucV21(Nullable<int> donvi_id, string ngaytu, string ngayden)
@@ -1326,7 +1323,7 @@ namespace WebUI.Models
                 new ObjectParameter("ngayden", ngayden) :
                 new ObjectParameter("ngayden", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction("p_thongke_theo_linhvucV21", donvi_idParameter, ngaytuParameter, ngaydenParameter);
+            return this.ExecuteFunction("p_thongke_theo_linhvucV21", donvi_idParameter, ngaytuParameter, ngaydenParameter);
         }
     
         /// <summary>
@@ -1346,7 +1343,7 @@ namespace WebUI.Models
                 new ObjectParameter("ngayden", ngayden) :
                 new ObjectParameter("ngayden", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_thongke_theo_linhvucV22_Result>("p_thongke_theo_linhvucV22", donvi_idParameter, ngaytuParameter, ngaydenParameter);
+            return this.ExecuteFunction<p_thongke_theo_linhvucV22_Result>("p_thongke_theo_linhvucV22", donvi_idParameter, ngaytuParameter, ngaydenParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_SNV_DanhSach_TheoDonVi1_Result> p_BaoCao_SNV_DanhSach_TheoDonVi1(Nullable<System.DateTime> nGAYTU, Nullable<System.DateTime> nGAYDEN, Nullable<int> donViID, Nullable<int> typeReport)
@@ -1367,7 +1364,7 @@ namespace WebUI.Models
                 new ObjectParameter("typeReport", typeReport) :
                 new ObjectParameter("typeReport", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_SNV_DanhSach_TheoDonVi1_Result>("p_BaoCao_SNV_DanhSach_TheoDonVi1", nGAYTUParameter, nGAYDENParameter, donViIDParameter, typeReportParameter);
+            return this.ExecuteFunction<p_BaoCao_SNV_DanhSach_TheoDonVi1_Result>("p_BaoCao_SNV_DanhSach_TheoDonVi1", nGAYTUParameter, nGAYDENParameter, donViIDParameter, typeReportParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi1_Result> p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi1(Nullable<System.DateTime> ngayTu, Nullable<System.DateTime> ngayDen, Nullable<int> donviID, Nullable<int> typeReport)
@@ -1388,7 +1385,7 @@ namespace WebUI.Models
                 new ObjectParameter("typeReport", typeReport) :
                 new ObjectParameter("typeReport", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi1_Result>("p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi1", ngayTuParameter, ngayDenParameter, donviIDParameter, typeReportParameter);
+            return this.ExecuteFunction<p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi1_Result>("p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonVi1", ngayTuParameter, ngayDenParameter, donviIDParameter, typeReportParameter);
         }
     
         /// <summary>
@@ -1453,7 +1450,7 @@ namespace WebUI.Models
                 new ObjectParameter("ghiam", ghiam) :
                 new ObjectParameter("ghiam", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_DanhSachV41_Result>("p_YeuCau_DanhSachV41", ngaytuParameter, ngaydenParameter, loaiyc_idParameter, capdo_idParameter, trangthai_idParameter, donvi_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter, linhvuc_idParameter, kenhtn_idParameter, hinhthuc_idParameter, doituong_idParameter, ghiamParameter);
+            return this.ExecuteFunction<p_YeuCau_DanhSachV41_Result>("p_YeuCau_DanhSachV41", ngaytuParameter, ngaydenParameter, loaiyc_idParameter, capdo_idParameter, trangthai_idParameter, donvi_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter, linhvuc_idParameter, kenhtn_idParameter, hinhthuc_idParameter, doituong_idParameter, ghiamParameter);
         }
     
         /// <summary>
@@ -1517,7 +1514,7 @@ namespace WebUI.Models
                 new ObjectParameter("ghiam", ghiam) :
                 new ObjectParameter("ghiam", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_DanhSach_NoSearchV1_Result>("p_YeuCau_DanhSach_NoSearchV1", ngaytuParameter, ngaydenParameter, loaiyc_idParameter, capdo_idParameter, trangthai_idParameter, donvi_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter, linhvuc_idParameter, kenhtn_idParameter, hinhthuc_idParameter, doituong_idParameter, ghiamParameter);
+            return this.ExecuteFunction<p_YeuCau_DanhSach_NoSearchV1_Result>("p_YeuCau_DanhSach_NoSearchV1", ngaytuParameter, ngaydenParameter, loaiyc_idParameter, capdo_idParameter, trangthai_idParameter, donvi_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter, linhvuc_idParameter, kenhtn_idParameter, hinhthuc_idParameter, doituong_idParameter, ghiamParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_SNV_DanhSach_TheoDonViV2_Result> p_BaoCao_SNV_DanhSach_TheoDonViV2(Nullable<System.DateTime> nGAYTU, Nullable<System.DateTime> nGAYDEN, Nullable<int> donViID, Nullable<int> typeReport)
@@ -1538,7 +1535,7 @@ namespace WebUI.Models
                 new ObjectParameter("typeReport", typeReport) :
                 new ObjectParameter("typeReport", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_SNV_DanhSach_TheoDonViV2_Result>("p_BaoCao_SNV_DanhSach_TheoDonViV2", nGAYTUParameter, nGAYDENParameter, donViIDParameter, typeReportParameter);
+            return this.ExecuteFunction<p_BaoCao_SNV_DanhSach_TheoDonViV2_Result>("p_BaoCao_SNV_DanhSach_TheoDonViV2", nGAYTUParameter, nGAYDENParameter, donViIDParameter, typeReportParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_SNV_DanhSachV2_Result> p_BaoCao_SNV_DanhSachV2(Nullable<System.DateTime> nGAYTU, Nullable<System.DateTime> nGAYDEN, Nullable<int> typeReport)
@@ -1555,7 +1552,7 @@ namespace WebUI.Models
                 new ObjectParameter("typeReport", typeReport) :
                 new ObjectParameter("typeReport", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_SNV_DanhSachV2_Result>("p_BaoCao_SNV_DanhSachV2", nGAYTUParameter, nGAYDENParameter, typeReportParameter);
+            return this.ExecuteFunction<p_BaoCao_SNV_DanhSachV2_Result>("p_BaoCao_SNV_DanhSachV2", nGAYTUParameter, nGAYDENParameter, typeReportParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_SNV_ThongKeV2_Result> p_BaoCao_SNV_ThongKeV2(Nullable<System.DateTime> nGAYTU, Nullable<System.DateTime> nGAYDEN)
@@ -1568,7 +1565,7 @@ namespace WebUI.Models
                 new ObjectParameter("NGAYDEN", nGAYDEN) :
                 new ObjectParameter("NGAYDEN", typeof(System.DateTime));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_SNV_ThongKeV2_Result>("p_BaoCao_SNV_ThongKeV2", nGAYTUParameter, nGAYDENParameter);
+            return this.ExecuteFunction<p_BaoCao_SNV_ThongKeV2_Result>("p_BaoCao_SNV_ThongKeV2", nGAYTUParameter, nGAYDENParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_SNVV2_Result> p_BaoCao_SNVV2(Nullable<System.DateTime> nGAYTU, Nullable<System.DateTime> nGAYDEN)
@@ -1581,7 +1578,7 @@ namespace WebUI.Models
                 new ObjectParameter("NGAYDEN", nGAYDEN) :
                 new ObjectParameter("NGAYDEN", typeof(System.DateTime));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_SNVV2_Result>("p_BaoCao_SNVV2", nGAYTUParameter, nGAYDENParameter);
+            return this.ExecuteFunction<p_BaoCao_SNVV2_Result>("p_BaoCao_SNVV2", nGAYTUParameter, nGAYDENParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonViV2_Result> p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonViV2(Nullable<System.DateTime> ngayTu, Nullable<System.DateTime> ngayDen, Nullable<int> donviID, Nullable<int> typeReport)
@@ -1602,7 +1599,7 @@ namespace WebUI.Models
                 new ObjectParameter("typeReport", typeReport) :
                 new ObjectParameter("typeReport", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonViV2_Result>("p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonViV2", ngayTuParameter, ngayDenParameter, donviIDParameter, typeReportParameter);
+            return this.ExecuteFunction<p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonViV2_Result>("p_BaoCao_STTTT_ThuTucHanhChinh_TheoDonViV2", ngayTuParameter, ngayDenParameter, donviIDParameter, typeReportParameter);
         }
     
         public virtual ObjectResult<p_BaoCao_STTTT_ThuTucHanhChinhV2_Result> p_BaoCao_STTTT_ThuTucHanhChinhV2(Nullable<System.DateTime> ngayTu, Nullable<System.DateTime> ngayDen, Nullable<int> typeReport)
@@ -1619,7 +1616,7 @@ namespace WebUI.Models
                 new ObjectParameter("typeReport", typeReport) :
                 new ObjectParameter("typeReport", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_BaoCao_STTTT_ThuTucHanhChinhV2_Result>("p_BaoCao_STTTT_ThuTucHanhChinhV2", ngayTuParameter, ngayDenParameter, typeReportParameter);
+            return this.ExecuteFunction<p_BaoCao_STTTT_ThuTucHanhChinhV2_Result>("p_BaoCao_STTTT_ThuTucHanhChinhV2", ngayTuParameter, ngayDenParameter, typeReportParameter);
         }
     
         /// <summary>
@@ -1648,7 +1645,7 @@ namespace WebUI.Models
                 new ObjectParameter("msg", msg) :
                 new ObjectParameter("msg", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<Nullable<int>>("p_YeuCau_LogV2", yeucau_idParameter, action_idParameter, nguoidung_idParameter, capdoParameter, msgParameter);
+            return this.ExecuteFunction<Nullable<int>>("p_YeuCau_LogV2", yeucau_idParameter, action_idParameter, nguoidung_idParameter, capdoParameter, msgParameter);
         }
     
         /// <summary>
@@ -1677,7 +1674,7 @@ namespace WebUI.Models
                 new ObjectParameter("kqtl_tgian", kqtl_tgian) :
                 new ObjectParameter("kqtl_tgian", typeof(System.DateTime));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<Nullable<int>>("p_YeuCau_Log_KQTL", yeucau_idParameter, action_idParameter, nguoidung_idParameter, kqtlParameter, kqtl_tgianParameter);
+            return this.ExecuteFunction<Nullable<int>>("p_YeuCau_Log_KQTL", yeucau_idParameter, action_idParameter, nguoidung_idParameter, kqtlParameter, kqtl_tgianParameter);
         }
     
         /// <summary>
@@ -1694,7 +1691,7 @@ namespace WebUI.Models
                 new ObjectParameter("dayto", dayto) :
                 new ObjectParameter("dayto", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_thongke_solieu_tndn_capdo_Result>("p_thongke_solieu_tndn_capdo", dayfromParameter, daytoParameter);
+            return this.ExecuteFunction<p_thongke_solieu_tndn_capdo_Result>("p_thongke_solieu_tndn_capdo", dayfromParameter, daytoParameter);
         }
     
         public virtual ObjectResult<p_thongke_solieu_tndn_donvi_Result> p_thongke_solieu_tndn_donvi(string dayfrom, string dayto)
@@ -1707,7 +1704,7 @@ namespace WebUI.Models
                 new ObjectParameter("dayto", dayto) :
                 new ObjectParameter("dayto", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_thongke_solieu_tndn_donvi_Result>("p_thongke_solieu_tndn_donvi", dayfromParameter, daytoParameter);
+            return this.ExecuteFunction<p_thongke_solieu_tndn_donvi_Result>("p_thongke_solieu_tndn_donvi", dayfromParameter, daytoParameter);
         }
     
         public virtual ObjectResult<p_thongke_solieu_tndn_hinhthuc_Result> p_thongke_solieu_tndn_hinhthuc(string dayfrom, string dayto)
@@ -1720,7 +1717,7 @@ namespace WebUI.Models
                 new ObjectParameter("dayto", dayto) :
                 new ObjectParameter("dayto", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_thongke_solieu_tndn_hinhthuc_Result>("p_thongke_solieu_tndn_hinhthuc", dayfromParameter, daytoParameter);
+            return this.ExecuteFunction<p_thongke_solieu_tndn_hinhthuc_Result>("p_thongke_solieu_tndn_hinhthuc", dayfromParameter, daytoParameter);
         }
     
         public virtual ObjectResult<p_thongke_solieu_tndn_linhvuc_Result> p_thongke_solieu_tndn_linhvuc(string dayfrom, string dayto)
@@ -1733,7 +1730,7 @@ namespace WebUI.Models
                 new ObjectParameter("dayto", dayto) :
                 new ObjectParameter("dayto", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_thongke_solieu_tndn_linhvuc_Result>("p_thongke_solieu_tndn_linhvuc", dayfromParameter, daytoParameter);
+            return this.ExecuteFunction<p_thongke_solieu_tndn_linhvuc_Result>("p_thongke_solieu_tndn_linhvuc", dayfromParameter, daytoParameter);
         }
     
         public virtual ObjectResult<p_thongke_solieu_tndn_lyc_Result> p_thongke_solieu_tndn_lyc(string dayfrom, string dayto)
@@ -1746,7 +1743,7 @@ namespace WebUI.Models
                 new ObjectParameter("dayto", dayto) :
                 new ObjectParameter("dayto", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_thongke_solieu_tndn_lyc_Result>("p_thongke_solieu_tndn_lyc", dayfromParameter, daytoParameter);
+            return this.ExecuteFunction<p_thongke_solieu_tndn_lyc_Result>("p_thongke_solieu_tndn_lyc", dayfromParameter, daytoParameter);
         }
     
         public virtual ObjectResult<p_thongke_solieu_tndn_tthc_Result> p_thongke_solieu_tndn_tthc(string dayfrom, string dayto)
@@ -1759,7 +1756,7 @@ namespace WebUI.Models
                 new ObjectParameter("dayto", dayto) :
                 new ObjectParameter("dayto", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_thongke_solieu_tndn_tthc_Result>("p_thongke_solieu_tndn_tthc", dayfromParameter, daytoParameter);
+            return this.ExecuteFunction<p_thongke_solieu_tndn_tthc_Result>("p_thongke_solieu_tndn_tthc", dayfromParameter, daytoParameter);
         }
     
         /// <summary>
@@ -1832,7 +1829,7 @@ namespace WebUI.Models
                 new ObjectParameter("huyen_id", huyen_id) :
                 new ObjectParameter("huyen_id", typeof(int));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<p_YeuCau_DanhSachV7_Result>("p_YeuCau_DanhSachV7", ngaytuParameter, ngaydenParameter, tukhoaParameter, donvi_idParameter, linhvuc_idParameter, loaiyc_idParameter, hinhthuc_idParameter, doituong_idParameter, kenhtn_idParameter, capdo_idParameter, trangthai_idParameter, ghiamParameter, phanloaitthc_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter);
+            return this.ExecuteFunction<p_YeuCau_DanhSachV7_Result>("p_YeuCau_DanhSachV7", ngaytuParameter, ngaydenParameter, tukhoaParameter, donvi_idParameter, linhvuc_idParameter, loaiyc_idParameter, hinhthuc_idParameter, doituong_idParameter, kenhtn_idParameter, capdo_idParameter, trangthai_idParameter, ghiamParameter, phanloaitthc_idParameter, nguoidung_idParameter, phuong_idParameter, huyen_idParameter);
         }
     }
 }

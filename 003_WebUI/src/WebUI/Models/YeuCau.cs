@@ -236,7 +236,7 @@ namespace WebUI.Models
                     // without it.
                     try
                     {
-                        database.NguoiDan.AddOrUpdate(nguoidan);
+                        database.NguoiDan.Update(nguoidan);
                         database.SaveChanges();
                     }
                     catch (Exception)
