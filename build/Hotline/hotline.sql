@@ -912,7 +912,7 @@ INSERT INTO dbo.vaitro (vaitro_id, vaitro_ten) VALUES (1, 'Tiếp nhận (cấp 
  (5, 'Trả lời người dân'), (10, 'Giám sát'), (98, 'Quản trị (chỉ xem)'), (99, 'Quản trị');
 INSERT INTO dbo.donvi (donvi_id, donvi_ten, donvi_diachi, donvi_sdt, donvi_website, donvi_cha_id, capdo_id, su_dung) VALUES
  (1, 'Trung tâm Thông tin', '', '1022', '', 0, 1, 1), (2, 'Sở Tài nguyên và Môi trường', '', '', '', 0, 2, 1),
- (3, 'Sở Giao thông Vận tải', '', '', '', 0, 2, 1), (4, 'UBND quận Trung tâm', '', '', '', 0, 3, 1), (9999, 'Tất cả đơn vị', '', '', '', 0, NULL, 1);
+ (3, 'Sở Giao thông Vận tải', '', '', '', 0, 2, 1), (4, 'UBND quận Trung tâm', '', '', '', 0, 3, 1), (42, 'Tổng đài 1022', '', '1022', '', 1, 1, 1), (9999, 'Tất cả đơn vị', '', '', '', 0, NULL, 1);
 INSERT INTO dbo.linhvuc (linhvuc_id, linhvuc_ten, linhvuc_sudung, su_dung) VALUES (1, 'Môi trường', true, 1), (2, 'Giao thông', true, 1),
  (3, 'Đất đai', true, 1), (4, 'Điện, nước', true, 1), (5, 'Khác', true, 1);
 INSERT INTO dbo.donvi_linhvuc (donvi_id, linhvuc_id) VALUES (2, 1), (2, 3), (3, 2), (4, 4), (4, 5);

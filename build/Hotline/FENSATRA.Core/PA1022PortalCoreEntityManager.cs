@@ -126,7 +126,7 @@ namespace FENSATRA.Core
 
         public List<Dictionary<string, object>> danhSachUserTheoDonVi(int donviId)
         {
-            return rows("select id, nguoidung_id, nguoidung_ten, vaitro_id, lanhdao from dbo.nguoidung where donvi_id = @p0 and not khoa_acc order by nguoidung_ten", donviId);
+            return rows("select id, nguoidung_id, nguoidung_ten, nguoidung_sdt, vaitro_id, lanhdao, khoa_acc from dbo.nguoidung where donvi_id = @p0 order by nguoidung_id", donviId);
         }
 
         public List<Dictionary<string, object>> danhSachLinhVuc()
