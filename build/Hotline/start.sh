@@ -20,7 +20,7 @@ if [ -z "$($PSQL -tAc "select 1 from pg_database where datname = '$DB'")" ]; the
 fi
 
 # The site is run from a copy whose Web.config names the chosen database.
-rm -rf "$RUN"; mkdir -p "$RUN/site" "$RUN/tmp"
+rm -rf "$RUN"; mkdir -p "$RUN/site" "$RUN/tmp"; chmod 777 "$RUN/tmp"
 cp -r "$HERE/bin" "$HERE/Views" "$HERE/Content" "$HERE/WebServices" "$HERE/Global.asax" "$HERE/contactus.aspx" "$RUN/site/"
 sed "s/Database=hotline;/Database=$DB;/" "$HERE/Web.config" > "$RUN/site/Web.config"
 find "$RUN/site/WebServices" -name '*.cs' -delete

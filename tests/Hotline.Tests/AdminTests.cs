@@ -47,6 +47,13 @@ namespace Hotline.Tests
                 Assert.Contains(users, u => (string)u["nguoidung_id"] == "hoa");
                 Assert.Equal(new object[] { true, true }, site.Sql("select allow_upload, allow_download from dbo.audiopermission where nguoidung_id = 'hoa'").Single());
                 Assert.Equal("Người hoa", (string)JObject.Parse(post(client, "/NguoiDung/GetThongTin", "nguoidung_id", "hoa"))["nguoidung_ten"]);
+                using (var hoa = site.NewClient())
+                {
+                    site.LogIn(hoa, "hoa", "matkhau");
+                    Assert.Equal("1", hoa.GetStringAsync("/CapDo1/GetUploadAudioPermission").Result);
+                    var audio = JObject.Parse(post(hoa, "/CapDo1/GetAudioPermission"));
+                    Assert.Equal(new[] { true, true, false }, new[] { (bool)audio["canListen"], (bool)audio["canDownload"], (bool)audio["canDelete"] });
+                }
 
                 Assert.Equal("1", post(client, "/NguoiDung/CapNhat", "nguoidung_id", "hoa", "nguoidung_ten", "Hoa", "nguoidung_sdt", "0911", "agent_id", "",
                                        "donvi_id", "3", "vaitro_id", "2", "lanhdao", "false", "khoa_acc", "true"));
@@ -69,6 +76,7 @@ namespace Hotline.Tests
             using (var minh = site.NewClient())
             {
                 site.LogIn(minh, "minh", "cu123");
+                Assert.Equal("0", minh.GetStringAsync("/CapDo1/GetUploadAudioPermission").Result);
                 Func<string, string, string, string> change = (old, new1, new2) => WebUtility.HtmlDecode(post(minh, "/NguoiDung/DoiPass",
                     "username", "x", "password_cu", old, "password_moi_1", new1, "password_moi_2", new2));
                 Assert.Contains("Mật khẩu cũ không đúng!", change("sai", "moi456", "moi456"));
