@@ -22,7 +22,9 @@ fi
 # The site is run from a copy whose Web.config names the chosen database.
 rm -rf "$RUN"; mkdir -p "$RUN/site" "$RUN/tmp"; chmod 777 "$RUN/tmp"
 cp -r "$HERE/bin" "$HERE/Views" "$HERE/Content" "$HERE/WebServices" "$HERE/Global.asax" "$HERE/contactus.aspx" "$RUN/site/"
-sed "s/Database=hotline;/Database=$DB;/" "$HERE/Web.config" > "$RUN/site/Web.config"
+# ... and whose mail goes to a local SMTP stand-in on PORT+25 (Python's smtpd), which writes it to $RUN/mail.log.
+SMTP_PORT=$((PORT + 25))
+sed -e "s/Database=hotline;/Database=$DB;/" -e "s/port=\"18225\"/port=\"$SMTP_PORT\"/" "$HERE/Web.config" > "$RUN/site/Web.config"
 find "$RUN/site/WebServices" -name '*.cs' -delete
 
 cat > "$RUN/nginx.conf" <<CONF
@@ -51,7 +53,9 @@ CONF
 
 fastcgi-mono-server4 /applications=/:"$RUN/site" /socket=unix:"$RUN/fcgi.sock" /loglevels=Standard > "$RUN/fastcgi.log" 2>&1 &
 FCGI=$!
-trap 'kill $FCGI 2>/dev/null; [ -f "$RUN/nginx.pid" ] && kill "$(cat "$RUN/nginx.pid")" 2>/dev/null; exit 0' INT TERM EXIT
+python3 -W ignore -u -m smtpd -n -c DebuggingServer 127.0.0.1:$SMTP_PORT > "$RUN/mail.log" 2>&1 &
+SMTP=$!
+trap 'kill $FCGI $SMTP 2>/dev/null; [ -f "$RUN/nginx.pid" ] && kill "$(cat "$RUN/nginx.pid")" 2>/dev/null; exit 0' INT TERM EXIT
 for i in $(seq 50); do [ -S "$RUN/fcgi.sock" ] && break; sleep 0.2; done
 chmod 777 "$RUN/fcgi.sock"
 echo "hotline site: http://127.0.0.1:$PORT/ (database $DB)"

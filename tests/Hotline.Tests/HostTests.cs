@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Hotline.Tests
@@ -52,6 +57,25 @@ namespace Hotline.Tests
                 var response = client.GetAsync("/WebServices/_PageTongHop.asmx/listDistrict").Result;
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
                 Assert.StartsWith("[", response.Content.ReadAsStringAsync().Result);
+            }
+        }
+
+        [Fact]
+        public void ContactFormMailsTheQuery()
+        {
+            using (var client = site.NewClient())
+            {
+                var form = client.GetStringAsync("/contactus.aspx").Result;
+                Assert.DoesNotContain("id=\"message\"", form);
+                Func<string, string> field = name => Regex.Match(form, "id=\"" + name + "\" value=\"([^\"]*)\"").Groups[1].Value;
+                var sent = client.PostAsync("/contactus.aspx", new FormUrlEncodedContent(new Dictionary<string, string>
+                {
+                    { "__VIEWSTATE", field("__VIEWSTATE") }, { "__EVENTVALIDATION", field("__EVENTVALIDATION") },
+                    { "tb_email", "an@example.org" }, { "tb_comments", "Street light 12 is out" }, { "bn_Comment", "Gửi" }
+                })).Result.Content.ReadAsStringAsync().Result;
+                Assert.Contains("id=\"message\"", sent);
+                var mail = File.ReadAllText(Path.Combine(Path.GetTempPath(), "hotline-" + SiteFixture.Port, "mail.log"));
+                Assert.Contains("A query from an@example.org has been made with the following: Street light 12 is out", mail);
             }
         }
     }
