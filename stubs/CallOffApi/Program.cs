@@ -33,21 +33,26 @@ var data = JsonSerializer.Deserialize<ReferenceData>(File.ReadAllText(Path.Combi
 var calloffs = new ConcurrentDictionary<Guid, CalloffDto>();
 var files = new ConcurrentDictionary<(Guid, AttachmentType, string), byte[]>();
 
+// The client reads its back end and sign-in addresses from here: this server's own origin.
+app.Use(async (context, next) =>
+{
+    if (context.Request.Path != "/appsettings.json")
+    {
+        await next();
+        return;
+    }
+    var origin = $"{context.Request.Scheme}://{context.Request.Host}/";
+    await context.Response.WriteAsJsonAsync(new
+    {
+        BackendUrl = origin + "api/",
+        Oidc = new { Authority = origin, ClientId = "calloff-client", ResponseType = "code", PostLogoutRedirectUri = origin }
+    });
+});
+
 app.UseAuthentication();
 app.UseAuthorization();
 app.MapStaticAssets();
 app.MapSignIn();
-
-// The client reads its back end and sign-in addresses from here: this server's own origin.
-app.MapGet("/appsettings.json", (HttpRequest request) =>
-{
-    var origin = $"{request.Scheme}://{request.Host}/";
-    return Results.Json(new
-    {
-        BackendUrl = origin + "api/",
-        Oidc = new { Authority = origin, ClientId = "calloff-client", ResponseType = "code", DefaultScopes = new[] { "openid", "profile" }, PostLogoutRedirectUri = origin }
-    });
-}).WithOrder(-1);
 
 var api = app.MapGroup("/api").RequireAuthorization();
 
