@@ -188,9 +188,11 @@ public class JobTests(ServerFixture server)
         await OpenAsync(page, won, "OUTCOME-WON");
         await page.ClickAsync("button:text-is('Save as Won')");
         await page.WaitForSelectorAsync("span.badge:text-is('WON')");
+        await page.WaitForSelectorAsync(".toast:has-text('Updated data successfully.')");
         await OpenAsync(page, lost, "OUTCOME-LOST");
         await page.ClickAsync("button:text-is('Save as Lost')");
         await page.WaitForSelectorAsync("span.badge:text-is('Lost')");
+        await page.WaitForSelectorAsync(".toast:has-text('Updated data successfully.')");
         Assert.Equal(CalloffStatus.Won, (await api.GetFromJsonAsync<CalloffDto>($"calloff/{won}"))!.Status);
         Assert.Equal(CalloffStatus.Lost, (await api.GetFromJsonAsync<CalloffDto>($"calloff/{lost}"))!.Status);
         await page.Context.CloseAsync();
