@@ -45,7 +45,7 @@ app.Use(async (context, next) =>
     await context.Response.WriteAsJsonAsync(new
     {
         BackendUrl = origin + "api/",
-        Oidc = new { Authority = origin, ClientId = "calloff-client", ResponseType = "code", PostLogoutRedirectUri = origin }
+        Oidc = new { Authority = origin, ClientId = "calloff-client", ResponseType = "code" }
     });
 });
 

@@ -53,6 +53,8 @@ public class JobTests(ServerFixture server)
             Assert.Equal(role.ToLower(), await page.InnerTextAsync("nav .dropdown-toggle .ms-2"));
             await page.ClickAsync("nav .dropdown-toggle:has(.bi-person-circle)");
             await page.ClickAsync(".dropdown-item:text-is('Log out')");
+            await page.WaitForURLAsync(new Regex("authentication/logged-out"));
+            await page.GotoAsync(ServerFixture.BaseUrl);
             await page.WaitForURLAsync(new Regex("connect/authorize"));
             await page.Context.CloseAsync();
         }
