@@ -1,12 +1,15 @@
 using System.Net;
 using Application.Constants;
 using Application.Models;
+using Application.Models.AgreementDto;
 using Application.Models.CallOffDto;
+using Application.Models.CompanyDTO;
 using BlazorBootstrap;
 using Bunit;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.Extensions.DependencyInjection;
 using WebUI.Components;
+using WebUI.Pages;
 using WebUI.Services;
 using WebUI.Services.Interfaces;
 using Xunit;
@@ -29,6 +32,7 @@ public class RuleTests : BunitContext
         context.Services.AddSingleton(toastService);
         context.Services.AddSingleton<IStorageClientService>(new NoStorage());
         context.Services.AddSingleton<ICalloffClientService>(new NoCalloffs());
+        context.Services.AddSingleton<ISearchClientService>(new NoSearch());
     }
 
     private static List<string> Buttons(CalloffStatus status, params string[] roles)
@@ -73,6 +77,22 @@ public class RuleTests : BunitContext
             var cut = Render<OfferCandidates>(p => p.Add(c => c.Status, status).Add(c => c.OfferedCandiates, new()));
             Assert.Equal(shown, cut.FindAll("textarea").Count == 1);
         }
+    }
+
+    [Fact]
+    public void Create_NewCallOffIsDraftedOrPublished_AndFilesOver10MBAreLeftOut()
+    {
+        var auth = AddAuthorization();
+        auth.SetAuthorized("bea");
+        auth.SetRoles(Role.BidManager);
+        var cut = Render<CreateCalloff>();
+        Assert.Equal(["Save as draft", "Publish", "Cancel"], cut.FindAll("div.mobile-fixed button").Select(b => b.TextContent.Trim()));
+
+        cut.FindComponent<InputFile>().UploadFiles(InputFileContent.CreateFromBinary(new byte[10 * 1024 * 1024 + 1], "big.pdf"));
+        Assert.Contains("larger than 10 MB", cut.Markup);
+        cut.FindComponents<InputFile>()[^1].UploadFiles(InputFileContent.CreateFromText("spec", "spec.pdf"));
+        Assert.DoesNotContain("larger than 10 MB", cut.Markup);
+        Assert.Equal(["spec.pdf"], cut.FindAll("ul.list-group li").Select(li => li.TextContent.Trim()));
     }
 
     [Fact]
@@ -161,7 +181,13 @@ public class RuleTests : BunitContext
         public Task<CalloffDto> GetCalloff(string id) => Task.FromResult(new CalloffDto());
         public Task<Guid> CreateCalloff(CalloffDto calloffDto) => Task.FromResult(Guid.Empty);
         public Task<Guid> UpdateCalloff(CalloffDto calloffDto) => Task.FromResult(Guid.Empty);
-        public Task<IEnumerable<CompetenceTypeDto>> GetCompetenceTypes() => Task.FromResult(Enumerable.Empty<CompetenceTypeDto>());
-        public Task<IEnumerable<RoleTypeDto>> GetRoleTypes() => Task.FromResult(Enumerable.Empty<RoleTypeDto>());
+        public Task<IEnumerable<CompetenceTypeDto>> GetCompetenceTypes() => Task.FromResult<IEnumerable<CompetenceTypeDto>>(new List<CompetenceTypeDto>());
+        public Task<IEnumerable<RoleTypeDto>> GetRoleTypes() => Task.FromResult<IEnumerable<RoleTypeDto>>(new List<RoleTypeDto>());
+    }
+
+    private sealed class NoSearch : ISearchClientService
+    {
+        public Task<List<SelectCompanyOptionDto>> GetSelectCompanyOptions(string searchQuery) => Task.FromResult(new List<SelectCompanyOptionDto>());
+        public Task<List<SelectAgreementOptionDto>> GetSelectAgreementOptions(AgreementQueryRequest request) => Task.FromResult(new List<SelectAgreementOptionDto>());
     }
 }
