@@ -1,4 +1,6 @@
 using System.IO;
+using System.Text.Encodings.Web;
+using System.Text.Unicode;
 using System.Text.Json.Serialization;
 using Data;
 using Data.Repositories;
@@ -20,6 +22,7 @@ namespace WebUI
             builder.Services.AddControllersWithViews()
                 .AddJsonOptions(o => o.JsonSerializerOptions.NumberHandling = JsonNumberHandling.AllowReadingFromString);
             builder.Services.AddDbContext<ShopContext>(o => o.UseSqlite(builder.Configuration.GetConnectionString("Shop")));
+            builder.Services.AddSingleton(HtmlEncoder.Create(UnicodeRanges.All));
             builder.Services.AddScoped<ShopRepository>();
             builder.Services.AddScoped<UserService>();
             builder.Services.AddAuthentication(CookieAuthenticationDefaults.AuthenticationScheme)

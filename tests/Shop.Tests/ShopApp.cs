@@ -88,3 +88,36 @@ public sealed class ShopApp : WebApplicationFactory<WebUI.Program>, IAsyncLifeti
 
     public static JsonContent Json(object value) => JsonContent.Create(value);
 }
+
+public static class Sales
+{
+    public const string Ordinary = "Обычный покупатель";
+
+    public static object Product(int id, int amount, decimal cost, decimal? procurementCost = null, bool additional = false) =>
+        new { id, title = "", amount, additional, cost, procurementCost };
+
+    // What Manager/Realization posts.
+    public static object Realization(object[] products, decimal sum, decimal cash, decimal cashless = 0, int? account = null,
+        bool payment = true, decimal discount = 0, string buyer = Ordinary) =>
+        new
+        {
+            userId = 2, products, sum, cashSum = cash, cashlessSum = cashless, discount, cashless = false, buyer,
+            additionalComment = "", moneyWorkerId = account, payment, comment = "", forRussian = false, manager = "Анна Смирнова"
+        };
+
+    // What Manager/SaleFromStock posts.
+    public static object FromStock(object[] products, decimal sum, decimal cash, decimal cashless = 0, int? account = null) =>
+        new
+        {
+            products, sum, cash, cashless, discount = 0, buyer = Ordinary, comment = "под заказ", additionalComment = "",
+            moneyWorkerIdForCashlessIncome = account, userId = 2, forRussian = false, manager = "Анна Смирнова", supplier = "МобиТорг"
+        };
+
+    public static async Task<int> Sell(this HttpClient manager, string action, object body)
+    {
+        var answer = await manager.PostAsync("/Manager/" + action, ShopApp.Json(body));
+        Assert.True(answer.StatusCode == System.Net.HttpStatusCode.Redirect, await answer.Content.ReadAsStringAsync());
+        Assert.Equal("/Manager/SaleList", answer.Headers.Location?.ToString());
+        return 0;
+    }
+}
