@@ -267,7 +267,7 @@ using WebUI.Services.User;
                         headers: { ""Content-Type"": ""application/json"" },
                         credentials: 'include'
                     })
-                .then((res) ");
+                .then((res) =");
             WriteLiteral(@"> {
                     return res.json();
                 })
