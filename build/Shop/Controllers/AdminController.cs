@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Data;
 using Data.Enums;
@@ -114,7 +115,11 @@ namespace WebUI.Controllers
             if (sale == null)
                 return NotFound();
             ViewBag.Rest = sale.MoneyCredited ? 0 : sale.CashSum + sale.CashlessSum;
-            ViewBag.SalesProduct = sale.Products.Select(x => new { x.Product.Id, x.Product.Title, x.Amount, x.ProcurementCost }).ToList();
+            // The page's script multiplies the costs, so they are written as invariant numbers.
+            ViewBag.SalesProduct = sale.Products.Select(x => new
+            {
+                x.Product.Id, x.Product.Title, x.Amount, ProcurementCost = x.ProcurementCost.ToString(CultureInfo.InvariantCulture)
+            }).ToList();
             var cash = db.MoneyWorkers.Find(sale.MoneyWorkerIdForIncome ?? 0);
             var cashless = db.MoneyWorkers.Find(sale.MoneyWorkerIdForCashlessIncome ?? 0);
             ViewBag.SaleInformation = sale.MoneyCredited ? null : new

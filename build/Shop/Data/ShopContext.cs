@@ -22,5 +22,9 @@ namespace Data
         public DbSet<SaleProduct> SaleProducts { get; set; }
         public DbSet<ScheduledSupply> ScheduledSupplies { get; set; }
         public DbSet<ScheduledSupplyProduct> ScheduledSupplyProducts { get; set; }
+
+        // SQLite has no decimal type: money is kept as REAL, so it compares and adds up in SQL.
+        protected override void ConfigureConventions(ModelConfigurationBuilder builder) =>
+            builder.Properties<decimal>().HaveConversion<double>();
     }
 }
