@@ -16,21 +16,35 @@ public class SalesTests : IClassFixture<ShopApp>
     private int LastSaleId() => app.Db(db => db.Sales.Max(x => x.Id));
     private Data.Models.Sale Sale(int id) => app.Db(db => db.Sales.Include(x => x.Products).Single(x => x.Id == id));
 
+    // Goes through a sale page's three steps: pick the product, fill the second step, send.
+    private static async Task Wizard(IPage page, string path, string product, Func<Task> secondStep)
+    {
+        await page.GotoAsync(path);
+        await page.ClickAsync($"#products button:has-text('{product}')");
+        await page.ClickAsync("button.nextStep:visible");
+        await page.Locator("#manager_select option").Nth(1).WaitForAsync(new() { State = WaitForSelectorState.Attached });
+        await page.SelectOptionAsync("#manager_select", new SelectOptionValue { Label = "Анна Смирнова" });
+        await secondStep();
+        await page.ClickAsync("button.nextStep:visible >> nth=-1");
+        await page.ClickAsync("#third_step button:has-text('Отправить')");
+        await page.WaitForURLAsync("**/Manager/SaleList");
+    }
+
+    private static Task Fill(IPage page, string label, string value) =>
+        page.FillAsync($"#sale_form label:has-text('{label}') + input", value);
+
     [Fact]
     public async Task SaleFromShopStockThroughTheRealizationPage()
     {
         var before = Stock(3);
         var page = await app.Browse("manager");
-        await page.GotoAsync("/Manager/Realization");
-        await page.ClickAsync("#products button:has-text('Чехол кожаный')");
-        await page.ClickAsync("#first_step .nextStep");
-        await page.Locator("#manager_select option").Nth(1).WaitForAsync(new() { State = WaitForSelectorState.Attached });
-        await page.SelectOptionAsync("#manager_select", new SelectOptionValue { Label = "Анна Смирнова" });
-        await page.FillAsync("#sale_form label:has-text('Внесение наличных средств') + input", "1500");
-        await page.ClickAsync("#second_step .nextStep");
-        Assert.Contains("Сумма: 1500", await page.InnerTextAsync("#confirm_form"));
-        await page.ClickAsync("#third_step button:has-text('Отправить')");
-        await page.WaitForURLAsync("**/Manager/SaleList");
+        await Wizard(page, "/Manager/Realization", "Чехол кожаный", async () =>
+        {
+            await Fill(page, "Внесение наличных средств", "1500");
+            await page.ClickAsync("button.nextStep:visible >> nth=-1");
+            Assert.Contains("Сумма: 1500", await page.InnerTextAsync("#confirm_form"));
+            await page.ClickAsync("#third_step .prevStep");
+        });
         var sale = Sale(LastSaleId());
         Assert.Equal((SaleType.Sale, 1500m, "Анна Смирнова"), (sale.SaleType, sale.Sum, sale.ManagerName));
         Assert.Equal(before - 1, Stock(3));
@@ -42,6 +56,8 @@ public class SalesTests : IClassFixture<ShopApp>
     {
         var manager = await app.SignIn("manager");
         var (desk, bank) = (Balance(3), Balance(2));
+        Assert.Equal("[{\"id\":3,\"title\":\"Касса Центральный\"}]",
+            System.Text.RegularExpressions.Regex.Unescape(await manager.GetStringAsync("/Manager/GetMoneyWorkersForSale/3")));
         await manager.Sell("RealizationPost", Sales.Realization(new[] { Sales.Product(4, 6, 500) }, 3000, 500, payment: false));
         var id = LastSaleId();
         Assert.Equal((SaleType.DefferedSale, 2500m), (Sale(id).SaleType, Sale(id).Debt));
@@ -64,14 +80,22 @@ public class SalesTests : IClassFixture<ShopApp>
     [Fact]
     public async Task SaleFromSupplierStockWaitsForTheAdministratorWithoutTouchingStockOrMoney()
     {
-        var manager = await app.SignIn("manager");
         var stock = app.Db(db => db.ProductsInStock.AsEnumerable().Sum(x => x.Amount));
         var operations = app.Db(db => db.MoneyOperations.Count());
-        await manager.Sell("SaleFromStock", Sales.FromStock(new[] { Sales.Product(2, 2, 21000, 17000) }, 42000, 42000));
+        var page = await app.Browse("manager");
+        await Wizard(page, "/Manager/SaleFromStock", "Телефон B2", async () =>
+        {
+            await page.Locator("#supplier_select option").Nth(1).WaitForAsync(new() { State = WaitForSelectorState.Attached });
+            await page.SelectOptionAsync("#supplier_select", new SelectOptionValue { Label = "МобиТорг" });
+            await page.FillAsync("#sale_form li input", "17000");
+            await Fill(page, "Внесение наличных средств", "22000");
+        });
         var sale = Sale(LastSaleId());
-        Assert.Equal((SaleType.SaleFromStock, false, 8000m, 1), (sale.SaleType, sale.Closed, sale.Margin, sale.SupplierId));
+        Assert.Equal((SaleType.SaleFromStock, false, 5000m, 1, 22000m), (sale.SaleType, sale.Closed, sale.Margin, sale.SupplierId, sale.CashSum));
         Assert.Equal(stock, app.Db(db => db.ProductsInStock.AsEnumerable().Sum(x => x.Amount)));
         Assert.Equal(operations, app.Db(db => db.MoneyOperations.Count()));
+
+        var manager = await app.SignIn("manager");
         var unpaid = await manager.PostAsync("/Manager/SaleFromStock", ShopApp.Json(
             Sales.FromStock(new[] { Sales.Product(2, 1, 21000, 17000) }, 21000, 20000)));
         Assert.Contains("не равна сумме продажи", JsonDocument.Parse(await unpaid.Content.ReadAsStringAsync()).RootElement.GetProperty("message").GetString());
@@ -94,18 +118,22 @@ public class SalesTests : IClassFixture<ShopApp>
     [Fact]
     public async Task BookingReservesStockAndTakesThePrepayment()
     {
-        var manager = await app.SignIn("manager");
         var (stock, desk) = (Stock(1), Balance(3));
+        var page = await app.Browse("manager");
+        await Wizard(page, "/Manager/Booking", "Телефон A1", () => Fill(page, "Внесение наличных средств", "5000"));
+        var id = LastSaleId();
+        Assert.Equal((SaleType.Booking, 10000m), (Sale(id).SaleType, Sale(id).Debt));
+        Assert.Equal((stock - 1, desk + 5000), (Stock(1), Balance(3)));
+        Assert.Equal(MoneyOperationType.Booking, app.Db(db => db.MoneyOperations.Single(x => x.SaleId == id).MoneyOperationType));
+
+        var manager = await app.SignIn("manager");
         await manager.Sell("Booking", new
         {
-            discount = 1000, products = new[] { Sales.Product(1, 2, 15000) }, sum = 29000, cashSum = 5000, cashlessSum = 0,
+            discount = 1000, products = new[] { Sales.Product(1, 2, 15000) }, sum = 29000, cashSum = 0, cashlessSum = 0,
             moneyWorkerId = 0, userId = 2, bookingType = 0, buyer = "ИП Петров", forRussian = true, manager = "Анна Смирнова"
         });
-        var id = LastSaleId();
-        var sale = app.Db(db => db.Sales.Include(x => x.Partner).Single(x => x.Id == id));
-        Assert.Equal((SaleType.Booking, 24000m, "ИП Петров", true), (sale.SaleType, sale.Debt, sale.Partner.Title, sale.ForRussian));
-        Assert.Equal((stock - 2, desk + 5000), (Stock(1), Balance(3)));
-        Assert.Equal(MoneyOperationType.Booking, app.Db(db => db.MoneyOperations.Single(x => x.SaleId == id).MoneyOperationType));
+        var partner = app.Db(db => db.Sales.Include(x => x.Partner).Single(x => x.Id == LastSaleId()));
+        Assert.Equal(("ИП Петров", true, 29000m), (partner.Partner.Title, partner.ForRussian, partner.Debt));
     }
 
     [Fact]

@@ -37,6 +37,12 @@ public class SupplyListTests : IClassFixture<ShopApp>
         Assert.Equal(40, app.Db(db => db.ProductsInStock.Single(x => x.ShopId == 2 && x.Product.Title == "Чехол силиконовый").Amount));
         var phone = app.Db(db => db.ScheduledSupplyProducts.First(x => x.ShopId == 0).Id);
         Assert.Equal(HttpStatusCode.BadRequest, (await admin.GetAsync($"/ScheduledSupply/ConfirmSupply/{phone}")).StatusCode);
+        Assert.Equal(HttpStatusCode.OK, (await admin.PostAsync("/ScheduledSupply/ChangeShop",
+            ShopApp.Json(new { scheduledSupplyId = phone, shopId = 1 }))).StatusCode);
+        await admin.GetAsync($"/ScheduledSupply/ConfirmSupply/{phone}");
+        Assert.Equal(15, app.Db(db => db.ProductsInStock.Single(x => x.ShopId == 1 && x.Product.Title == "Телефон A1").Amount));
+        Assert.Equal(HttpStatusCode.BadRequest, (await admin.PostAsync("/ScheduledSupply/ChangeShop",
+            ShopApp.Json(new { scheduledSupplyId = phone, shopId = 2 }))).StatusCode);
     }
 }
 
