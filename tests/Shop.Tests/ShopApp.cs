@@ -113,11 +113,10 @@ public static class Sales
             moneyWorkerIdForCashlessIncome = account, userId = 2, forRussian = false, manager = "Анна Смирнова", supplier = "МобиТорг"
         };
 
-    public static async Task<int> Sell(this HttpClient manager, string action, object body)
+    public static async Task Sell(this HttpClient manager, string action, object body)
     {
         var answer = await manager.PostAsync("/Manager/" + action, ShopApp.Json(body));
         Assert.True(answer.StatusCode == System.Net.HttpStatusCode.Redirect, await answer.Content.ReadAsStringAsync());
         Assert.Equal("/Manager/SaleList", answer.Headers.Location?.ToString());
-        return 0;
     }
 }
