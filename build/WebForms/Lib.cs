@@ -28,7 +28,9 @@ namespace Web
 
         static DbCommand Command(DbConnection conn, string sql)
         {
-            DbCommand cmd = conn.CreateCommand();
+            // A command of the provider (not of the connection), so that T-SQL goes through its dialect.
+            DbCommand cmd = DbProviderFactories.GetFactory(ConfigurationManager.ConnectionStrings["ConnWeb"].ProviderName).CreateCommand();
+            cmd.Connection = conn;
             cmd.CommandText = sql;
             return cmd;
         }

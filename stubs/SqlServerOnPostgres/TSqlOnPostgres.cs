@@ -54,11 +54,14 @@ namespace Std.Sql
         {
             (new Regex(@"\[([A-Za-z0-9_]+)\]"), "$1"),
             (new Regex(@"\bdbo\.", RegexOptions.IgnoreCase), ""),
+            // ISNULL(x, 0): the number converts to x's type (a bit column takes 0), as a quoted literal does in PostgreSQL.
+            (new Regex(@"\bISNULL\s*\(\s*([^,()]+?)\s*,\s*(-?\d+)\s*\)", RegexOptions.IgnoreCase), "COALESCE($1, '$2')"),
             (new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase), "COALESCE("),
             (new Regex(@"\bgetdate\s*\(\s*\)", RegexOptions.IgnoreCase), "now()"),
             (new Regex(@"\bLEN\s*\(", RegexOptions.IgnoreCase), "length("),
             (new Regex(@"\bCHAR\s*\(", RegexOptions.IgnoreCase), "chr("),
             (new Regex(@"\bN'", RegexOptions.IgnoreCase), "'"),
+            (new Regex(@";\s*SET\s+@\w+\s*=\s*SCOPE_IDENTITY\s*\(\s*\)", RegexOptions.IgnoreCase), ""),
         };
 
         public static string ToPostgres(string sql)

@@ -10,7 +10,10 @@ namespace WebForms.Tests;
 /// <summary>The site, started once for all tests on port 18310 over database webforms_test.</summary>
 public sealed class Site : IDisposable
 {
-    public const string Base = "http://127.0.0.1:18310";
+    // WEBFORMS_TEST_PORT / WEBFORMS_TEST_DB let parallel runs on one machine keep apart.
+    static readonly string Port = Environment.GetEnvironmentVariable("WEBFORMS_TEST_PORT") ?? "18310";
+    public static readonly string Db = Environment.GetEnvironmentVariable("WEBFORMS_TEST_DB") ?? "webforms_test";
+    public static readonly string Base = "http://127.0.0.1:" + Port;
     static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../../"));
     readonly string run = Path.Combine(Path.GetTempPath(), "webforms-test-" + Process.GetCurrentProcess().Id);
 
@@ -20,8 +23,8 @@ public sealed class Site : IDisposable
     void Script(string args, bool reset)
     {
         var start = new ProcessStartInfo("bash", Path.Combine(Root, "build/WebForms/start.sh") + " " + args) { UseShellExecute = false };
-        start.EnvironmentVariables["WEBFORMS_PORT"] = "18310";
-        start.EnvironmentVariables["WEBFORMS_DB"] = "webforms_test";
+        start.EnvironmentVariables["WEBFORMS_PORT"] = Port;
+        start.EnvironmentVariables["WEBFORMS_DB"] = Db;
         start.EnvironmentVariables["WEBFORMS_RUN"] = run;
         if (reset) start.EnvironmentVariables["WEBFORMS_RESET"] = "1";
         using var p = Process.Start(start);
@@ -32,7 +35,7 @@ public sealed class Site : IDisposable
     /// <summary>Runs SQL in the test database through psql and returns the first value.</summary>
     public static string Sql(string sql)
     {
-        var start = new ProcessStartInfo("psql", "-h 127.0.0.1 -U postgres -d webforms_test -tAc \"" + sql.Replace("\"", "\\\"") + "\"")
+        var start = new ProcessStartInfo("psql", "-h 127.0.0.1 -U postgres -d " + Db + " -tAc \"" + sql.Replace("\"", "\\\"") + "\"")
         { UseShellExecute = false, RedirectStandardOutput = true };
         start.EnvironmentVariables["PGPASSWORD"] = "postgres";
         using var p = Process.Start(start);
