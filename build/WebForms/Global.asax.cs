@@ -3,6 +3,11 @@ using System.Web;
 /// <summary>The site's application class (Global.asax); the compiled pages name it as the type of ApplicationInstance.</summary>
 public class global_asax : HttpApplication
 {
+    /// <summary>Each session gets the query helper that the list pages take from Session["Page_GiftClass"].</summary>
+    protected void Session_Start(object sender, System.EventArgs e)
+    {
+        Session["Page_GiftClass"] = new Network.QueryPage();
+    }
 }
 
 namespace ASP

@@ -66,6 +66,23 @@ namespace Web
                 return Command(conn, sql).ExecuteNonQuery() > 0;
         }
 
+        /// <summary>Runs a statement with its values as parameters; the number of rows changed.</summary>
+        public static int ExecSQL(string sql, params (string Name, object Value)[] values)
+        {
+            using (DbConnection conn = Open())
+            using (DbCommand cmd = Command(conn, sql))
+            {
+                foreach (var (name, value) in values)
+                {
+                    DbParameter p = cmd.CreateParameter();
+                    p.ParameterName = name;
+                    p.Value = value ?? DBNull.Value;
+                    cmd.Parameters.Add(p);
+                }
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
         /// <summary>A code table (Code, Name) as a list source, in code order.</summary>
         public static DataTable MyCode(string table, string where)
         {

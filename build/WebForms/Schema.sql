@@ -58,3 +58,8 @@ CREATE TABLE system_Licenses (
 CREATE TABLE system_Upgrade (
   Version varchar(50) PRIMARY KEY, ReleaseDate timestamp, Subject varchar(200), Description text, UpdateDataBase text,
   UpdateProgram text, Censor boolean NOT NULL DEFAULT false);
+-- A user is a department's head (Director) or not, may be locked and must be approved to work.
+ALTER TABLE system_UserDetail ALTER COLUMN Director TYPE boolean USING Director = 'true', ALTER COLUMN Director SET DEFAULT false,
+  ADD COLUMN IsLock boolean NOT NULL DEFAULT false, ADD COLUMN IsApproved boolean NOT NULL DEFAULT true;
+UPDATE system_UserDetail SET Director = false, Censor = true, UserNo = UserId, MailSpace = 100, FileSpace = 100, FileSize = 5;
+ALTER TABLE system_UserDetail ALTER COLUMN Director SET NOT NULL;

@@ -86,7 +86,7 @@ public sealed class Browser
             string type = Attr("type"), name = Attr("name");
             if (name.Length == 0 || type is "submit" or "button" or "image" or "file") continue;
             if (type is "checkbox" or "radio" && !input.Value.Contains("checked")) continue;
-            form[name] = type is "checkbox" ? "on" : Attr("value");
+            form[name] = type is "checkbox" && Attr("value").Length == 0 ? "on" : Attr("value");
         }
         foreach (Match area in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>"))
             form[area.Groups[1].Value] = HttpUtility.HtmlDecode(area.Groups[2].Value).TrimStart('\r', '\n');

@@ -1,0 +1,75 @@
+using Xunit;
+
+namespace WebForms.Tests;
+
+/// <summary>Sys/User: the user list (system_UserDetail) with its footer row for a new user, the edit row and the pager's tools.</summary>
+[Collection("site")]
+public class UserTests
+{
+    static string Footer(Browser browser) => System.Text.RegularExpressions.Regex.Match(browser.Html, @"name=""(GridView1\$ctl\d+)\$tbx_TrueName""").Groups[1].Value;
+
+    static void Add(Browser browser, string user, Dictionary<string, string> more = null)
+    {
+        string row = Footer(browser);
+        var fields = new Dictionary<string, string> { [row + "$tbx_TrueName"] = "姓名" + user, [row + "$tbx_UserName"] = user, [row + "$btnSave"] = "添 加" };
+        foreach (var field in more ?? new()) fields[row + "$" + field.Key] = field.Value;
+        browser.Submit(fields);
+    }
+
+    /// <summary>The grid row (ctlNN) that shows a user.</summary>
+    static string Row(Browser browser, string user) =>
+        System.Text.RegularExpressions.Regex.Match(browser.Html, @"(GridView1\$ctl\d+)\$lbt_TrueName[^<]*>" + user + "<").Groups[1].Value;
+
+    [Fact]
+    public void Users_are_added_searched_edited_locked_approved_exported_and_deleted()
+    {
+        var browser = new Browser();
+        browser.Get("/App/Sys/User.aspx");
+        Add(browser, "wang", new() { ["tbx_Password"] = "pw1", ["cbx_Director"] = "on", ["tbx_UserNo"] = "7", ["cbl_Role$0"] = "on", ["tbx_MailSpace"] = "200" });
+        Assert.Equal("01|pw1|t|7|200|t|f", Site.Sql("SELECT Kind || '|' || Password2 || '|' || Director::text::char || '|' || UserNo || '|' || MailSpace || '|' || IsApproved::text::char || '|' || IsLock::text::char FROM system_UserDetail WHERE UserName = 'wang'"));
+        Assert.Equal("Admin", Site.Sql("SELECT string_agg(RoleName, ',') FROM system_UsersInRoles WHERE UserName = 'wang'"));
+        Add(browser, "wang");
+        Assert.Contains("已经存在", browser.Html);
+        for (int i = 1; i <= 8; i++) Add(browser, "user" + i);
+        Assert.Equal("11", Site.Sql("SELECT COUNT(*) FROM system_UserDetail"));
+
+        browser.Submit(new() { ["tbx_Keyword"] = "user3", ["btnSearch"] = "查询" });
+        Assert.Contains("姓名user3", browser.Html);
+        Assert.DoesNotContain("姓名user4", browser.Html);
+        browser.Submit(new() { ["tbx_Keyword"] = "", ["btnSearch"] = "查询" });
+
+        // Edit: name, password and roles; then approval and unlocking in the edit row.
+        string wang = Row(browser, "姓名wang");
+        browser.Submit(new(), wang + "$LinkButton3");
+        browser.Submit(new() { [wang + "$TextBox1"] = "王五", [wang + "$tbx_Password"] = "pw2", [wang + "$cbl_Role$0"] = null, [wang + "$cbl_Role$2"] = "on" }, wang + "$LinkButton1");
+        Assert.Equal("王五|pw2", Site.Sql("SELECT TrueName || '|' || Password2 FROM system_UserDetail WHERE UserName = 'wang'"));
+        Assert.Equal("Users", Site.Sql("SELECT string_agg(RoleName, ',') FROM system_UsersInRoles WHERE UserName = 'wang'"));
+
+        Site.Sql("UPDATE system_UserDetail SET IsLock = true WHERE UserName = 'user1'");
+        browser.Submit(new() { ["tbx_Keyword"] = "user1", ["btnSearch"] = "查询" });
+        string user1 = Row(browser, "姓名user1");
+        browser.Submit(new(), user1 + "$LinkButton3");
+        browser.Submit(new() { [user1 + "$cbx_IsApproved"] = null }, user1 + "$cbx_IsApproved");
+        Assert.Equal("f", Site.Sql("SELECT IsApproved FROM system_UserDetail WHERE UserName = 'user1'"));
+        browser.Submit(new() { [user1 + "$cbx_IsLock"] = null }, user1 + "$cbx_IsLock");
+        Assert.Equal("f", Site.Sql("SELECT IsLock FROM system_UserDetail WHERE UserName = 'user1'"));
+        browser.Submit(new() { ["tbx_Keyword"] = "", ["btnSearch"] = "查询" });
+
+        // The pager's tools: the export holds the users with their roles; deleting keeps the signed-in user.
+        string pager = System.Text.RegularExpressions.Regex.Match(browser.Html, @"(GridView1\$ctl\d+)\$lbt_Exp").Groups[1].Value;
+        var export = new Browser();
+        export.Get("/App/Sys/User.aspx");
+        export.Submit(new(), pager + "$lbt_Exp");
+        Assert.Contains("王五", export.Html);
+        Assert.Contains("Users", export.Html);
+        Assert.Contains("<table", export.Html);
+
+        var editor = new Browser("editor", "editor");
+        editor.Get("/App/Sys/User.aspx");
+        editor.Submit(new() { [Row(editor, "编辑") + "$cbxCheck"] = "on" }, pager + "$lbtDeleteAll");
+        Assert.Contains("不能删除当前登录的用户", editor.Html);
+        browser.Submit(new() { [Row(browser, "姓名user2") + "$cbxCheck"] = "on", [Row(browser, "姓名user3") + "$cbxCheck"] = "on" }, pager + "$lbtDeleteAll");
+        Assert.Equal("editor", Site.Sql("SELECT string_agg(UserName, ',') FROM system_UserDetail WHERE UserName IN ('user2', 'user3', 'editor')"));
+        Assert.Contains("已删除 2 个用户", browser.Html);
+    }
+}
