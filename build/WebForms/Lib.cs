@@ -17,19 +17,18 @@ namespace Web
         /// <summary>The role whose members hold every right (mode 4).</summary>
         public const string AdminRole = "Admin";
 
-        static DbConnection Open()
+        /// <summary>A command on an open connection of "ConnWeb" (its provider adapts the SQL); disposing it closes both.</summary>
+        static DbCommand Command(string sql)
         {
             ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["ConnWeb"];
-            DbConnection conn = DbProviderFactories.GetFactory(cs.ProviderName).CreateConnection();
+            DbProviderFactory factory = DbProviderFactories.GetFactory(cs.ProviderName);
+            DbConnection conn = factory.CreateConnection();
             conn.ConnectionString = cs.ConnectionString;
             conn.Open();
-            return conn;
-        }
-
-        static DbCommand Command(DbConnection conn, string sql)
-        {
-            DbCommand cmd = conn.CreateCommand();
+            DbCommand cmd = factory.CreateCommand();
+            cmd.Connection = conn;
             cmd.CommandText = sql;
+            cmd.Disposed += (s, e) => conn.Dispose();
             return cmd;
         }
 
@@ -38,8 +37,8 @@ namespace Web
         /// <summary>Rows of <paramref name="table"/> with the given fields (SQL as written by the pages).</summary>
         public static DataTable GetTable(string table, string fields, string where)
         {
-            using (DbConnection conn = Open())
-            using (DbDataReader reader = Command(conn, "SELECT " + fields + " FROM " + table + Where(where)).ExecuteReader())
+            using (DbCommand cmd = Command("SELECT " + fields + " FROM " + table + Where(where)))
+            using (DbDataReader reader = cmd.ExecuteReader())
             {
                 DataTable result = new DataTable(table);
                 result.Load(reader);
@@ -50,9 +49,9 @@ namespace Web
         /// <summary>One field of the first row that matches, or "".</summary>
         public static string GetField(string table, string field, string where)
         {
-            using (DbConnection conn = Open())
+            using (DbCommand cmd = Command("SELECT " + field + " FROM " + table + Where(where)))
             {
-                object value = Command(conn, "SELECT " + field + " FROM " + table + Where(where)).ExecuteScalar();
+                object value = cmd.ExecuteScalar();
                 return value == null || value == DBNull.Value ? "" : value.ToString();
             }
         }
@@ -60,8 +59,8 @@ namespace Web
         /// <summary>Runs a statement; true when it changed at least one row.</summary>
         public static bool ExecSQL(string sql)
         {
-            using (DbConnection conn = Open())
-                return Command(conn, sql).ExecuteNonQuery() > 0;
+            using (DbCommand cmd = Command(sql))
+                return cmd.ExecuteNonQuery() > 0;
         }
 
         /// <summary>A code table (Code, Name) as a list source, in code order.</summary>

@@ -83,7 +83,7 @@ public sealed class Browser
             string type = Attr("type"), name = Attr("name");
             if (name.Length == 0 || type is "submit" or "button" or "image" or "file") continue;
             if (type is "checkbox" or "radio" && !input.Value.Contains("checked")) continue;
-            form[name] = type is "checkbox" ? "on" : Attr("value");
+            form[name] = type is "checkbox" && Attr("value").Length == 0 ? "on" : Attr("value");
         }
         foreach (Match area in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>"))
             form[area.Groups[1].Value] = HttpUtility.HtmlDecode(area.Groups[2].Value).TrimStart('\r', '\n');
@@ -94,6 +94,17 @@ public sealed class Browser
             form[select.Groups[1].Value] = HttpUtility.HtmlDecode(chosen.Groups[1].Value);
         }
         return form;
+    }
+
+    /// <summary>The first form field whose name ends with <paramref name="suffix"/> (e.g. "$tbx_Code" of a grid's footer).</summary>
+    public string Field(string suffix) =>
+        Regex.Matches(Html, "name=\"([^\"]*" + Regex.Escape(suffix) + ")\"").Cast<Match>().Select(m => m.Groups[1].Value).First();
+
+    /// <summary>The postback target of the link whose id ends with <paramref name="suffix"/>, in the row that shows <paramref name="rowText"/>.</summary>
+    public string Link(string suffix, string rowText = "")
+    {
+        int at = Html.IndexOf(rowText, StringComparison.Ordinal);
+        return Regex.Match(Html.Substring(Math.Max(at, 0)), "__doPostBack(?:WithOptions\\(new WebForm_PostBackOptions)?\\(&#39;([^&]*" + Regex.Escape(suffix) + ")&#39;").Groups[1].Value;
     }
 
     /// <summary>Posts the page back with some fields changed (null removes one); a button is named by its field.</summary>

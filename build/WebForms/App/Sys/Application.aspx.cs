@@ -58,6 +58,9 @@ namespace Web.App.Sys
         protected void GridView1_RowUpdating(object sender, GridViewUpdateEventArgs e)
         {
             GridViewRow row = GridView1.Rows[e.RowIndex];
+            // Code and Name are the grid's keys and are edited too: the grid leaves keys out of the new values.
+            e.NewValues["Code"] = ((TextBox)row.FindControl("tbx_Code")).Text.Trim();
+            e.NewValues["Name"] = ((TextBox)row.FindControl("tbx_Name")).Text.Trim();
             e.NewValues["Roles"] = CheckedRoles((CheckBoxList)row.FindControl("cbl_Roles"));
             e.NewValues["ParentCode"] = ((HiddenField)row.FindControl("hdf_ParentCode")).Value;
             upload = (FileUpload)row.FindControl("fupIcon");
@@ -146,6 +149,7 @@ namespace Web.App.Sys
         /// <summary>Adds an application from the footer row (or the empty grid's row).</summary>
         protected void btn_Save_Click(object sender, EventArgs e)
         {
+            if (!IsValid) return;
             Control row = ((Control)sender).NamingContainer;
             string Text(string id) => ((TextBox)row.FindControl(id)).Text.Trim();
             bool Check(string id) => ((CheckBox)row.FindControl(id)).Checked;

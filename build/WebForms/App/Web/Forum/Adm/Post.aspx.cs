@@ -27,7 +27,8 @@ namespace Web.App.Web.Forum.Adm
             {
                 conn.ConnectionString = SqlDataSource1.ConnectionString;
                 conn.Open();
-                DbCommand cmd = conn.CreateCommand();
+                DbCommand cmd = factory.CreateCommand();
+                cmd.Connection = conn;
                 cmd.CommandText = "UPDATE Web_Forum SET Comment = @Comment, Censor = @Censor, RevertTime = getdate(), RevertAmount = ISNULL(RevertAmount,0) + 1 WHERE Id = @Id";
                 Add(cmd, "@Comment", ((TextBox)FormView1.FindControl("tbxComment")).Text);
                 Add(cmd, "@Censor", ((CheckBox)FormView1.FindControl("cbxCensor")).Checked);
