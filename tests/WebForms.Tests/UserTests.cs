@@ -8,6 +8,10 @@ public class UserTests
 {
     static string Footer(Browser browser) => System.Text.RegularExpressions.Regex.Match(browser.Html, @"name=""(GridView1\$ctl\d+)\$tbx_TrueName""").Groups[1].Value;
 
+    /// <summary>The check box of a role in a row's role list.</summary>
+    static string RoleBox(Browser browser, string row, string role) =>
+        System.Text.RegularExpressions.Regex.Match(browser.Html, "name=\"(" + System.Text.RegularExpressions.Regex.Escape(row) + @"\$cbl_Role\$\d+)""[^>]*value=""" + role + "\"").Groups[1].Value;
+
     static void Add(Browser browser, string user, Dictionary<string, string> more = null)
     {
         string row = Footer(browser);
@@ -25,7 +29,7 @@ public class UserTests
     {
         var browser = new Browser();
         browser.Get("/App/Sys/User.aspx");
-        Add(browser, "wang", new() { ["tbx_Password"] = "pw1", ["cbx_Director"] = "on", ["tbx_UserNo"] = "7", ["cbl_Role$0"] = "on", ["tbx_MailSpace"] = "200" });
+        Add(browser, "wang", new() { ["tbx_Password"] = "pw1", ["cbx_Director"] = "on", ["tbx_UserNo"] = "7", ["tbx_MailSpace"] = "200", [RoleBox(browser, Footer(browser), "Admin").Substring(Footer(browser).Length + 1)] = "Admin" });
         Assert.Equal("01|pw1|t|7|200|t|f", Site.Sql("SELECT Kind || '|' || Password2 || '|' || Director::text::char || '|' || UserNo || '|' || MailSpace || '|' || IsApproved::text::char || '|' || IsLock::text::char FROM system_UserDetail WHERE UserName = 'wang'"));
         Assert.Equal("Admin", Site.Sql("SELECT string_agg(RoleName, ',') FROM system_UsersInRoles WHERE UserName = 'wang'"));
         Add(browser, "wang");
@@ -41,7 +45,7 @@ public class UserTests
         // Edit: name, password and roles; then approval and unlocking in the edit row.
         string wang = Row(browser, "姓名wang");
         browser.Submit(new(), wang + "$LinkButton3");
-        browser.Submit(new() { [wang + "$TextBox1"] = "王五", [wang + "$tbx_Password"] = "pw2", [wang + "$cbl_Role$0"] = null, [wang + "$cbl_Role$2"] = "on" }, wang + "$LinkButton1");
+        browser.Submit(new() { [wang + "$TextBox1"] = "王五", [wang + "$tbx_Password"] = "pw2", [RoleBox(browser, wang, "Admin")] = null, [RoleBox(browser, wang, "Users")] = "Users" }, wang + "$LinkButton1");
         Assert.Equal("王五|pw2", Site.Sql("SELECT TrueName || '|' || Password2 FROM system_UserDetail WHERE UserName = 'wang'"));
         Assert.Equal("Users", Site.Sql("SELECT string_agg(RoleName, ',') FROM system_UsersInRoles WHERE UserName = 'wang'"));
 

@@ -20,13 +20,6 @@ namespace Web.App.Sys
         protected BulletedList blsMsg;
         protected ValidationSummary vs_insert, vs_update;
 
-        /// <summary>Client IDs as before .NET 4: Mono's check box lists find their posted boxes by the client ID, which the
-        /// row suffix of predictable IDs breaks in the grid's rows.</summary>
-        public User()
-        {
-            ClientIDMode = ClientIDMode.AutoID;
-        }
-
         /// <summary>The department filter lists the departments on the first load.</summary>
         protected override void OnLoad(EventArgs e)
         {
