@@ -1,6 +1,6 @@
 // Stand-in for SQL Server, which cannot run here: an ADO.NET provider that hands the pages' T-SQL
 // to PostgreSQL through Npgsql, with the dialect adapted ([x] -> x, ISNULL -> COALESCE, getdate() -> now(),
-// LEN -> length, CHAR(n) -> chr(n), dbo. dropped, null parameters -> DBNull); tsql.sql gives PostgreSQL
+// LEN -> length, CHAR(n) -> chr(n), DATEDIFF's part quoted, dbo. dropped, null parameters -> DBNull); tsql.sql gives PostgreSQL
 // T-SQL's + on strings and its conversions of a string parameter to the column's type. Registered in Web.config
 // under the invariant name "Std.Sql" (system.data/DbProviderFactories) and named by the ConnWeb connection string;
 // TSqlModule points the SqlDataSources that the compiled pages build in code (with no ProviderName) at it.
@@ -62,6 +62,7 @@ namespace Std.Sql
             (new Regex(@"\bCHAR\s*\(", RegexOptions.IgnoreCase), "chr("),
             (new Regex(@"\bN'", RegexOptions.IgnoreCase), "'"),
             (new Regex(@";\s*SET\s+@\w+\s*=\s*SCOPE_IDENTITY\s*\(\s*\)", RegexOptions.IgnoreCase), ""),
+            (new Regex(@"\bDATEDIFF\s*\(\s*(\w+)\s*,", RegexOptions.IgnoreCase), "DATEDIFF('$1',"),
         };
 
         public static string ToPostgres(string sql)

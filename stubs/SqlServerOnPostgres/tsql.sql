@@ -12,3 +12,9 @@ DO $$ DECLARE t text; BEGIN
     EXCEPTION WHEN duplicate_object THEN NULL; END;
   END LOOP;
 END $$;
+-- DATEDIFF(mm, a, b): the number of month (yy: year, dd: day) boundaries between a and b (the part name is quoted by TSqlOnPostgres.cs).
+CREATE OR REPLACE FUNCTION datediff(part text, a timestamptz, b timestamptz) RETURNS int LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE lower(part)
+    WHEN 'yy' THEN (extract(year FROM b) - extract(year FROM a))::int
+    WHEN 'dd' THEN (b::date - a::date)
+    ELSE ((extract(year FROM b) - extract(year FROM a)) * 12 + extract(month FROM b) - extract(month FROM a))::int END $$;

@@ -53,6 +53,8 @@ public sealed class Browser
 {
     readonly HttpClient http = new(new HttpClientHandler { CookieContainer = new CookieContainer() }) { Timeout = TimeSpan.FromMinutes(3) };
     public string Html { get; private set; } = "";
+    /// <summary>The last response as it came (a download in its own encoding).</summary>
+    public byte[] Bytes { get; private set; } = new byte[0];
     public string Url { get; private set; } = "";
 
     public Browser(string user = "admin", string password = "admin")
@@ -66,10 +68,13 @@ public sealed class Browser
         return Html;
     }
 
-    void Post(string url, Dictionary<string, string> fields) => Load(http.PostAsync(url, new FormUrlEncodedContent(fields)).Result);
+    // Encoded here: Mono's FormUrlEncodedContent refuses a value as long as a big view state.
+    void Post(string url, Dictionary<string, string> fields) => Load(http.PostAsync(url, new StringContent(
+        string.Join("&", fields.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value))), System.Text.Encoding.UTF8, "application/x-www-form-urlencoded")).Result);
 
     void Load(HttpResponseMessage response)
     {
+        Bytes = response.Content.ReadAsByteArrayAsync().Result;
         Html = response.Content.ReadAsStringAsync().Result;
         Url = response.RequestMessage.RequestUri.ToString();
         Assert.True(response.IsSuccessStatusCode, Url + ": " + Regex.Match(Html, "exceptionMessage\">([^<]*)").Groups[1].Value

@@ -70,7 +70,7 @@ namespace Web.App.Sys
                 GridView1.AllowSorting = false;
                 GridView1.DataBind();
 
-                Web.Lib.RenderControlWithNoVerify(GridView1, sbHtml);
+                global::Web.Lib.RenderControlWithNoVerify(GridView1, sbHtml);
 
                 FileStream fs = new FileStream(physicalPath, FileMode.Create, FileAccess.Write);
 
