@@ -1,5 +1,6 @@
 // Stand-in for the sign-in service that the site's pages sit behind (its login page is not in the repository):
-// Login.aspx signs in a user who exists in system_UserDetail with that user's password (Password2), sets the
+// Login.aspx signs in a user who exists in system_UserDetail with that user's password (Password2), approved and not
+// locked (the user admin's IsApproved and IsLock), sets the
 // forms-authentication cookie and the session keys the pages read (UserName, UserId), then returns to ReturnUrl (else to the notepad).
 using System.Configuration;
 using System.Data.Common;
@@ -24,7 +25,7 @@ namespace Std.SignIn
                     conn.ConnectionString = cs.ConnectionString;
                     conn.Open();
                     DbCommand cmd = conn.CreateCommand();
-                    cmd.CommandText = "SELECT UserId FROM system_UserDetail WHERE UserName = @UserName AND COALESCE(Password2, '') = @Password";
+                    cmd.CommandText = "SELECT UserId FROM system_UserDetail WHERE UserName = @UserName AND COALESCE(Password2, '') = @Password AND IsApproved AND NOT IsLock";
                     foreach (var (name, value) in new[] { ("@UserName", user), ("@Password", password ?? "") })
                     {
                         DbParameter p = cmd.CreateParameter();

@@ -55,6 +55,7 @@ public class UserTests
         browser.Submit(new(), user1 + "$LinkButton3");
         browser.Submit(new() { [user1 + "$cbx_IsApproved"] = null }, user1 + "$cbx_IsApproved");
         Assert.Equal("f", Site.Sql("SELECT IsApproved FROM system_UserDetail WHERE UserName = 'user1'"));
+        Assert.Contains("refused", new Browser("user1", "user1").Html);
         browser.Submit(new() { [user1 + "$cbx_IsLock"] = null }, user1 + "$cbx_IsLock");
         Assert.Equal("f", Site.Sql("SELECT IsLock FROM system_UserDetail WHERE UserName = 'user1'"));
         browser.Submit(new() { ["tbx_Keyword"] = "", ["btnSearch"] = "查询" });

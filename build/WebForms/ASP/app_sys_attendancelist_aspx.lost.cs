@@ -7,7 +7,7 @@ namespace ASP {
 
     // The parts of the compiled page ~/App/Sys/AttendanceList.aspx that no file of the first commit holds: the page's
     // root (constructor, FrameworkInitialize, tree and form with its month picker) and the day columns that are lost
-    // (13, 14, 23 to 30, and the edit box and labels of 15 and 31), built as the present ones are: a column per day
+    // (13, 14, 27 to 30, and the edit box and labels of 15 and 31), built as the present ones are: a column per day
     // (10 controls: the field, its edit template and box, its item template and six labels Day{d}_11 ... Day{d}_30).
     public partial class app_sys_attendancelist_aspx {
 
@@ -108,39 +108,27 @@ namespace ASP {
 
         private TemplateField __BuildControl__control148() { return this.DayField(13, "TextBoxDay13"); }
         private TemplateField __BuildControl__control158() { return this.DayField(14, "TextBoxDay14"); }
-        private TemplateField __BuildControl__control248() { return this.DayField(23, "TextBoxDay23"); }
-        private TemplateField __BuildControl__control258() { return this.DayField(24, "TextBoxDay24"); }
-        private TemplateField __BuildControl__control268() { return this.DayField(25, "TextBoxDay25"); }
-        private TemplateField __BuildControl__control278() { return this.DayField(26, "TextBoxDay26"); }
+        // Days 23 to 26 are built by the code-behind (CoursesList.aspx.cs), days 20 to 22 by AttendanceList.7.aspx.cs.
+        private TemplateField __BuildControl__control248() { return this.CreateDay23Field(this.DayField(23, "TextBoxDay23").EditItemTemplate); }
+        private TemplateField __BuildControl__control258() { return this.CreateDay24Field(); }
+        private TemplateField __BuildControl__control268() { return this.CreateDay25Field(); }
+        private TemplateField __BuildControl__control278() {
+            TemplateField field = this.DayField(26, "TextBoxDay26");
+            field.EditItemTemplate = this.CreateDay26EditTemplate();
+            return field;
+        }
         private TemplateField __BuildControl__control288() { return this.DayField(27, "TextBoxDay27"); }
         private TemplateField __BuildControl__control298() { return this.DayField(28, "TextBoxDay28"); }
         private TemplateField __BuildControl__control308() { return this.DayField(29, "TextBoxDay29"); }
         private TemplateField __BuildControl__control318() { return this.DayField(30, "TextBoxDay30"); }
 
-        // Days 18 to 20 are the columns of AttendanceList.2.aspx.cs (another compilation); its day 18 edit box and day 20 field are lost.
+        // Days 18 and 19 are the columns of AttendanceList.2.aspx.cs (another compilation), whose day 18 edit box is lost.
         private TemplateField __BuildControl__control198() { return this.__BuildControl__control521(); }
         private TemplateField __BuildControl__control208() { return this.__BuildControl__control531(); }
-        private TemplateField __BuildControl__control218() { return this.__BuildControl__control541(); }
+        private TemplateField __BuildControl__control218() { return this.CreateDayFields()[0]; }
         private void __BuildControl__control522(Control container) {
             AddSingleControl(container, this.CreateTextBox("TextBox52", delegate (object sender, EventArgs e) { this.BindText(sender, "Day18_11"); }));
         }
-        private TemplateField __BuildControl__control541() {
-            TemplateField field = new TemplateField();
-            field.EditItemTemplate = new CompiledBindableTemplateBuilder(new BuildTemplateMethod(this.__BuildControl__control542), new ExtractTemplateValuesMethod(this.__ExtractValues__control542));
-            field.ItemTemplate = new CompiledBindableTemplateBuilder(new BuildTemplateMethod(this.__BuildControl__control544), new ExtractTemplateValuesMethod(this.__ExtractValues__control544));
-            field.HeaderText = "20日";
-            field.SortExpression = "Day20_11";
-            return field;
-        }
-
-        public IOrderedDictionary __ExtractValues__control544(Control container) {
-            OrderedDictionary values = new OrderedDictionary();
-            string[] slots = { "11", "10", "21", "20", "31", "30" };
-            for (int i = 0; i < slots.Length; i++)
-                ExtractText(container, "lbl20_3" + (i + 2), "Day20_" + slots[i], values);
-            return values;
-        }
-
         // Day 15: its edit template and labels (the field and item template are in app_sys_attendancelist_aspx.3.cs).
         private void __BuildControl__control169(Control container) { this.DayField(15, "TextBoxDay15").EditItemTemplate.InstantiateIn(container); }
         public IOrderedDictionary __ExtractValues__control169(Control container) { return ((IBindableTemplate)this.DayField(15, "TextBoxDay15").EditItemTemplate).ExtractValues(container); }
