@@ -26,6 +26,31 @@ namespace Web
             return Lib.InRule("", user, mode);
         }
 
+        /// <summary>The pager template holds the page list and the list's commands (delete selected, new role):
+        /// it shows on a single page too, with its page list filled.</summary>
+        protected static void ShowPager(GridView grid)
+        {
+            if (grid.BottomPagerRow == null) return;
+            grid.BottomPagerRow.Visible = true;
+            if (grid.BottomPagerRow.FindControl("ddlPageIndex") is DropDownList pages) FillPageList(grid, pages);
+        }
+
+        /// <summary>Fills a grid's page list (the ddlPageIndex of the pager template) with its pages.</summary>
+        protected static void FillPageList(GridView grid, DropDownList pages)
+        {
+            pages.Items.Clear();
+            for (int i = 0; i < Math.Max(grid.PageCount, grid.PageIndex + 1); i++)
+                pages.Items.Add(new ListItem("第" + (i + 1) + "页", i.ToString()));
+            pages.SelectedValue = grid.PageIndex.ToString();
+        }
+
+        /// <summary>The rows whose check box (cbxCheck) is ticked.</summary>
+        protected static System.Collections.Generic.IEnumerable<GridViewRow> CheckedRows(GridView grid)
+        {
+            foreach (GridViewRow row in grid.Rows)
+                if (row.FindControl("cbxCheck") is CheckBox check && check.Checked && check.Enabled) yield return row;
+        }
+
         /// <summary>The attached files of a post (File0Name/File0Size ... File9Name/File9Size) as a list.</summary>
         public string GetFileList(DataRowView row)
         {

@@ -1,6 +1,7 @@
 // Stand-in for SQL Server, which cannot run here: an ADO.NET provider that hands the pages' T-SQL
 // to PostgreSQL through Npgsql, with the dialect adapted ([x] -> x, ISNULL -> COALESCE, getdate() -> now(),
-// LEN -> length, CHAR(n) -> chr(n), dbo. dropped, null parameters -> DBNull); tsql.sql gives PostgreSQL
+// LEN -> length, CHAR(n) -> chr(n), DATEDIFF/DATEADD -> functions of tsql.sql, CONVERT -> CAST, dbo. dropped,
+// null parameters -> DBNull); tsql.sql gives PostgreSQL
 // T-SQL's + on strings and its conversions of a string parameter to the column's type. Registered in Web.config
 // under the invariant name "Std.Sql" (system.data/DbProviderFactories) and named by the ConnWeb connection string;
 // TSqlModule points the SqlDataSources that the compiled pages build in code (with no ProviderName) at it.
@@ -31,17 +32,25 @@ namespace Std.Sql
     {
         public void Init(HttpApplication app) => app.PreRequestHandlerExecute += (s, e) =>
         {
-            if (app.Context.Handler is Page page) page.InitComplete += (o, a) => UseConnWeb(page);
+            if (!(app.Context.Handler is Page page)) return;
+            page.InitComplete += (o, a) => UseConnWeb(page, false);
+            page.PreRenderComplete += (o, a) => UseConnWeb(page, true);
         };
         public void Dispose() { }
 
-        static void UseConnWeb(Control control)
+        static void UseConnWeb(Control control, bool all)
         {
             if (control is SqlDataSource source && string.IsNullOrEmpty(source.ProviderName))
                 source.ProviderName = ConfigurationManager.ConnectionStrings["ConnWeb"].ProviderName;
-            // A data-bound control's Controls would build its children before their view state is back.
-            if (control is DataBoundControl || !control.HasControls()) return;
-            foreach (Control child in control.Controls) UseConnWeb(child);
+            // A data-bound control builds its children (and the data sources in its templates) when it binds:
+            // asking for them before PreRenderComplete would build them before their view state is back.
+            // A grid row's template binds as soon as it is built (a total in the footer), before the grid's DataBound.
+            if (control is GridView grid && !all)
+                grid.RowCreated += (s, e) => UseConnWeb(e.Row, false);
+            if (control is DataBoundControl bound && !all)
+                bound.DataBound += (s, e) => { foreach (Control child in bound.Controls) UseConnWeb(child, false); };
+            else if (control.HasControls())
+                foreach (Control child in control.Controls) UseConnWeb(child, all);
         }
     }
 
@@ -59,13 +68,35 @@ namespace Std.Sql
             (new Regex(@"\bLEN\s*\(", RegexOptions.IgnoreCase), "length("),
             (new Regex(@"\bCHAR\s*\(", RegexOptions.IgnoreCase), "chr("),
             (new Regex(@"\bN'", RegexOptions.IgnoreCase), "'"),
+            (new Regex(@"\bLIKE\b", RegexOptions.IgnoreCase), "ILIKE"), // SQL Server compares case-insensitively
         };
 
         public static string ToPostgres(string sql)
         {
             if (string.IsNullOrEmpty(sql)) return sql;
             foreach (var (rule, to) in Rules) sql = rule.Replace(sql, to);
-            return sql;
+            sql = Call(sql, "DATEDIFF", a => $"datediff('{a[0].Trim()}', ({a[1]})::timestamp, ({a[2]})::timestamp)");
+            sql = Call(sql, "DATEADD", a => $"dateadd('{a[0].Trim()}', ({a[1]})::int, ({a[2]})::timestamp)");
+            return Call(sql, "CONVERT", a => $"CAST({a[1]} AS {a[0]})");
+        }
+
+        /// <summary>Rewrites each call of a T-SQL function from its arguments (split at top-level commas).</summary>
+        static string Call(string sql, string name, Func<string[], string> rewrite)
+        {
+            Match call = new Regex(@"\b" + name + @"\s*\(", RegexOptions.IgnoreCase).Match(sql);
+            if (!call.Success) return sql;
+            int depth = 0, start = call.Index + call.Length, end = start;
+            var args = new System.Collections.Generic.List<string>();
+            for (; end < sql.Length; end++)
+            {
+                char c = sql[end];
+                if (c == '(') depth++;
+                else if (c == ')' && depth-- == 0) break;
+                else if (c == ',' && depth == 0) { args.Add(sql.Substring(start, end - start)); start = end + 1; }
+            }
+            args.Add(sql.Substring(start, end - start));
+            for (int i = 0; i < args.Count; i++) args[i] = Call(args[i], name, rewrite);
+            return sql.Substring(0, call.Index) + rewrite(args.ToArray()) + Call(sql.Substring(end + 1), name, rewrite);
         }
     }
 
@@ -91,11 +122,17 @@ namespace Std.Sql
             foreach (NpgsqlParameter p in inner.Parameters)
             {
                 if (p.Value == null) p.Value = DBNull.Value;
-                // An untyped null goes as text, which PostgreSQL converts to the column's type (tsql.sql).
-                if (p.Value == DBNull.Value && p.DbType == DbType.Object) p.NpgsqlDbType = NpgsqlTypes.NpgsqlDbType.Text;
+                if (p.DbType != DbType.Object && !(p.Value is string)) continue;
+                // SQL Server converts an untyped value to the type it meets. A value used once goes to PostgreSQL
+                // with no type, which takes the type it meets; one used in several places goes as text, which
+                // PostgreSQL converts to the column it is stored in (tsql.sql).
+                string name = p.ParameterName.TrimStart('@');
+                bool once = Regex.Matches(inner.CommandText, "@" + Regex.Escape(name) + @"\b", RegexOptions.IgnoreCase).Count == 1;
+                p.NpgsqlDbType = once ? NpgsqlTypes.NpgsqlDbType.Unknown : NpgsqlTypes.NpgsqlDbType.Text;
             }
             return inner;
         }
+
         public override int ExecuteNonQuery() => Ready().ExecuteNonQuery();
         public override object ExecuteScalar() => Ready().ExecuteScalar();
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Ready().ExecuteReader(behavior);

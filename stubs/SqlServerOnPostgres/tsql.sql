@@ -12,3 +12,12 @@ DO $$ DECLARE t text; BEGIN
     EXCEPTION WHEN duplicate_object THEN NULL; END;
   END LOOP;
 END $$;
+-- DATEDIFF and DATEADD, with T-SQL's date parts (the provider quotes the part).
+CREATE OR REPLACE FUNCTION datediff(part text, a timestamp, b timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE WHEN lower(part) IN ('yyyy','yy','year') THEN (extract(year FROM b) - extract(year FROM a))::int
+              WHEN lower(part) IN ('mm','m','month') THEN ((extract(year FROM b) - extract(year FROM a)) * 12 + extract(month FROM b) - extract(month FROM a))::int
+              ELSE b::date - a::date END $$;
+CREATE OR REPLACE FUNCTION dateadd(part text, n int, d timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$
+  SELECT d + CASE WHEN lower(part) IN ('yyyy','yy','year') THEN make_interval(years => n)
+                  WHEN lower(part) IN ('mm','m','month') THEN make_interval(months => n)
+                  ELSE make_interval(days => n) END $$;

@@ -8,7 +8,7 @@ using System.Web.UI.WebControls;
 namespace Web.App.Sys
 {
     /// <summary>Code-behind of App/Sys/Application.aspx: the registry of the desktop's applications and roles.</summary>
-    public partial class Application : Page
+    public partial class Application : BasePage
     {
         protected SqlDataSource SqlDataSource1;
         protected Label lbl_Total;
@@ -73,23 +73,12 @@ namespace Web.App.Sys
 
         protected void GridView1_DataBound1(object sender, EventArgs e)
         {
-            GridViewRow pager = GridView1.BottomPagerRow;
-            DropDownList pages = pager == null ? null : (DropDownList)pager.FindControl("ddlPageIndex");
-            if (pages == null) return;
-            FillPages(pages);
-            pages.SelectedValue = GridView1.PageIndex.ToString();
-        }
-
-        void FillPages(DropDownList pages)
-        {
-            pages.Items.Clear();
-            for (int i = 0; i < Math.Max(GridView1.PageCount, GridView1.PageIndex + 1); i++)
-                pages.Items.Add(new ListItem("第" + (i + 1) + "页", i.ToString()));
+            ShowPager(GridView1);
         }
 
         protected void ddlPageIndex_Init(object sender, EventArgs e)
         {
-            FillPages((DropDownList)sender);
+            FillPageList(GridView1, (DropDownList)sender);
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
@@ -135,10 +124,8 @@ namespace Web.App.Sys
 
         protected void lbtDeleteAll_Click(object sender, EventArgs e)
         {
-            foreach (GridViewRow row in GridView1.Rows)
+            foreach (GridViewRow row in CheckedRows(GridView1))
             {
-                CheckBox check = (CheckBox)row.FindControl("cbxCheck");
-                if (check == null || !check.Checked || !check.Enabled) continue;
                 SqlDataSource1.DeleteParameters["original_Code"].DefaultValue = GridView1.DataKeys[row.RowIndex]["Code"].ToString();
                 SqlDataSource1.Delete();
                 blsMsg.Items.Add("已删除程序：" + GridView1.DataKeys[row.RowIndex]["Name"]);
