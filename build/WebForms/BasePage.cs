@@ -14,7 +14,7 @@ namespace Web
         /// without it, the form for a new one.</summary>
         protected override void OnLoad(EventArgs e)
         {
-            if (!IsPostBack && !string.IsNullOrEmpty(Request.QueryString["id"]) && FindControl("FormView1") is FormView form && form.DefaultMode == FormViewMode.Insert)
+            if (!IsPostBack && !string.IsNullOrEmpty(Request.QueryString["id"]) && FindControl("FormView1") is FormView form && form.CurrentMode == FormViewMode.Insert)
                 form.ChangeMode(FormViewMode.ReadOnly);
             base.OnLoad(e);
         }

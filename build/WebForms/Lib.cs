@@ -32,6 +32,25 @@ namespace Web
             return cmd;
         }
 
+        /// <summary>Runs SQL with its values as parameters @p0, @p1, ...; returns the first column of each row.</summary>
+        internal static System.Collections.Generic.List<string> Query(string sql, params object[] values)
+        {
+            using (DbCommand cmd = Command(sql))
+            {
+                for (int i = 0; i < values.Length; i++)
+                {
+                    DbParameter p = cmd.CreateParameter();
+                    p.ParameterName = "@p" + i;
+                    p.Value = values[i] ?? DBNull.Value;
+                    cmd.Parameters.Add(p);
+                }
+                var rows = new System.Collections.Generic.List<string>();
+                using (DbDataReader reader = cmd.ExecuteReader())
+                    while (reader.Read()) if (reader.FieldCount > 0) rows.Add(Convert.ToString(reader[0]));
+                return rows;
+            }
+        }
+
         static string Where(string where) => string.IsNullOrEmpty(where) ? "" : " WHERE " + where;
 
         /// <summary>Rows of <paramref name="table"/> with the given fields (SQL as written by the pages).</summary>

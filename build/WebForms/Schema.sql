@@ -8,7 +8,7 @@ CREATE TABLE system_UserKind (
   RuleReadText text, Image bytea);
 CREATE TABLE system_UserDetail (
   UserId varchar(50) PRIMARY KEY DEFAULT gen_random_uuid()::text, Kind varchar(50), UserName varchar(50) UNIQUE NOT NULL,
-  UserNo varchar(50), Password2 varchar(100), Email varchar(100), TrueName varchar(100), Director varchar(100),
+  UserNo varchar(50), CompanyId varchar(50), Password2 varchar(100), Email varchar(100), TrueName varchar(100), Director varchar(100),
   MailSpace int, FileSpace int, Censor boolean NOT NULL DEFAULT false, MsgAmount int, FileSize int,
   Note0 text, Note1 text, Note2 text, Note3 text, Note4 text, Note5 text, Note6 text, Note7 text, Note8 text, Note9 text);
 CREATE TABLE system_Roles (RoleName varchar(100) PRIMARY KEY);
@@ -42,8 +42,8 @@ CREATE TABLE system_Applications (
 
 -- Seed: an administrator and an editor (passwords as the sign-in stand-in reads them), one department.
 INSERT INTO system_UserKind (Code, Name, OrderNo) VALUES ('01', '办公室', 1);
-INSERT INTO system_UserDetail (UserId, Kind, UserName, Password2, TrueName, Note0) VALUES
-  ('1', '01', 'admin', 'admin', '管理员', '管理员的记事'), ('2', '01', 'editor', 'editor', '编辑', '编辑的记事');
+INSERT INTO system_UserDetail (UserId, Kind, UserName, Password2, TrueName, Note0, CompanyId) VALUES
+  ('1', '01', 'admin', 'admin', '管理员', '管理员的记事', 'C1'), ('2', '01', 'editor', 'editor', '编辑', '编辑的记事', 'C1');
 INSERT INTO system_Roles (RoleName) VALUES ('Admin'), ('System'), ('Users');
 INSERT INTO system_UsersInRoles (UserName, RoleName) VALUES ('admin', 'Admin'), ('editor', 'Users');
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Enable) VALUES

@@ -79,3 +79,32 @@ public class MoneyTests
         Assert.DoesNotContain("别人的", new Browser("editor", "editor").Get("/App/Kit/Money.aspx"));
     }
 }
+
+/// <summary>App/Kit/AddressPost.aspx: the contact form.</summary>
+[Collection("site")]
+public class AddressPostTests
+{
+    [Fact]
+    public void A_new_contact_is_written_and_read_by_its_creator()
+    {
+        var browser = new Browser("editor", "editor");
+        browser.Get("/App/Kit/AddressPost.aspx");
+        browser.Submit(new() { ["FormView1$tbxTrueName"] = "钱七", ["FormView1$tbxCompanyName"] = "钱庄", ["FormView1$btnSave"] = "保 存" });
+        Assert.Equal("钱庄|editor|编辑|editor|" + DateTime.Today.ToString("yyyy-MM-dd"),
+            Site.Sql("SELECT CompanyName || '|' || RuleWrite || '|' || RuleWriteText || '|' || RuleRead || '|' || to_char(ContactDate, 'YYYY-MM-DD') FROM system_Address WHERE TrueName = '钱七'"));
+    }
+
+    [Fact]
+    public void A_contact_is_edited_by_its_writer_and_only_shown_to_others()
+    {
+        Site.Sql("INSERT INTO system_Address (UserId, TrueName, Kind, Team, RuleWrite) VALUES ('e1', '孙八', '01', '01', 'editor')");
+        var writer = new Browser("editor", "editor");
+        writer.Get("/App/Kit/AddressPost.aspx?Id=e1");
+        writer.Submit(new() { ["FormView1$tbxCompanyName"] = "新公司", ["FormView1$btnSave"] = "保 存" });
+        Assert.Equal("新公司|C1", Site.Sql("SELECT CompanyName || '|' || CompanyId FROM system_Address WHERE UserId = 'e1'"));
+        Site.Sql("UPDATE system_Address SET RuleWrite = 'nobody' WHERE UserId = 'e1'");
+        string shown = new Browser("editor", "editor").Get("/App/Kit/AddressPost.aspx?Id=e1");
+        Assert.Contains("孙八", shown);
+        Assert.DoesNotContain("FormView1$btnSave", shown);
+    }
+}

@@ -28,7 +28,7 @@ namespace Web.App.Kit
 
         protected void SqlDataSource1_Inserted(object sender, SqlDataSourceStatusEventArgs e)
         {
-            ErrorLog.NewId = (string)(e.Command.Parameters["@UserId"].Value);
+            ErrorLog.NewId = e.Command.Parameters.Contains("@UserId") ? (string)(e.Command.Parameters["@UserId"].Value) : null;
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Data.Common;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -22,28 +21,9 @@ namespace Web.App.Web.Forum.Adm
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
             if (!IsValid) return;
-            DbProviderFactory factory = DbProviderFactories.GetFactory(SqlDataSource1.ProviderName);
-            using (DbConnection conn = factory.CreateConnection())
-            {
-                conn.ConnectionString = SqlDataSource1.ConnectionString;
-                conn.Open();
-                DbCommand cmd = factory.CreateCommand();
-                cmd.Connection = conn;
-                cmd.CommandText = "UPDATE Web_Forum SET Comment = @Comment, Censor = @Censor, RevertTime = getdate(), RevertAmount = ISNULL(RevertAmount,0) + 1 WHERE Id = @Id";
-                Add(cmd, "@Comment", ((TextBox)FormView1.FindControl("tbxComment")).Text);
-                Add(cmd, "@Censor", ((CheckBox)FormView1.FindControl("cbxCensor")).Checked);
-                Add(cmd, "@Id", (int)FormView1.DataKey.Value);
-                cmd.ExecuteNonQuery();
-            }
+            global::Web.Lib.Query("UPDATE Web_Forum SET Comment = @p0, Censor = @p1, RevertTime = getdate(), RevertAmount = ISNULL(RevertAmount,0) + 1 WHERE Id = @p2",
+                ((TextBox)FormView1.FindControl("tbxComment")).Text, ((CheckBox)FormView1.FindControl("cbxCensor")).Checked, (int)FormView1.DataKey.Value);
             FormView1.DataBind();
-        }
-
-        static void Add(DbCommand cmd, string name, object value)
-        {
-            DbParameter p = cmd.CreateParameter();
-            p.ParameterName = name;
-            p.Value = value;
-            cmd.Parameters.Add(p);
         }
     }
 }
