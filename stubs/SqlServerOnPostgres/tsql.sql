@@ -12,9 +12,12 @@ DO $$ DECLARE t text; BEGIN
     EXCEPTION WHEN duplicate_object THEN NULL; END;
   END LOOP;
 END $$;
--- DATEDIFF(mm, a, b): the number of month (yy: year, dd: day) boundaries between a and b (the part name is quoted by TSqlOnPostgres.cs).
-CREATE OR REPLACE FUNCTION datediff(part text, a timestamptz, b timestamptz) RETURNS int LANGUAGE sql IMMUTABLE AS $$
-  SELECT CASE lower(part)
-    WHEN 'yy' THEN (extract(year FROM b) - extract(year FROM a))::int
-    WHEN 'dd' THEN (b::date - a::date)
-    ELSE ((extract(year FROM b) - extract(year FROM a)) * 12 + extract(month FROM b) - extract(month FROM a))::int END $$;
+-- DATEDIFF and DATEADD, with T-SQL's date parts (the provider quotes the part).
+CREATE OR REPLACE FUNCTION datediff(part text, a timestamp, b timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE WHEN lower(part) IN ('yyyy','yy','year') THEN (extract(year FROM b) - extract(year FROM a))::int
+              WHEN lower(part) IN ('mm','m','month') THEN ((extract(year FROM b) - extract(year FROM a)) * 12 + extract(month FROM b) - extract(month FROM a))::int
+              ELSE b::date - a::date END $$;
+CREATE OR REPLACE FUNCTION dateadd(part text, n int, d timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$
+  SELECT d + CASE WHEN lower(part) IN ('yyyy','yy','year') THEN make_interval(years => n)
+                  WHEN lower(part) IN ('mm','m','month') THEN make_interval(months => n)
+                  ELSE make_interval(days => n) END $$;
