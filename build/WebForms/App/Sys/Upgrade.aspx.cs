@@ -109,12 +109,16 @@ namespace Web.App.Sys
         protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)
         {
             if (e.Exception != null) { Alert("保存失败：" + e.Exception.Message); e.ExceptionHandled = true; e.KeepInInsertMode = true; return; }
+            // The package saved is shown, rather than the empty form of the default mode.
             FormView1.ChangeMode(FormViewMode.ReadOnly);
+            e.KeepInInsertMode = true;
         }
 
         protected void FormView1_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
         {
             Select(Convert.ToString(e.NewValues["Version"]));
+            FormView1.ChangeMode(FormViewMode.ReadOnly);
+            e.KeepInEditMode = true;
         }
 
         protected void FormView1_ItemDeleted(object sender, FormViewDeletedEventArgs e)
