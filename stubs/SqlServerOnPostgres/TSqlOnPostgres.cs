@@ -1,5 +1,5 @@
 // Stand-in for SQL Server, which cannot run here: an ADO.NET provider that hands the pages' T-SQL
-// to PostgreSQL through Npgsql, with the dialect adapted ([x] -> x, ISNULL -> COALESCE, getdate() -> now(),
+// to PostgreSQL through Npgsql, with the dialect adapted ([x] -> x, ISNULL -> isnull of tsql.sql, getdate() -> now(),
 // LEN -> length, CHAR(n) -> chr(n), DATEDIFF/DATEADD -> functions of tsql.sql, CONVERT -> CAST, dbo. dropped,
 // null parameters -> DBNull); tsql.sql gives PostgreSQL
 // T-SQL's + on strings and its conversions of a string parameter to the column's type. Registered in Web.config
@@ -63,11 +63,12 @@ namespace Std.Sql
         {
             (new Regex(@"\[([A-Za-z0-9_]+)\]"), "$1"),
             (new Regex(@"\bdbo\.", RegexOptions.IgnoreCase), ""),
-            (new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase), "COALESCE("),
+            (new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase), "isnull("),
             (new Regex(@"\bgetdate\s*\(\s*\)", RegexOptions.IgnoreCase), "now()"),
             (new Regex(@"\bLEN\s*\(", RegexOptions.IgnoreCase), "length("),
             (new Regex(@"\bCHAR\s*\(", RegexOptions.IgnoreCase), "chr("),
             (new Regex(@"\bN'", RegexOptions.IgnoreCase), "'"),
+            (new Regex(@";\s*SET\s+@\w+\s*=\s*SCOPE_IDENTITY\(\)", RegexOptions.IgnoreCase), ""), // the id the insert already holds
             (new Regex(@"\bLIKE\b", RegexOptions.IgnoreCase), "ILIKE"), // SQL Server compares case-insensitively
         };
 

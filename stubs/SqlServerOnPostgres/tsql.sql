@@ -21,3 +21,6 @@ CREATE OR REPLACE FUNCTION dateadd(part text, n int, d timestamp) RETURNS timest
   SELECT d + CASE WHEN lower(part) IN ('yyyy','yy','year') THEN make_interval(years => n)
                   WHEN lower(part) IN ('mm','m','month') THEN make_interval(months => n)
                   ELSE make_interval(days => n) END $$;
+-- ISNULL: the first value unless null; a bit (boolean) column also takes 0 or 1 as its default.
+CREATE OR REPLACE FUNCTION isnull(a anycompatible, b anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE(a, b)';
+CREATE OR REPLACE FUNCTION isnull(a boolean, b integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE(a, b <> 0)';

@@ -50,3 +50,39 @@ public class OrganizationTests
         Assert.DoesNotContain("临时组", browser.Html);
     }
 }
+
+/// <summary>App/Sys/Upgrade.aspx: licences and upgrade packages.</summary>
+[Collection("site")]
+public class UpgradeTests
+{
+    [Fact]
+    public void Licences_are_listed_their_upgrade_right_switched_and_no_code_registers_without_the_licence_service()
+    {
+        var browser = new Browser();
+        Assert.Contains("示例单位", browser.Get("/App/Sys/Upgrade.aspx"));
+        string flag = browser.Field("$cbxUpgrade");
+        browser.Submit(new() { [flag] = null }, flag);
+        Assert.Equal("false", Site.Sql("SELECT Upgrade::text FROM system_Licenses WHERE RegName = '示例单位'"));
+        browser.Submit(new() { ["ddlProductCode"] = "Web", ["ddlLicenses"] = "10", ["tbxRegName"] = "某单位", ["tbxRegCode"] = "ABCD-1234", ["btnRegSoft"] = " 注册 " });
+        Assert.Equal("0", Site.Sql("SELECT COUNT(*) FROM system_Licenses WHERE RegName = '某单位'"));
+        Assert.Contains("注册码无效", browser.Html);
+    }
+
+    [Fact]
+    public void A_package_is_added_chosen_and_run()
+    {
+        var browser = new Browser();
+        browser.Get("/App/Sys/Upgrade.aspx");
+        browser.Submit(new() { ["__EVENTARGUMENT"] = "1" }, "Menu1");
+        browser.Submit(new()
+        {
+            ["FormView1$SubjectTextBox"] = "加表", ["FormView1$VersionTextBox"] = "3.01", ["FormView1$ReleaseDateTextBox"] = "2026-12-01",
+            ["FormView1$UpdateDataBaseTextBox"] = "CREATE TABLE upgrade_marker (Id int)", ["FormView1$cbx_Censor1"] = "on", ["FormView1$InsertPack"] = "新增升级包",
+        });
+        Assert.Equal("加表|t", Site.Sql("SELECT Subject || '|' || Censor::text FROM system_Upgrade WHERE Version = '3.01'").Replace("true", "t"));
+        browser.Submit(new() { ["DropDownList1"] = "3.01" }, "DropDownList1");
+        Assert.Contains("CREATE TABLE upgrade_marker", browser.Html);
+        browser.Submit(new(), browser.Field("$btnRun"));
+        Assert.Equal("upgrade_marker", Site.Sql("SELECT to_regclass('upgrade_marker')::text"));
+    }
+}
