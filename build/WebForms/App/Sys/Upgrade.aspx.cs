@@ -1,192 +1,159 @@
 using System;
 using System.Configuration;
 using System.Data.Common;
-using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 namespace Web.App.Sys
 {
-    /// <summary>Base of the compiled page App/Sys/Upgrade.aspx. Tab "软件注册" records the software licences
-    /// (system_Licenses: product, user count, licensee, registration code, expiry in UpgradeDate, and whether the
-    /// licence takes upgrades); tab "软件升级" keeps the upgrade packages (system_Upgrade) and runs a package's
-    /// database script on a connection of Web.config. A package runs only while a licence that takes upgrades has not expired.</summary>
+    /// <summary>Base of the compiled licence and upgrade screen (App/Sys/Upgrade.aspx): a tab of registered
+    /// licences (system_Licenses) and a tab of upgrade packages (system_Upgrade) that can be run.</summary>
     public class Upgrade : BasePage
     {
         protected HtmlForm form1;
         protected Menu Menu1;
         protected MultiView MultiView1;
-        protected View View1, View2;
-        protected DropDownList ddlProductCode, ddlLicenses, DropDownList1, ddlConnStr;
-        protected TextBox tbxLicenses, tbxExpiredDate, tbxRegName, tbxRegCode;
+        protected View View1;
+        protected View View2;
+        protected DropDownList ddlProductCode;
+        protected DropDownList ddlLicenses;
+        protected TextBox tbxLicenses;
         protected RegularExpressionValidator RegularExpressionValidator3;
-        protected RequiredFieldValidator RequiredFieldValidator14, RequiredFieldValidator15;
+        protected TextBox tbxExpiredDate;
+        protected TextBox tbxRegName;
+        protected RequiredFieldValidator RequiredFieldValidator15;
+        protected TextBox tbxRegCode;
+        protected RequiredFieldValidator RequiredFieldValidator14;
         protected Button btnRegSoft;
-        protected SqlDataSource SqlDataSource1, SqlDataSource2;
+        protected SqlDataSource SqlDataSource2;
         protected GridView GridView1;
-        protected FormView FormView1;
+        protected SqlDataSource SqlDataSource1;
+        protected DropDownList DropDownList1;
+        protected DropDownList ddlConnStr;
         protected Label db_Path;
+        protected FormView FormView1;
 
-        protected void Page_Load(object sender, EventArgs e)
+        protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             if (IsPostBack) return;
             DropDownList1.DataBind();
+            // The site's databases; the machine's own (LocalSqlServer, LocalSqliteServer) are none of them.
             foreach (ConnectionStringSettings cs in ConfigurationManager.ConnectionStrings)
-                if (cs.Name.StartsWith("Conn")) ddlConnStr.Items.Add(cs.Name);
-            ShowPath();
+                if (!cs.Name.StartsWith("Local")) ddlConnStr.Items.Add(cs.Name);
+            ShowDatabase();
         }
 
-        /// <summary>The database that the chosen connection string points at.</summary>
-        void ShowPath()
+        /// <summary>The database that a package runs on.</summary>
+        void ShowDatabase()
         {
             ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings[ddlConnStr.SelectedValue];
-            if (cs == null) return;
-            DbConnectionStringBuilder builder = new DbConnectionStringBuilder { ConnectionString = cs.ConnectionString };
-            foreach (string key in new[] { "Database", "Initial Catalog", "Data Source" })
-                if (builder.TryGetValue(key, out object value)) { db_Path.Text = value.ToString(); return; }
+            DbConnectionStringBuilder builder = new DbConnectionStringBuilder { ConnectionString = cs?.ConnectionString ?? "" };
+            db_Path.Text = builder.TryGetValue("Database", out object database) ? database.ToString() : "";
         }
 
         protected void Menu1_MenuItemClick(object sender, MenuEventArgs e)
         {
             MultiView1.ActiveViewIndex = int.Parse(e.Item.Value);
-            // A hidden view keeps no form mode: the package form follows the list again.
-            if (MultiView1.GetActiveView() == View2) DropDownList1_SelectedIndexChanged(sender, e);
         }
 
-        /// <summary>Registers a licence: the product chosen, the user count (the list, or the box when the list says
-        /// "填写用户数"), the licensee, its registration code and the expiry date.</summary>
+        /// <summary>Registers a licence. Codes are issued and checked by the maker's licence service, which is not
+        /// here: its stand-in refuses every code, and nothing is registered without it.</summary>
         protected void btnRegSoft_Click(object sender, EventArgs e)
         {
             if (!IsValid) return;
-            string licenses = ddlLicenses.SelectedValue == "0" ? tbxLicenses.Text.Trim() : ddlLicenses.SelectedValue;
-            if (!int.TryParse(licenses, out int users) || users <= 0) { Alert("请填写用户数！"); return; }
-            DateTime? expires = null;
-            if (tbxExpiredDate.Text.Trim().Length > 0)
+            int licenses = ddlLicenses.SelectedValue == "0" ? (int.TryParse(tbxLicenses.Text, out int typed) ? typed : 0) : int.Parse(ddlLicenses.SelectedValue);
+            DateTime.TryParse(tbxExpiredDate.Text, out DateTime expires);
+            if (licenses <= 0 || !Std.Licensing.LicenceService.Verify(ddlProductCode.SelectedValue, licenses, expires, tbxRegName.Text.Trim(), tbxRegCode.Text.Trim()))
             {
-                if (!DateTime.TryParse(tbxExpiredDate.Text, out DateTime date)) { Alert("到期时间不正确！"); return; }
-                expires = date;
+                ClientScript.RegisterStartupScript(GetType(), "reg", "alert('注册码无效，软件未注册');", true);
+                return;
             }
-            Execute(ConfigurationManager.ConnectionStrings["ConnWeb"],
-                "INSERT INTO system_Licenses (Version, ProductName, ProductCode, Licenses, RegName, RegCode, RegDate, UpgradeDate, Upgrade)"
-                + " VALUES (@Version, @ProductName, @ProductCode, @Licenses, @RegName, @RegCode, now(), @UpgradeDate, false)",
-                ("@Version", global::Web.Lib.GetField("system_Upgrade", "MAX(Version)", "")), ("@ProductName", ddlProductCode.SelectedItem.Text),
-                ("@ProductCode", ddlProductCode.SelectedValue), ("@Licenses", users), ("@RegName", tbxRegName.Text.Trim()),
-                ("@RegCode", tbxRegCode.Text.Trim()), ("@UpgradeDate", expires));
-            tbxRegName.Text = tbxRegCode.Text = tbxLicenses.Text = tbxExpiredDate.Text = "";
+            ParameterCollection p = SqlDataSource2.InsertParameters;
+            p["ProductName"].DefaultValue = ddlProductCode.SelectedItem.Text;
+            p["ProductCode"].DefaultValue = ddlProductCode.SelectedValue;
+            p["RegName"].DefaultValue = tbxRegName.Text.Trim();
+            p["RegCode"].DefaultValue = tbxRegCode.Text.Trim();
+            p["RegDate"].DefaultValue = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            SqlDataSource2.Insert();
+            GridView1.DataBind();
+        }
+
+        /// <summary>Turns a licence's upgrade right on or off from the list.</summary>
+        protected void cbxUpgrade_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox upgrade = (CheckBox)sender;
+            GridViewRow row = (GridViewRow)upgrade.NamingContainer;
+            Lib.Query("UPDATE system_Licenses SET Upgrade = @p0 WHERE Id = @p1", upgrade.Checked, (int)GridView1.DataKeys[row.RowIndex][0]);
             GridView1.DataBind();
         }
 
         protected void GridView1_RowDeleted(object sender, GridViewDeletedEventArgs e)
         {
-            if (e.Exception != null) { Alert("删除失败：" + e.Exception.Message); e.ExceptionHandled = true; }
+            GridView1.DataBind();
         }
 
-        /// <summary>Whether the licence of the row takes upgrades.</summary>
-        protected void cbxUpgrade_CheckedChanged(object sender, EventArgs e)
-        {
-            CheckBox box = (CheckBox)sender;
-            GridViewRow row = (GridViewRow)box.NamingContainer;
-            Execute(ConfigurationManager.ConnectionStrings["ConnWeb"], "UPDATE system_Licenses SET Upgrade = @Upgrade WHERE Id = @Id",
-                ("@Upgrade", box.Checked), ("@Id", GridView1.DataKeys[row.RowIndex][0]));
-        }
-
-        /// <summary>A package is chosen first; until then the form is for a new one.</summary>
+        /// <summary>The package list starts with a prompt, so that choosing any package posts back.</summary>
         protected void DropDownList1_DataBound(object sender, EventArgs e)
         {
-            DropDownList1.Items.Insert(0, new ListItem("新增升级包", ""));
+            DropDownList1.Items.Insert(0, new ListItem("请选择升级包", ""));
         }
 
         protected void DropDownList1_SelectedIndexChanged(object sender, EventArgs e)
         {
             FormView1.ChangeMode(DropDownList1.SelectedValue.Length == 0 ? FormViewMode.Insert : FormViewMode.ReadOnly);
+            FormView1.DataBind();
         }
 
+        /// <summary>After a new package the list shows it, chosen.</summary>
         protected void SqlDataSource1_Inserted(object sender, SqlDataSourceStatusEventArgs e)
         {
-            if (e.Exception == null) Select(Convert.ToString(e.Command.Parameters["@Version"].Value));
+            ShowPackage(Convert.ToString(e.Command.Parameters["@Version"].Value));
+        }
+
+        void ShowPackage(string version)
+        {
+            DropDownList1.Items.Clear();
+            DropDownList1.DataBind();
+            if (DropDownList1.Items.FindByValue(version) != null) DropDownList1.SelectedValue = version;
         }
 
         protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)
         {
-            if (e.Exception != null) { Alert("保存失败：" + e.Exception.Message); e.ExceptionHandled = true; e.KeepInInsertMode = true; return; }
-            // The package saved is shown, rather than the empty form of the default mode.
-            FormView1.ChangeMode(FormViewMode.ReadOnly);
             e.KeepInInsertMode = true;
+            FormView1.ChangeMode(FormViewMode.ReadOnly);
         }
 
         protected void FormView1_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
         {
-            Select(Convert.ToString(e.NewValues["Version"]));
-            FormView1.ChangeMode(FormViewMode.ReadOnly);
-            e.KeepInEditMode = true;
+            ShowPackage(Convert.ToString(e.NewValues["Version"]));
         }
 
         protected void FormView1_ItemDeleted(object sender, FormViewDeletedEventArgs e)
         {
-            Select("");
+            ShowPackage("");
             FormView1.ChangeMode(FormViewMode.Insert);
         }
 
-        /// <summary>Reads the package list again and chooses a version in it.</summary>
-        void Select(string version)
-        {
-            DropDownList1.Items.Clear();
-            DropDownList1.DataBind();
-            DropDownList1.SelectedValue = version;
-        }
-
-        /// <summary>Runs the package's database script (the one shown, or the one typed into a new package) on the
-        /// connection chosen; the licences that take upgrades then stand at its version. Only while such a licence
-        /// has not expired.</summary>
+        /// <summary>Runs the shown package's database script on the chosen database, then lets the pages load
+        /// their scripts afresh (Application["Upgrade"]).</summary>
         protected void btnRun_Click(object sender, EventArgs e)
         {
-            if (global::Web.Lib.GetField("system_Licenses", "COUNT(*)", "Upgrade = true AND UpgradeDate >= CAST(now() AS date)") == "0")
-            {
-                Alert("没有可升级的有效许可，不能运行升级包！");
-                return;
-            }
-            string script = ((TextBox)FormView1.FindControl("UpdateDataBaseTextBox")).Text;
-            string version = ((TextBox)FormView1.FindControl("VersionTextBox")).Text;
+            string script = (FormView1.FindControl("UpdateDataBaseTextBox") as TextBox)?.Text ?? "";
             ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings[ddlConnStr.SelectedValue];
-            try
-            {
-                if (script.Trim().Length > 0) Execute(cs, script);
-            }
-            catch (DbException ex)
-            {
-                Alert("升级失败：" + ex.Message);
-                return;
-            }
-            if (version.Length > 0)
-                Execute(ConfigurationManager.ConnectionStrings["ConnWeb"], "UPDATE system_Licenses SET Version = @Version WHERE Upgrade = true", ("@Version", version));
-            GridView1.DataBind();
-            Alert("升级包 " + version + " 运行完毕。");
-        }
-
-        void Alert(string message)
-        {
-            ClientScript.RegisterStartupScript(GetType(), "alert", "alert(" + new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(message) + ");", true);
-        }
-
-        static void Execute(ConnectionStringSettings cs, string sql, params (string Name, object Value)[] values)
-        {
+            if (script.Trim().Length == 0 || cs == null) return;
             DbProviderFactory factory = DbProviderFactories.GetFactory(cs.ProviderName);
             using (DbConnection conn = factory.CreateConnection())
-            using (DbCommand cmd = factory.CreateCommand())
             {
                 conn.ConnectionString = cs.ConnectionString;
                 conn.Open();
+                DbCommand cmd = factory.CreateCommand();
                 cmd.Connection = conn;
-                cmd.CommandText = sql;
-                foreach (var (name, value) in values)
-                {
-                    DbParameter p = cmd.CreateParameter();
-                    p.ParameterName = name;
-                    p.Value = value ?? DBNull.Value;
-                    cmd.Parameters.Add(p);
-                }
+                cmd.CommandText = script;
                 cmd.ExecuteNonQuery();
             }
+            Application["Upgrade"] = true;
+            ClientScript.RegisterStartupScript(GetType(), "run", "alert('升级包已运行');", true);
         }
     }
 }
