@@ -35,7 +35,7 @@ public class UserTests
         Add(browser, "wang");
         Assert.Contains("已经存在", browser.Html);
         for (int i = 1; i <= 8; i++) Add(browser, "user" + i);
-        Assert.Equal("11", Site.Sql("SELECT COUNT(*) FROM system_UserDetail"));
+        Assert.Equal("8", Site.Sql("SELECT COUNT(*) FROM system_UserDetail WHERE UserName LIKE 'user_'"));
 
         browser.Submit(new() { ["tbx_Keyword"] = "user3", ["btnSearch"] = "查询" });
         Assert.Contains("姓名user3", browser.Html);
