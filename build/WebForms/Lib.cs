@@ -17,20 +17,38 @@ namespace Web
         /// <summary>The role whose members hold every right (mode 4).</summary>
         public const string AdminRole = "Admin";
 
-        static DbConnection Open()
+        /// <summary>A command on an open connection of "ConnWeb" (its provider adapts the SQL); disposing it closes both.</summary>
+        static DbCommand Command(string sql)
         {
             ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["ConnWeb"];
-            DbConnection conn = DbProviderFactories.GetFactory(cs.ProviderName).CreateConnection();
+            DbProviderFactory factory = DbProviderFactories.GetFactory(cs.ProviderName);
+            DbConnection conn = factory.CreateConnection();
             conn.ConnectionString = cs.ConnectionString;
             conn.Open();
-            return conn;
+            DbCommand cmd = factory.CreateCommand();
+            cmd.Connection = conn;
+            cmd.CommandText = sql;
+            cmd.Disposed += (s, e) => conn.Dispose();
+            return cmd;
         }
 
-        static DbCommand Command(DbConnection conn, string sql)
+        /// <summary>Runs SQL with its values as parameters @p0, @p1, ...; returns the first column of each row.</summary>
+        internal static System.Collections.Generic.List<string> Query(string sql, params object[] values)
         {
-            DbCommand cmd = conn.CreateCommand();
-            cmd.CommandText = sql;
-            return cmd;
+            using (DbCommand cmd = Command(sql))
+            {
+                for (int i = 0; i < values.Length; i++)
+                {
+                    DbParameter p = cmd.CreateParameter();
+                    p.ParameterName = "@p" + i;
+                    p.Value = values[i] ?? DBNull.Value;
+                    cmd.Parameters.Add(p);
+                }
+                var rows = new System.Collections.Generic.List<string>();
+                using (DbDataReader reader = cmd.ExecuteReader())
+                    while (reader.Read()) if (reader.FieldCount > 0) rows.Add(Convert.ToString(reader[0]));
+                return rows;
+            }
         }
 
         static string Where(string where) => string.IsNullOrEmpty(where) ? "" : " WHERE " + where;
@@ -38,8 +56,8 @@ namespace Web
         /// <summary>Rows of <paramref name="table"/> with the given fields (SQL as written by the pages).</summary>
         public static DataTable GetTable(string table, string fields, string where)
         {
-            using (DbConnection conn = Open())
-            using (DbDataReader reader = Command(conn, "SELECT " + fields + " FROM " + table + Where(where)).ExecuteReader())
+            using (DbCommand cmd = Command("SELECT " + fields + " FROM " + table + Where(where)))
+            using (DbDataReader reader = cmd.ExecuteReader())
             {
                 DataTable result = new DataTable(table);
                 result.Load(reader);
@@ -50,9 +68,9 @@ namespace Web
         /// <summary>One field of the first row that matches, or "".</summary>
         public static string GetField(string table, string field, string where)
         {
-            using (DbConnection conn = Open())
+            using (DbCommand cmd = Command("SELECT " + field + " FROM " + table + Where(where)))
             {
-                object value = Command(conn, "SELECT " + field + " FROM " + table + Where(where)).ExecuteScalar();
+                object value = cmd.ExecuteScalar();
                 return value == null || value == DBNull.Value ? "" : value.ToString();
             }
         }
@@ -60,8 +78,24 @@ namespace Web
         /// <summary>Runs a statement; true when it changed at least one row.</summary>
         public static bool ExecSQL(string sql)
         {
-            using (DbConnection conn = Open())
-                return Command(conn, sql).ExecuteNonQuery() > 0;
+            using (DbCommand cmd = Command(sql))
+                return cmd.ExecuteNonQuery() > 0;
+        }
+
+        /// <summary>Runs a statement with its values as parameters; the number of rows changed.</summary>
+        public static int ExecSQL(string sql, params (string Name, object Value)[] values)
+        {
+            using (DbCommand cmd = Command(sql))
+            {
+                foreach (var (name, value) in values)
+                {
+                    DbParameter p = cmd.CreateParameter();
+                    p.ParameterName = name;
+                    p.Value = value ?? DBNull.Value;
+                    cmd.Parameters.Add(p);
+                }
+                return cmd.ExecuteNonQuery();
+            }
         }
 
         /// <summary>A code table (Code, Name) as a list source, in code order.</summary>

@@ -10,7 +10,10 @@ namespace WebForms.Tests;
 /// <summary>The site, started once for all tests on port 18310 over database webforms_test.</summary>
 public sealed class Site : IDisposable
 {
-    public const string Base = "http://127.0.0.1:18310";
+    // WEBFORMS_TEST_PORT / WEBFORMS_TEST_DB let parallel runs on one machine keep apart.
+    static readonly string Port = Environment.GetEnvironmentVariable("WEBFORMS_TEST_PORT") ?? "18310";
+    public static readonly string Db = Environment.GetEnvironmentVariable("WEBFORMS_TEST_DB") ?? "webforms_test";
+    public static readonly string Base = "http://127.0.0.1:" + Port;
     static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../../"));
     readonly string run = Path.Combine(Path.GetTempPath(), "webforms-test-" + Process.GetCurrentProcess().Id);
 
@@ -20,8 +23,8 @@ public sealed class Site : IDisposable
     void Script(string args, bool reset)
     {
         var start = new ProcessStartInfo("bash", Path.Combine(Root, "build/WebForms/start.sh") + " " + args) { UseShellExecute = false };
-        start.EnvironmentVariables["WEBFORMS_PORT"] = "18310";
-        start.EnvironmentVariables["WEBFORMS_DB"] = "webforms_test";
+        start.EnvironmentVariables["WEBFORMS_PORT"] = Port;
+        start.EnvironmentVariables["WEBFORMS_DB"] = Db;
         start.EnvironmentVariables["WEBFORMS_RUN"] = run;
         if (reset) start.EnvironmentVariables["WEBFORMS_RESET"] = "1";
         using var p = Process.Start(start);
@@ -32,7 +35,7 @@ public sealed class Site : IDisposable
     /// <summary>Runs SQL in the test database through psql and returns the first value.</summary>
     public static string Sql(string sql)
     {
-        var start = new ProcessStartInfo("psql", "-h 127.0.0.1 -U postgres -d webforms_test -tAc \"" + sql.Replace("\"", "\\\"") + "\"")
+        var start = new ProcessStartInfo("psql", "-h 127.0.0.1 -U postgres -d " + Db + " -tAc \"" + sql.Replace("\"", "\\\"") + "\"")
         { UseShellExecute = false, RedirectStandardOutput = true };
         start.EnvironmentVariables["PGPASSWORD"] = "postgres";
         using var p = Process.Start(start);
@@ -50,6 +53,8 @@ public sealed class Browser
 {
     readonly HttpClient http = new(new HttpClientHandler { CookieContainer = new CookieContainer() }) { Timeout = TimeSpan.FromMinutes(3) };
     public string Html { get; private set; } = "";
+    /// <summary>The last response as it came (a download in its own encoding).</summary>
+    public byte[] Bytes { get; private set; } = new byte[0];
     public string Url { get; private set; } = "";
 
     public Browser(string user = "admin", string password = "admin")
@@ -63,10 +68,13 @@ public sealed class Browser
         return Html;
     }
 
-    void Post(string url, Dictionary<string, string> fields) => Load(http.PostAsync(url, new FormUrlEncodedContent(fields)).Result);
+    // Encoded here: Mono's FormUrlEncodedContent refuses a value as long as a big view state.
+    void Post(string url, Dictionary<string, string> fields) => Load(http.PostAsync(url, new StringContent(
+        string.Join("&", fields.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value))), System.Text.Encoding.UTF8, "application/x-www-form-urlencoded")).Result);
 
     void Load(HttpResponseMessage response)
     {
+        Bytes = response.Content.ReadAsByteArrayAsync().Result;
         Html = response.Content.ReadAsStringAsync().Result;
         Url = response.RequestMessage.RequestUri.ToString();
         Assert.True(response.IsSuccessStatusCode, Url + ": " + Regex.Match(Html, "exceptionMessage\">([^<]*)").Groups[1].Value
@@ -83,7 +91,7 @@ public sealed class Browser
             string type = Attr("type"), name = Attr("name");
             if (name.Length == 0 || type is "submit" or "button" or "image" or "file") continue;
             if (type is "checkbox" or "radio" && !input.Value.Contains("checked")) continue;
-            form[name] = type is "checkbox" ? "on" : Attr("value");
+            form[name] = type is "checkbox" && Attr("value").Length == 0 ? "on" : Attr("value");
         }
         foreach (Match area in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>"))
             form[area.Groups[1].Value] = HttpUtility.HtmlDecode(area.Groups[2].Value).TrimStart('\r', '\n');
@@ -94,6 +102,17 @@ public sealed class Browser
             form[select.Groups[1].Value] = HttpUtility.HtmlDecode(chosen.Groups[1].Value);
         }
         return form;
+    }
+
+    /// <summary>The first form field whose name ends with <paramref name="suffix"/> (e.g. "$tbx_Code" of a grid's footer).</summary>
+    public string Field(string suffix) =>
+        Regex.Matches(Html, "name=\"([^\"]*" + Regex.Escape(suffix) + ")\"").Cast<Match>().Select(m => m.Groups[1].Value).First();
+
+    /// <summary>The postback target of the link whose id ends with <paramref name="suffix"/>, in the row that shows <paramref name="rowText"/>.</summary>
+    public string Link(string suffix, string rowText = "")
+    {
+        int at = Html.IndexOf(rowText, StringComparison.Ordinal);
+        return Regex.Match(Html.Substring(Math.Max(at, 0)), "__doPostBack(?:WithOptions\\(new WebForm_PostBackOptions)?\\(&#39;([^&]*" + Regex.Escape(suffix) + ")&#39;").Groups[1].Value;
     }
 
     /// <summary>Posts the page back with some fields changed (null removes one); a button is named by its field.</summary>

@@ -8,7 +8,7 @@ using System.Web.UI.WebControls;
 namespace Web.App.Sys
 {
     /// <summary>Code-behind of App/Sys/Application.aspx: the registry of the desktop's applications and roles.</summary>
-    public partial class Application : Page
+    public partial class Application : BasePage
     {
         protected SqlDataSource SqlDataSource1;
         protected Label lbl_Total;
@@ -58,6 +58,9 @@ namespace Web.App.Sys
         protected void GridView1_RowUpdating(object sender, GridViewUpdateEventArgs e)
         {
             GridViewRow row = GridView1.Rows[e.RowIndex];
+            // Code and Name are the grid's keys and are edited too: the grid leaves keys out of the new values.
+            e.NewValues["Code"] = ((TextBox)row.FindControl("tbx_Code")).Text.Trim();
+            e.NewValues["Name"] = ((TextBox)row.FindControl("tbx_Name")).Text.Trim();
             e.NewValues["Roles"] = CheckedRoles((CheckBoxList)row.FindControl("cbl_Roles"));
             e.NewValues["ParentCode"] = ((HiddenField)row.FindControl("hdf_ParentCode")).Value;
             upload = (FileUpload)row.FindControl("fupIcon");
@@ -70,23 +73,12 @@ namespace Web.App.Sys
 
         protected void GridView1_DataBound1(object sender, EventArgs e)
         {
-            GridViewRow pager = GridView1.BottomPagerRow;
-            DropDownList pages = pager == null ? null : (DropDownList)pager.FindControl("ddlPageIndex");
-            if (pages == null) return;
-            FillPages(pages);
-            pages.SelectedValue = GridView1.PageIndex.ToString();
-        }
-
-        void FillPages(DropDownList pages)
-        {
-            pages.Items.Clear();
-            for (int i = 0; i < Math.Max(GridView1.PageCount, GridView1.PageIndex + 1); i++)
-                pages.Items.Add(new ListItem("第" + (i + 1) + "页", i.ToString()));
+            ShowPager(GridView1);
         }
 
         protected void ddlPageIndex_Init(object sender, EventArgs e)
         {
-            FillPages((DropDownList)sender);
+            FillPageList(GridView1, (DropDownList)sender);
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
@@ -132,10 +124,8 @@ namespace Web.App.Sys
 
         protected void lbtDeleteAll_Click(object sender, EventArgs e)
         {
-            foreach (GridViewRow row in GridView1.Rows)
+            foreach (GridViewRow row in CheckedRows(GridView1))
             {
-                CheckBox check = (CheckBox)row.FindControl("cbxCheck");
-                if (check == null || !check.Checked || !check.Enabled) continue;
                 SqlDataSource1.DeleteParameters["original_Code"].DefaultValue = GridView1.DataKeys[row.RowIndex]["Code"].ToString();
                 SqlDataSource1.Delete();
                 blsMsg.Items.Add("已删除程序：" + GridView1.DataKeys[row.RowIndex]["Name"]);
@@ -146,6 +136,7 @@ namespace Web.App.Sys
         /// <summary>Adds an application from the footer row (or the empty grid's row).</summary>
         protected void btn_Save_Click(object sender, EventArgs e)
         {
+            if (!IsValid) return;
             Control row = ((Control)sender).NamingContainer;
             string Text(string id) => ((TextBox)row.FindControl(id)).Text.Trim();
             bool Check(string id) => ((CheckBox)row.FindControl(id)).Checked;
