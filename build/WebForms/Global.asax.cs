@@ -3,6 +3,12 @@ using System.Web;
 /// <summary>The site's application class (Global.asax); the compiled pages name it as the type of ApplicationInstance.</summary>
 public class global_asax : HttpApplication
 {
+    /// <summary>Pages are sent in UTF-8 (globalization/responseEncoding); ASP.NET names that charset in the
+    /// Content-Type, Mono does so only once it is set.</summary>
+    protected void Application_BeginRequest(object sender, System.EventArgs e)
+    {
+        Response.Charset = Response.ContentEncoding.WebName;
+    }
 }
 
 namespace ASP
