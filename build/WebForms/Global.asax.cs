@@ -8,6 +8,13 @@ public class global_asax : HttpApplication
     {
         Session["Page_GiftClass"] = new Network.QueryPage();
     }
+
+    /// <summary>Pages are sent in UTF-8 (globalization/responseEncoding); ASP.NET names that charset in the
+    /// Content-Type, Mono does so only once it is set.</summary>
+    protected void Application_BeginRequest(object sender, System.EventArgs e)
+    {
+        Response.Charset = Response.ContentEncoding.WebName;
+    }
 }
 
 namespace ASP
