@@ -28,7 +28,6 @@ error_log $run/nginx.log;
 events {}
 http {
   access_log off;
-  charset utf-8;  # ASP.NET names the page encoding (globalization responseEncoding); Mono leaves it out
   client_body_temp_path $run/tmp; fastcgi_temp_path $run/tmp; proxy_temp_path $run/tmp;
   uwsgi_temp_path $run/tmp; scgi_temp_path $run/tmp;
   server {
