@@ -1,6 +1,8 @@
 #!/usr/bin/env bash
 # Starts the hotline site: nginx on 127.0.0.1:PORT in front of fastcgi-mono-server4, against
 # the PostgreSQL database DB (created from hotline.sql when it does not exist yet).
+# The stand-ins for the SMS gateway, reCAPTCHA and SMTP (stubs/HotlineServices) listen on PORT+90
+# (HTTP) and PORT+91 (SMTP) and keep what they receive in $RUN/stubs.
 # Usage: build/Hotline/start.sh [PORT=18200] [DB=hotline]. Runs until stopped (Ctrl+C / SIGTERM).
 set -euo pipefail
 PORT="${1:-18200}"
@@ -10,11 +12,14 @@ RUN="${TMPDIR:-/tmp}/hotline-$PORT"
 export MONO_IOMAP=all
 
 [ -f "$HERE/bin/WebUI.dll" ] || dotnet build "$HERE/Hotline.csproj" -v q
+STUBS="$HERE/../../stubs/HotlineServices"
+[ -f "$STUBS/bin/HotlineServices.exe" ] || dotnet build "$STUBS/HotlineServices.csproj" -v q
 
 # The site is run from a copy whose Web.config names the chosen database.
 rm -rf "$RUN"; mkdir -p "$RUN/site" "$RUN/tmp"
 cp -r "$HERE/bin" "$HERE/Views" "$HERE/Content" "$HERE/WebServices" "$HERE/Global.asax" "$HERE/contactus.aspx" "$RUN/site/"
-sed "s/Database=hotline;/Database=$DB;/" "$HERE/Web.config" > "$RUN/site/Web.config"
+sed -e "s/Database=hotline;/Database=$DB;/" -e "s/127.0.0.1:18290/127.0.0.1:$((PORT + 90))/g" -e "s/port=\"18291\"/port=\"$((PORT + 91))\"/" \
+  "$HERE/Web.config" > "$RUN/site/Web.config"
 find "$RUN/site/WebServices" -name '*.cs' -delete
 
 cat > "$RUN/nginx.conf" <<CONF
@@ -43,7 +48,9 @@ CONF
 
 fastcgi-mono-server4 /applications=/:"$RUN/site" /socket=unix:"$RUN/fcgi.sock" /loglevels=Standard > "$RUN/fastcgi.log" 2>&1 &
 FCGI=$!
-trap 'kill $FCGI 2>/dev/null; [ -f "$RUN/nginx.pid" ] && kill "$(cat "$RUN/nginx.pid")" 2>/dev/null; exit 0' INT TERM EXIT
+mono "$STUBS/bin/HotlineServices.exe" $((PORT + 90)) $((PORT + 91)) "$RUN/stubs" > "$RUN/stubs.log" 2>&1 &
+STUB=$!
+trap 'kill $FCGI $STUB 2>/dev/null; [ -f "$RUN/nginx.pid" ] && kill "$(cat "$RUN/nginx.pid")" 2>/dev/null; exit 0' INT TERM EXIT
 for i in $(seq 50); do [ -S "$RUN/fcgi.sock" ] && break; sleep 0.2; done
 chmod 777 "$RUN/fcgi.sock"
 echo "hotline site: http://127.0.0.1:$PORT/ (database $DB)"

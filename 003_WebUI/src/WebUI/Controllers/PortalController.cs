@@ -103,7 +103,7 @@ namespace WebUI.Controllers
         {
             try
             {
-                var client = new RestClient("https://www.google.com/");
+                var client = new RestClient(ConfigurationManager.AppSettings["RECAPTCHA_URL"] ?? "https://www.google.com/");
                 var request = new RestRequest("recaptcha/api/siteverify", Method.POST);
                 // The private key is read from site info on each call; if it is absent, Google
                 // rejects the check and the result is "failed".

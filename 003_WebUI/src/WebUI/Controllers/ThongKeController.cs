@@ -612,7 +612,7 @@ namespace WebUI.Controllers
             XLWorkbook wb = new XLWorkbook();
             foreach (dynamic item in EntityReportManager.BCSL_TNDN_SHEETS)
             {
-                _dataTableToExcel(wb, eQuerys[item.id], item.name, item.name, item.colNames);
+                _dataTableToExcel(wb, eQuerys[item.id], item.label, item.label, item.columns);
             }
 
             using (MemoryStream fs = new MemoryStream())
@@ -643,7 +643,11 @@ namespace WebUI.Controllers
 
                 var eDict = HotlineCore.ReportManager.ThongKeSoLieuTuNgayDenNgay(SystemConfigs.HOTLINE_HCC_CONNECTION_STRING, dayFrom, dayTo, SystemConfigs.DATE_FORMAT);
 
-                XLWorkbook wb = null;
+                XLWorkbook wb = new XLWorkbook();
+                foreach (dynamic sh in EntityReportManager.BCSL_TNDN_SHEETS)
+                {
+                    _dataTableToExcel(wb, eDict[sh.id], sh.label, sh.label, sh.columns);
+                }
                 var fullPath = "";
                 var token = "";
                 eBaoCao.getReport(Server, out token, out fullPath);
@@ -658,8 +662,10 @@ namespace WebUI.Controllers
                 using (MemoryStream fs = new MemoryStream())
                 {
                     wb.SaveAs(fs);
-                    FileStream sourceFile = new FileStream(fullPath, FileMode.CreateNew);
-                    fs.WriteTo(sourceFile);
+                    using (FileStream sourceFile = new FileStream(fullPath, FileMode.CreateNew))
+                    {
+                        fs.WriteTo(sourceFile);
+                    }
                 }
 
                 var jsonResult = new eBaoCao(excelFileName, token);
