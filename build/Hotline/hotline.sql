@@ -931,7 +931,7 @@ INSERT INTO dbo.lydo (id, nhomid, noidung) VALUES (1, '1', 'Trùng phản ánh')
 INSERT INTO dbo.sms_loai (id, ten) VALUES (1, 'Thông báo đã tiếp nhận'), (2, 'Thông báo đã có kết quả trả lời');
 INSERT INTO dbo.site_info (si_name, si_value) VALUES ('portal_title1', 'Cổng tiếp nhận phản ánh, kiến nghị'), ('portal_title2', 'Đường dây nóng 1022'),
  ('portal_title3', 'Lắng nghe để phục vụ'), ('ten_tinh', 'Tỉnh Mẫu'), ('dia_chi_ubnd_tinh', 'Số 1 đường Trung tâm'), ('email_ubnd_tinh', 'ubnd@localhost'),
- ('phone_ubnd_tinh', '1022'), ('qlvh', 'Trung tâm Thông tin'), ('recaptcha_v3_public_key', ''), ('recaptcha_v3_private_key', ''),
+ ('phone_ubnd_tinh', '1022'), ('qlvh', 'Trung tâm Thông tin'), ('recaptcha_v3_public_key', 'local-site-key'), ('recaptcha_v3_private_key', 'local-secret'),
  ('https_domain_name', 'http://127.0.0.1:18200/');
 INSERT INTO dbo.cauhoi (cauhoi1, traloi, sudung) VALUES ('Làm sao để gửi phản ánh?', 'Gọi 1022 hoặc gửi qua cổng thông tin.', true);
 

@@ -14,13 +14,14 @@ namespace Hotline.Tests
     /// <summary>Runs build/Hotline/start.sh on port 18201 against a new database hotline_test for the tests of a collection.</summary>
     public class SiteFixture : IDisposable
     {
-        public const int Port = 18201;
-        public const string Database = "hotline_test";
+        // HOTLINE_TEST_PORT / HOTLINE_TEST_DB let parallel checkouts use their own port and database.
+        public static readonly int Port = int.Parse(Environment.GetEnvironmentVariable("HOTLINE_TEST_PORT") ?? "18201");
+        public static readonly string Database = Environment.GetEnvironmentVariable("HOTLINE_TEST_DB") ?? "hotline_test";
         public static readonly string BaseUrl = "http://127.0.0.1:" + Port;
         public static readonly string RepoRoot = FindRepoRoot();
         private readonly Process site;
 
-        public const string ConnectionString = "Host=127.0.0.1;Port=5432;Database=" + Database + ";Username=postgres;Password=postgres";
+        public static readonly string ConnectionString = "Host=127.0.0.1;Port=5432;Database=" + Database + ";Username=postgres;Password=postgres";
 
         public SiteFixture()
         {

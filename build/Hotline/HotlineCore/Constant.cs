@@ -1,6 +1,7 @@
 // The hotline's status, level, unit and log-action codes, with the numbers the code itself uses
 // (status 1 = new, 99 = closed; unit ids as seeded by hotline.sql), and the lookups that turn them
-// into the ids stored in YeuCau.
+// into the ids stored in YeuCau. A request taken in at level 1 is new, not handled there and handed
+// on in one status (YeuCau.luuTiepnhan: level 2, the level 2 unit and deadline, the "received" SMS).
 namespace HotlineCore
 {
     public enum TRANG_THAI_YEU_CAU
@@ -9,10 +10,10 @@ namespace HotlineCore
         TIEP_NHAN_MOI = 1,
         DANG_XU_LY = 2,
         XU_LY = 2,
-        CHUYEN_XU_LY = 3,
+        CHUYEN_XU_LY = 1,
         CHUYEN_NGAN_NGAY = 4,
         CHUYEN_LANH_DAO = 5,
-        KHONG_XU_LY = 6,
+        KHONG_XU_LY = 1,
         KHONG_XU_LY_C3 = 7,
         CHO_DUYET = 8,
         DUYET = 9,
