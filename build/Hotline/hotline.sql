@@ -82,7 +82,7 @@ CREATE TABLE dbo.ipccuserdevices (
     lineno integer NOT NULL,
     deviceid text NULL,
     settime timestamp without time zone NOT NULL,
-    CONSTRAINT "PK_ipccuserdevices" PRIMARY KEY (userid)
+    CONSTRAINT "PK_ipccuserdevices" PRIMARY KEY (userid, settime)
 );
 
 CREATE TABLE dbo.kenhtiepnhan (

@@ -22,13 +22,16 @@ if [ -z "$($PSQL -tAc "select 1 from pg_database where datname = '$DB'")" ]; the
   $PSQL -c "create database \"$DB\""
   $PSQL -d "$DB" -f "$HERE/hotline.sql"
 fi
+# Recordings are played from this site's own address (PlayAudio.GetAudioURL).
+echo "update dbo.site_info set si_value = :'url' where si_name = 'https_domain_name'" | $PSQL -d "$DB" -v url="http://127.0.0.1:$PORT/"
 
 # The site is run from a copy whose Web.config names the chosen database.
 rm -rf "$RUN"; mkdir -p "$RUN/site" "$RUN/tmp"; chmod 777 "$RUN/tmp"
 cp -r "$HERE/bin" "$HERE/Views" "$HERE/Content" "$HERE/WebServices" "$HERE/Global.asax" "$HERE/contactus.aspx" "$RUN/site/"
-sed -e "s/Database=hotline;/Database=$DB;/" -e "s/127.0.0.1:18290/127.0.0.1:$((PORT + 90))/g" -e "s/port=\"18291\"/port=\"$((PORT + 91))\"/" \
+sed -e "s/Database=hotline;/Database=$DB;/" -e "s#\"STATIC_DOWNLOAD_FOLDER_PATH\" value=\"\"#\"STATIC_DOWNLOAD_FOLDER_PATH\" value=\"$RUN/site/dl\"#" -e "s/127.0.0.1:18290/127.0.0.1:$((PORT + 90))/g" -e "s/port=\"18291\"/port=\"$((PORT + 91))\"/" \
   "$HERE/Web.config" > "$RUN/site/Web.config"
 find "$RUN/site/WebServices" -name '*.cs' -delete
+mkdir -p "$RUN/site/Content/Docs" "$RUN/site/Content/BaoCao" "$RUN/site/dl"  # attached files, exported reports, recordings to play
 
 cat > "$RUN/nginx.conf" <<CONF
 worker_processes 1;

@@ -30,7 +30,9 @@ namespace Novacode
             {
                 var body = new W.Body();
                 foreach (var p in paragraphs) body.AppendChild(p.ToOpenXml());
-                doc.AddMainDocumentPart().Document = new W.Document(body);
+                var main = doc.AddMainDocumentPart();
+                main.Document = new W.Document(body);
+                main.Document.Save();
             }
         }
     }

@@ -9,6 +9,11 @@ var H = {
         var m = /\/Date\((-?\d+)\)\//.exec(v || '');
         return m ? new Date(+m[1]).toLocaleString('vi-VN') : (v || '');
     },
+    // Milliseconds of a /Date(ms)/ or ISO date, NaN for none.
+    time: function (v) {
+        var m = /\/Date\((-?\d+)\)\//.exec(v || '');
+        return m ? +m[1] : Date.parse(v);
+    },
     post: function (url, data) {
         var body = data instanceof FormData ? data : new URLSearchParams(data || {});
         return fetch(url, { method: 'POST', body: body, credentials: 'same-origin' }).then(function (r) { return r.text(); });

@@ -24,10 +24,11 @@ namespace HotlineCore
             return Path.Combine(root(server), relativePath.Replace('\\', '/').TrimStart('/', '~'));
         }
 
-        /// <summary>The file of a recording; an empty file name falls back to its cache id.</summary>
+        /// <summary>The file of a recording: its cache id with the extension of its name, .mp3 or else .wav,
+        /// as YeuCauGhiAmDBWrapper saves uploads and moved recordings.</summary>
         public static string getFilePathOnDisk(HttpServerUtilityBase server, string savePath, string fileName, int cacheId)
         {
-            var name = string.IsNullOrEmpty(fileName) ? cacheId + ".wav" : fileName;
+            var name = cacheId + ((fileName ?? "").EndsWith(".mp3") ? ".mp3" : ".wav");
             return Path.Combine(getFullPathFromRelativePath(server, savePath ?? ""), name);
         }
     }

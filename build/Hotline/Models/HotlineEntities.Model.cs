@@ -59,7 +59,7 @@ namespace WebUI.Models
             modelBuilder.Entity<YEUCAU_DELETED1>().ToTable("yeucau_deleted");
             modelBuilder.Entity<SITE_INFO>().HasKey(e => e.si_name);
             modelBuilder.Entity<IPCCLineDevices>().HasKey(e => e.lineno);
-            modelBuilder.Entity<IPCCUserDevices>().HasKey(e => e.userid);
+            modelBuilder.Entity<IPCCUserDevices>().HasKey(e => new { e.userid, e.settime });
             modelBuilder.Entity<IPCCLINEDEVICES2>().HasKey(e => e.LINENO);
             modelBuilder.Entity<YeuCau>().HasKey(e => e.yeucau_id);
             modelBuilder.Entity<YeuCau>().Property(e => e.id).UseIdentityByDefaultColumn();

@@ -73,7 +73,7 @@ namespace WebUI.Controllers
                 if (!script_src.EndsWith("\\")) script_src += "\\";
                 script_src += tmpFilename;
                 getLogger().Info(string.Format("tmp download url: {0}", script_url));
-                String orig_virtual_path = audioSaveVirtualPath;
+                String orig_virtual_path = AudioRecordManager.getFilePathOnDisk(Server, audioSaveVirtualPath, audio.ten_file, audio.cache_id);
                 getLogger().Info(string.Format("origin virtual path: {0}", orig_virtual_path));
                 FileInfo dlFile = new FileInfo(script_src);
                 if (!dlFile.Exists)
