@@ -678,6 +678,8 @@ $$ SELECT count(*)::int FROM dbo.yeucauweb w WHERE w.yeucau_id IS NULL $$;
 -- Deleting a request keeps a copy in yeucau_deleted with the reason; result 1 when deleted.
 CREATE FUNCTION dbo.p_yeucau_xoa(yeucau_id text, lydo_id integer, nguoi_xoa text) RETURNS TABLE (result integer) LANGUAGE plpgsql AS $$
 BEGIN
+    -- The reason stays in the request's history (action 3: XOA_YEU_CAU) beside its copy in yeucau_deleted.
+    PERFORM dbo.hl_log($1, 3, $3, (SELECT l.noidung FROM dbo.lydo l WHERE l.id = $2), NULL, NULL);
     INSERT INTO dbo.yeucau_deleted (yeucau_id, yeucau_noidung, tgian_tiepnhan, nguoigoi_hoten, nguoigoi_sdt, nguoigoi_diachi, linhvuc_id, donvi_id, trangthai_id, capdo_id, nguoidung_xoa, tgian_xoa)
     SELECT y.yeucau_id, y.yeucau_noidung, y.tgian_tiepnhan, y.nguoigoi_hoten, y.nguoigoi_sdt, y.nguoigoi_diachi, y.linhvuc_id, y.donvi_id, y.trangthai_id, y.capdo_id, $3, now()
     FROM dbo.yeucau y WHERE y.yeucau_id = $1;
