@@ -1,8 +1,8 @@
 #!/usr/bin/env bash
 # Starts the hotline site: nginx on 127.0.0.1:PORT in front of fastcgi-mono-server4, against
 # the PostgreSQL database DB (created from hotline.sql when it does not exist yet).
-# The stand-ins for the SMS gateway, reCAPTCHA and SMTP (stubs/HotlineServices) listen on PORT+90
-# (HTTP) and PORT+91 (SMTP) and keep what they receive in $RUN/stubs.
+# The stand-ins for the SMS gateway and reCAPTCHA (stubs/HotlineServices) listen on PORT+90 and keep
+# what they receive in $RUN/stubs.
 # Usage: build/Hotline/start.sh [PORT=18200] [DB=hotline]. Runs until stopped (Ctrl+C / SIGTERM).
 set -euo pipefail
 PORT="${1:-18200}"
@@ -28,8 +28,10 @@ echo "update dbo.site_info set si_value = :'url' where si_name = 'https_domain_n
 # The site is run from a copy whose Web.config names the chosen database.
 rm -rf "$RUN"; mkdir -p "$RUN/site" "$RUN/tmp"; chmod 777 "$RUN/tmp"
 cp -r "$HERE/bin" "$HERE/Views" "$HERE/Content" "$HERE/WebServices" "$HERE/Global.asax" "$HERE/contactus.aspx" "$RUN/site/"
-sed -e "s/Database=hotline;/Database=$DB;/" -e "s#\"STATIC_DOWNLOAD_FOLDER_PATH\" value=\"\"#\"STATIC_DOWNLOAD_FOLDER_PATH\" value=\"$RUN/site/dl\"#" -e "s/127.0.0.1:18290/127.0.0.1:$((PORT + 90))/g" -e "s/port=\"18291\"/port=\"$((PORT + 91))\"/" \
-  "$HERE/Web.config" > "$RUN/site/Web.config"
+# ... and whose mail goes to a local SMTP stand-in on PORT+25 (Python's smtpd), which writes it to $RUN/mail.log.
+SMTP_PORT=$((PORT + 25))
+sed -e "s/Database=hotline;/Database=$DB;/" -e "s/port=\"18225\"/port=\"$SMTP_PORT\"/" -e "s/127.0.0.1:18290/127.0.0.1:$((PORT + 90))/g" \
+  -e "s#\"STATIC_DOWNLOAD_FOLDER_PATH\" value=\"\"#\"STATIC_DOWNLOAD_FOLDER_PATH\" value=\"$RUN/site/dl\"#" "$HERE/Web.config" > "$RUN/site/Web.config"
 find "$RUN/site/WebServices" -name '*.cs' -delete
 mkdir -p "$RUN/site/Content/Docs" "$RUN/site/Content/BaoCao" "$RUN/site/dl"  # attached files, exported reports, recordings to play
 
@@ -59,9 +61,11 @@ CONF
 
 fastcgi-mono-server4 /applications=/:"$RUN/site" /socket=unix:"$RUN/fcgi.sock" /loglevels=Standard > "$RUN/fastcgi.log" 2>&1 &
 FCGI=$!
-mono "$STUBS/bin/HotlineServices.exe" $((PORT + 90)) $((PORT + 91)) "$RUN/stubs" > "$RUN/stubs.log" 2>&1 &
+python3 -W ignore -u -m smtpd -n -c DebuggingServer 127.0.0.1:$SMTP_PORT > "$RUN/mail.log" 2>&1 &
+SMTP=$!
+mono "$STUBS/bin/HotlineServices.exe" $((PORT + 90)) "$RUN/stubs" > "$RUN/stubs.log" 2>&1 &
 STUB=$!
-trap 'kill $FCGI $STUB 2>/dev/null; [ -f "$RUN/nginx.pid" ] && kill "$(cat "$RUN/nginx.pid")" 2>/dev/null; exit 0' INT TERM EXIT
+trap 'kill $FCGI $SMTP $STUB 2>/dev/null; [ -f "$RUN/nginx.pid" ] && kill "$(cat "$RUN/nginx.pid")" 2>/dev/null; exit 0' INT TERM EXIT
 for i in $(seq 50); do [ -S "$RUN/fcgi.sock" ] && break; sleep 0.2; done
 chmod 777 "$RUN/fcgi.sock"
 echo "hotline site: http://127.0.0.1:$PORT/ (database $DB)"

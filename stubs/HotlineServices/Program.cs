@@ -1,6 +1,6 @@
-// Host of the stand-ins for the hotline site's outside servers: one HTTP listener for the SMS
-// gateway (POST /sms) and reCAPTCHA (/recaptcha/...), and an SMTP listener. What they receive
-// is written under FOLDER: sms.log (one JSON line a message) and mail/*.eml.
+// Host of the stand-ins for the hotline site's outside HTTP services: one listener for the SMS
+// gateway (POST /sms) and reCAPTCHA (/recaptcha/...). The messages received are written to
+// FOLDER/sms.log, one JSON line each.
 using System;
 using System.IO;
 using System.Net;
@@ -14,17 +14,15 @@ namespace HotlineServices
         public static void Main(string[] args)
         {
             int httpPort = int.Parse(args[0]);
-            int smtpPort = int.Parse(args[1]);
-            string folder = args[2];
+            string folder = args[1];
             Directory.CreateDirectory(folder);
             var sms = new SmsGateway(Path.Combine(folder, "sms.log"), SmsGateway.DefaultApiKey);
             var captcha = new Recaptcha();
-            new Thread(() => new SmtpServer(smtpPort, Path.Combine(folder, "mail")).Run()) { IsBackground = true }.Start();
 
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + httpPort + "/");
             listener.Start();
-            Console.WriteLine("stand-ins: http://127.0.0.1:" + httpPort + "/ (sms, recaptcha), smtp 127.0.0.1:" + smtpPort);
+            Console.WriteLine("stand-ins: http://127.0.0.1:" + httpPort + "/ (sms, recaptcha)");
             while (true)
             {
                 var ctx = listener.GetContext();

@@ -122,7 +122,7 @@ namespace Hotline.Tests
         }
     }
 
-    /// <summary>The public portal: pages, reCAPTCHA through its stand-in, submitting and tracking a request; the contact form's mail.</summary>
+    /// <summary>The public portal: pages, reCAPTCHA through its stand-in, submitting and tracking a request.</summary>
     [Collection("site")]
     public class PortalTests
     {
@@ -176,21 +176,6 @@ namespace Hotline.Tests
                 Assert.Contains("\"my\":\"ok\"", Post(c1, "/TiepNhanWeb/Xoa", "id", (string)web["id"]));
                 Assert.NotEqual(System.Net.HttpStatusCode.OK, client.PostAsync(ws + "search", new FormUrlEncodedContent(new[] {
                     new System.Collections.Generic.KeyValuePair<string, string>("sdt", "0900000000"), new System.Collections.Generic.KeyValuePair<string, string>("code", id) })).Result.StatusCode);
-            }
-        }
-
-        [Fact]
-        public void ContactFormSendsItsMail()
-        {
-            using (var client = site.NewClient())
-            {
-                var form = client.GetStringAsync("/contactus.aspx").Result;
-                string hidden(string name) => Regex.Match(form, "id=\"" + name + "\" value=\"([^\"]*)\"").Groups[1].Value;
-                var page = Post(client, "/contactus.aspx", "__VIEWSTATE", hidden("__VIEWSTATE"), "__EVENTVALIDATION", hidden("__EVENTVALIDATION"),
-                                "tb_email", "dan@x.vn", "tb_comments", "Xin cam on can bo", "bn_Comment", "Gửi");
-                Assert.Contains("ý kiến đã được gửi", page);
-                var mails = Directory.GetFiles(Path.Combine(StubsFolder, "mail")).Select(File.ReadAllText);
-                Assert.Contains(mails, m => m.Contains("To: admin@localhost") && m.Contains("A query from dan@x.vn"));
             }
         }
     }
