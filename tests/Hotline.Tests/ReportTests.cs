@@ -40,6 +40,8 @@ namespace Hotline.Tests
             {
                 var id = Intake(c1, "0977000111", "Ổ gà đường 3/2");
                 site.Sql("update dbo.yeucau set tgian_c2_xuly_den = now() - interval '1 day' where yeucau_id = @p0 returning 1", id);
+                var overdue = JArray.Parse(Post(c1, "/PhanAnh/getListOfPhanAnh", "startDayString", Since, "endDayString", Today, "keyWord", id)).Single();
+                Assert.True((DateTime)overdue["tgian_c2_xuly_den"] < DateTime.Now && (int)overdue["trangthai_id"] != 99);
                 var totals = JArray.Parse(Post(admin, "/ThongKe/ThongKeSNV", "startDayString", Since, "endDayString", Today));
                 Assert.True((int)totals.Single(r => (string)r["LINHVUC_TEN"] == "Môi trường" && (string)r["DOITUONG_TEN"] == "Cá nhân")["TONG_SO_LUONG"] >= 1);
                 foreach (var action in new[] { "ThongKeSNV_Excel", "ThongKeSTTTT_Excel", "ThongKeSTTTT_TreHen_Excel" })
