@@ -94,6 +94,24 @@ namespace Hotline.Tests
         }
 
         [Fact]
+        public void CallIsHandedToTheUnitsLineUntilLevelTwoTakesTheRequest()
+        {
+            using (var c1 = User(site, "tn1", 1, 1))
+            using (var c2 = User(site, "xl2", 2, 2))
+            {
+                var answer = Post(c1, "/PhanAnh/Create", "yeucau_noidung", "Gọi chuyển máy", "nguoigoi_hoten", "An", "nguoigoi_sdt", "0912000777 ", "linhvuc_id", "1",
+                                  "trangthai_id", "1", "donvi_c2_id", "2", "ipcc_lineno", "3", "ipcc_deviceid", "D7", "chuyenLine", "true", "c2_lineno", "5", "c2_deviceid", "D9");
+                var id = Regex.Match(answer, "phản ánh có mã (\\w+)").Groups[1].Value;
+                Assert.Equal(new object[] { 3, "D7" }, site.Sql("select d.lineno, d.deviceid from dbo.ipccuserdevices d join dbo.nguoidung n on n.id = d.userid " +
+                                                                "where n.nguoidung_id = 'tn1' order by d.settime desc limit 1").Single());
+                var call = JArray.Parse(c2.GetStringAsync("/PhanAnh/updateRedirectCalls").Result).Single(r => (string)r["yeucau_id"] == id);
+                Assert.Equal(new object[] { "0912000777", 5, "D9" }, new object[] { (string)call["nguoigoi_sdt"], (int)call["ipcc_lineno"], (string)call["ipcc_deviceid"] });
+                Assert.Equal("1", Post(c2, "/CapDo2/CapNhat", "yeucau_id", id, "noidung_c2_xuly", "Đã nhận", "trangthai_id", "2"));
+                Assert.DoesNotContain(JArray.Parse(c2.GetStringAsync("/PhanAnh/updateRedirectCalls").Result), r => (string)r["yeucau_id"] == id);
+            }
+        }
+
+        [Fact]
         public void LevelTwoReRoutesOnlyARequestItIsProcessing()
         {
             using (var c1 = User(site, "tn1", 1, 1))
