@@ -40,6 +40,7 @@ namespace Hotline.Tests
                 Assert.Matches("^\\w{5}\\d{6}$", id);
                 Assert.Contains("\"request_id\":\"" + id + "\",\"text\":\"Phan anh " + id + " da duoc tiep nhan.\"", SmsLog);
                 Assert.Equal(new object[] { 2, 1, 2, DBNull.Value }, state(id));
+                Assert.Equal("Nguyễn Văn An", site.Sql("select nguoidan_hoten from dbo.nguoidan where nguoidan_sdt = '0912000111'").Single()[0]);
 
                 Assert.True(lists(c2, 2, id));
                 Assert.False(lists(other2, 2, id));
