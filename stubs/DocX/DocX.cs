@@ -73,10 +73,20 @@ namespace Novacode
             return this;
         }
 
+        // The order WordprocessingML requires inside a run's properties, whatever order the calls came in.
+        private static readonly System.Type[] PropertyOrder = { typeof(W.RunFonts), typeof(W.Bold), typeof(W.Color), typeof(W.FontSize) };
+
         internal W.Paragraph ToOpenXml()
         {
             var p = new W.Paragraph();
-            foreach (var r in runs) p.AppendChild(r);
+            foreach (var r in runs)
+            {
+                var props = new List<DocumentFormat.OpenXml.OpenXmlElement>(r.RunProperties.ChildElements);
+                props.Sort((a, b) => System.Array.IndexOf(PropertyOrder, a.GetType()).CompareTo(System.Array.IndexOf(PropertyOrder, b.GetType())));
+                r.RunProperties.RemoveAllChildren();
+                foreach (var e in props) r.RunProperties.AppendChild(e);
+                p.AppendChild(r);
+            }
             return p;
         }
     }
