@@ -82,7 +82,7 @@ CREATE TABLE dbo.ipccuserdevices (
     lineno integer NOT NULL,
     deviceid text NULL,
     settime timestamp without time zone NOT NULL,
-    CONSTRAINT "PK_ipccuserdevices" PRIMARY KEY (userid)
+    CONSTRAINT "PK_ipccuserdevices" PRIMARY KEY (userid, settime)
 );
 
 CREATE TABLE dbo.kenhtiepnhan (
@@ -678,6 +678,8 @@ $$ SELECT count(*)::int FROM dbo.yeucauweb w WHERE w.yeucau_id IS NULL $$;
 -- Deleting a request keeps a copy in yeucau_deleted with the reason; result 1 when deleted.
 CREATE FUNCTION dbo.p_yeucau_xoa(yeucau_id text, lydo_id integer, nguoi_xoa text) RETURNS TABLE (result integer) LANGUAGE plpgsql AS $$
 BEGIN
+    -- The reason stays in the request's history (action 3: XOA_YEU_CAU) beside its copy in yeucau_deleted.
+    PERFORM dbo.hl_log($1, 3, $3, (SELECT l.noidung FROM dbo.lydo l WHERE l.id = $2), NULL, NULL);
     INSERT INTO dbo.yeucau_deleted (yeucau_id, yeucau_noidung, tgian_tiepnhan, nguoigoi_hoten, nguoigoi_sdt, nguoigoi_diachi, linhvuc_id, donvi_id, trangthai_id, capdo_id, nguoidung_xoa, tgian_xoa)
     SELECT y.yeucau_id, y.yeucau_noidung, y.tgian_tiepnhan, y.nguoigoi_hoten, y.nguoigoi_sdt, y.nguoigoi_diachi, y.linhvuc_id, y.donvi_id, y.trangthai_id, y.capdo_id, $3, now()
     FROM dbo.yeucau y WHERE y.yeucau_id = $1;
@@ -931,7 +933,7 @@ INSERT INTO dbo.lydo (id, nhomid, noidung) VALUES (1, '1', 'Trùng phản ánh')
 INSERT INTO dbo.sms_loai (id, ten) VALUES (1, 'Thông báo đã tiếp nhận'), (2, 'Thông báo đã có kết quả trả lời');
 INSERT INTO dbo.site_info (si_name, si_value) VALUES ('portal_title1', 'Cổng tiếp nhận phản ánh, kiến nghị'), ('portal_title2', 'Đường dây nóng 1022'),
  ('portal_title3', 'Lắng nghe để phục vụ'), ('ten_tinh', 'Tỉnh Mẫu'), ('dia_chi_ubnd_tinh', 'Số 1 đường Trung tâm'), ('email_ubnd_tinh', 'ubnd@localhost'),
- ('phone_ubnd_tinh', '1022'), ('qlvh', 'Trung tâm Thông tin'), ('recaptcha_v3_public_key', ''), ('recaptcha_v3_private_key', ''),
+ ('phone_ubnd_tinh', '1022'), ('qlvh', 'Trung tâm Thông tin'), ('recaptcha_v3_public_key', 'local-site-key'), ('recaptcha_v3_private_key', 'local-secret'),
  ('https_domain_name', 'http://127.0.0.1:18200/');
 INSERT INTO dbo.cauhoi (cauhoi1, traloi, sudung) VALUES ('Làm sao để gửi phản ánh?', 'Gọi 1022 hoặc gửi qua cổng thông tin.', true);
 
