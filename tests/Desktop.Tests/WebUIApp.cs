@@ -11,6 +11,8 @@ public sealed class WebUIApp : IDisposable
     public readonly string Home = NewDir("webui-home-");
     public string Config => Path.Combine(Home, ".config", "DLSSFrameGenEnabler");
     public Process? Proc;
+    /// <summary>Run as user nobody rather than root: not an administrator (tests of elevation).</summary>
+    public bool Unprivileged;
     public Cdp? Page;
 
     /// <summary>A fresh copy of out/desktop; settings start with no startup notice and updates pointed at a closed local port.</summary>
@@ -44,6 +46,12 @@ public sealed class WebUIApp : IDisposable
     public WebUIApp Start(string exe = "WebUI.exe", params string[] args)
     {
         var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(Dir, exe) + "\" " + string.Join(" ", args)) { UseShellExecute = false, WorkingDirectory = Dir };
+        if (Unprivileged)
+        {
+            Process.Start("chown", $"-R 65534:65534 \"{Dir}\" \"{Home}\"")!.WaitForExit();
+            psi.Arguments = "--reuid=65534 --regid=65534 --clear-groups mono " + psi.Arguments;
+            psi.FileName = "setpriv";
+        }
         psi.EnvironmentVariables["HOME"] = Home;
         psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(Home, ".config");
         psi.EnvironmentVariables["XDG_DATA_HOME"] = Path.Combine(Home, ".local", "share");
