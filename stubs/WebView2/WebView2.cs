@@ -177,6 +177,11 @@ namespace Microsoft.Web.WebView2.WinForms
             var profile = environment.UserDataFolder;
             Directory.CreateDirectory(profile);
             File.Delete(Path.Combine(profile, "DevToolsActivePort"));
+            // A Chromium left on this profile by a run that did not close would take the new one over.
+            var link = new byte[256];
+            var len = readlink(Path.Combine(profile, "SingletonLock"), link, link.Length);
+            if (len > 0 && int.TryParse(System.Text.Encoding.ASCII.GetString(link, 0, len).Split('-').Last(), out var old))
+                try { using var p = Process.GetProcessById(old); if (p.ProcessName == "chromium") { p.Kill(); p.WaitForExit(5000); } } catch { }
             var at = PointToScreen(Point.Empty);
             var exe = Environment.GetEnvironmentVariable("WEBVIEW2_BROWSER") ?? "chromium";
             _browser = Process.Start(new ProcessStartInfo(exe,
@@ -257,6 +262,7 @@ namespace Microsoft.Web.WebView2.WinForms
             XFlush(_display);
         }
 
+        [DllImport("libc")] private static extern int readlink(string path, byte[] buffer, int size);
         private const string X11 = "libX11.so.6";
         [DllImport(X11)] private static extern IntPtr XOpenDisplay(IntPtr name);
         [DllImport(X11)] private static extern int XCloseDisplay(IntPtr display);

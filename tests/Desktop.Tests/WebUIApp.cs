@@ -9,6 +9,7 @@ public sealed class WebUIApp : IDisposable
     public static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
     public readonly string Dir = NewDir("webui-app-");
     public readonly string Home = NewDir("webui-home-");
+    public string ShellLog => Path.Combine(Home, "stub-shell.log");
     public string Config => Path.Combine(Home, ".config", "DLSSFrameGenEnabler");
     public Process? Proc;
     public Cdp? Page;
@@ -92,9 +93,9 @@ public sealed class WebUIApp : IDisposable
         Page = null;
         try { if (Proc is { HasExited: false }) Proc.Kill(); } catch { }
         Proc = null;
-        // A killed WebUI leaves its Chromium behind: end the ones started for this HOME.
+        // A WebUI started by the launcher, or killed, leaves processes behind: end the ones started with this HOME.
         foreach (var d in Directory.GetDirectories("/proc"))
-            try { if (File.ReadAllText(Path.Combine(d, "cmdline")).Contains(Home)) Process.GetProcessById(int.Parse(Path.GetFileName(d))).Kill(); } catch { }
+            try { if (File.ReadAllText(Path.Combine(d, "environ")).Contains("HOME=" + Home + "\0")) Process.GetProcessById(int.Parse(Path.GetFileName(d))).Kill(); } catch { }
     }
 
     public void Dispose()

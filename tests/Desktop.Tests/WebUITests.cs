@@ -67,15 +67,36 @@ public class WebUITests
         Assert.False(app.SavedSettings().GetProperty("ShowStartupDialog").GetBoolean());
     }
 
-    [Fact]
-    public void WindowButtonsMaximizeAndClose()
+    static int[] FormPosition()
     {
-        using var app = new WebUIApp("{\"EnableAnimation\":false}").Start();
+        // The form is the top-level X window named after the form's English title.
+        var lines = Run("xwininfo", "-root -children").Split('\n').Where(l => l.Contains("\"Frame Gen + DLSS5 Enabler\": ()")).ToList();
+        var m = System.Text.RegularExpressions.Regex.Match(Assert.Single(lines), @"\+(-?\d+)\+(-?\d+)\s*$");
+        return new[] { int.Parse(m.Groups[1].Value), int.Parse(m.Groups[2].Value) };
+    }
+
+    static string Run(string exe, string args)
+    {
+        using var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(exe, args) { UseShellExecute = false, RedirectStandardOutput = true })!;
+        var output = p.StandardOutput.ReadToEnd();
+        p.WaitForExit();
+        return output;
+    }
+
+    [Fact]
+    public void WindowIsDraggedByItsTitleBarMaximizedAndClosed()
+    {
+        using var app = new WebUIApp("{\"EnableAnimation\":false,\"Language\":2}").Start();
+        var at = FormPosition();
+        Run("xdotool", $"mousemove {at[0] + 300} {at[1] + 20} mousedown 1 sleep 0.5 mousemove {at[0] + 340} {at[1] + 50} sleep 0.5 mouseup 1");
+        var moved = FormPosition();
+        Assert.Equal(new[] { at[0] + 40, at[1] + 30 }, moved);
         var width = int.Parse(app.Eval("window.innerWidth"));
         app.Click("#btnMax");
         app.WaitFor("window.innerWidth > " + width);
         app.Click("#btnMax");
         app.WaitFor("window.innerWidth === " + width);
+        Assert.Equal(moved, FormPosition());
         app.Close();
     }
 
@@ -93,8 +114,10 @@ public class WebUITests
             Assert.Contains("system_info.txt", names);
             Assert.Contains("startup.log", names);
         }
-        app.Click("#dlgOptions [data-value=ok]");
+        app.Click("#dlgOptions [data-value=open]");
+        app.WaitFor("document.querySelector('#dialog').classList.contains('hidden')");
         app.Close();
+        Assert.Contains("explorer.exe " + Path.Combine(app.Home, "Desktop"), File.ReadAllText(app.ShellLog));
     }
 
     [Fact]
@@ -116,10 +139,12 @@ public class WebUITests
         app.WaitFor("document.querySelectorAll('[data-backup]').length === 1");
         Assert.False(Directory.Exists(Path.Combine(app.Dir, "backup", "GameA_1")));
         Assert.True(Directory.Exists(Path.Combine(app.Dir, "backup", "GameB_2")));
+        app.Click("[data-send=backupOpen]");
         app.Click("[data-send=wallpaperReset]");
         app.WaitFor("document.body.style.backgroundImage === '' && document.body.getAttribute('data-backdrop') === '0'");
         app.Close();
         Assert.Equal("", app.SavedSettings().GetProperty("CustomWallpaperPath").GetString());
+        Assert.Contains("explorer.exe " + Path.Combine(app.Dir, "backup"), File.ReadAllText(app.ShellLog));
     }
 
     [Fact]
