@@ -8,7 +8,7 @@ public class UpdateDownloadTests
     const string Releases = "repos/example-dev/DLSS-FrameGen-Enabler-and-DLSS5/releases";
 
     /// <summary>The stand-in server on port, serving a folder the test fills; its request log is kept.</summary>
-    sealed class ReleaseServer : IDisposable
+    internal sealed class ReleaseServer : IDisposable
     {
         public readonly string Root = Path.Combine(Path.GetTempPath(), "release-server-" + Guid.NewGuid().ToString("N"));
         public readonly string Url;
