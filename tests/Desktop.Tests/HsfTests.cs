@@ -79,6 +79,15 @@ public class HsfTests
 
         app.Click(".nav-item[data-page=hsf]");
         app.WaitFor(Row(app, "H") + ".textContent.indexOf('还原') >= 0");
+        // The openers: the package folder, the game folder, and the game folder again for the log ReShade has not written yet.
+        app.Click("[data-send=hsfOpenPatch]");
+        ClickIn(app, Row(app, "H"), "打开目录");
+        ClickIn(app, Row(app, "H"), "查看日志");
+        WaitStatus(app, "ReShade 还没有生成日志。");
+        File.WriteAllText(Path.Combine(game, "ReShade.log"), "log");
+        ClickIn(app, Row(app, "H"), "查看日志");
+        Assert.Equal(new[] { "explorer.exe " + hsf, "explorer.exe " + game, "explorer.exe " + game, "notepad.exe " + Path.Combine(game, "ReShade.log") }.OrderBy(l => l, StringComparer.Ordinal), app.ShellCalls(4));
+        File.Delete(Path.Combine(game, "ReShade.log"));
         ClickIn(app, Row(app, "H"), "还原");
         WaitStatus(app, "HSF 已还原。");
         app.WaitFor(Row(app, "H") + ".textContent.indexOf('未安装') >= 0");

@@ -26,6 +26,8 @@ public class SmoothMotionTests
         app.WaitFor("document.querySelector('#smoothInfo').textContent.indexOf('NVAPI OK') > 0");
     }
 
+    static void WaitStatus(WebUIApp app, string start) => app.WaitFor("document.querySelector('#statusbar').textContent.indexOf(" + JsonSerializer.Serialize(start) + ") === 0");
+
     static void Apply(WebUIApp app, string row, bool enabled, int apis)
     {
         app.Eval($"{row}.querySelector('[data-smooth=enabled]').checked = {(enabled ? "true" : "false")}; {row}.querySelector('[data-smooth=apis]').value = '{apis}'");
@@ -115,6 +117,14 @@ public class SmoothMotionTests
         app.WaitFor("document.querySelector('#statusbar').textContent === '已移除 Smooth Motion Mod'");
         app.WaitFor(a + ".textContent.indexOf('未部署') >= 0");
         Assert.False(File.Exists(Path.Combine(app.Home, "games", "A", "dxgi.dll")));
+
+        // The openers: the Mod package folder and the Mod's log folder in Explorer; the driver's log folder is not there yet.
+        Directory.CreateDirectory(Path.Combine(app.Home, ".local", "share", "RTXMFG"));
+        app.Click("[data-send=smoothOpenMod]");
+        app.Click("[data-send=smoothOpenModLog]");
+        Assert.Equal(new[] { "explorer.exe " + Path.Combine(app.Home, ".local", "share", "RTXMFG"), "explorer.exe " + Path.Combine(app.Dir, "Patches", "SmoothMotion") }.OrderBy(l => l, StringComparer.Ordinal), app.ShellCalls(2));
+        app.Click("[data-send=smoothOpenLog]");
+        WaitStatus(app, "日志目录还不存在");
         app.Close();
     }
 }

@@ -125,7 +125,9 @@ public class UpdateDownloadTests
         ClickInCard(app, "暂停");
         WaitStatus(app, "paused");
         Assert.Contains(target, app.Text(Card + ".textContent"));
-        var kept = new FileInfo(target + ".part").Length;
+        // The paused run lets go of the .part file once its last read is written.
+        long kept = -1;
+        while (kept != new FileInfo(target + ".part").Length) { kept = new FileInfo(target + ".part").Length; Thread.Sleep(700); }
         Assert.InRange(kept, 1, asset.Length - 1);
 
         ClickInCard(app, "继续");
@@ -135,6 +137,8 @@ public class UpdateDownloadTests
         // The resumed request asked only for what the .part file did not hold yet.
         lock (server.Requests) Assert.Contains($"GET /assets/DFGE-v1.60.zip bytes={kept}-", server.Requests);
 
+        ClickInCard(app, "打开位置");
+        Assert.Equal(new[] { "explorer.exe /select," + target }, app.ShellCalls(1));
         ClickInCard(app, "清除记录");
         app.WaitFor("!" + Card + " && !document.querySelector('#downloadEmpty').classList.contains('hidden')");
         app.Close();

@@ -63,6 +63,14 @@ public sealed class WebUIApp : IDisposable
         return this;
     }
 
+    /// <summary>The calls the explorer.exe / notepad.exe stand-ins recorded, once there are count of them, in any order.</summary>
+    public string[] ShellCalls(int count)
+    {
+        var sw = Stopwatch.StartNew();
+        while ((File.Exists(ShellLog) ? File.ReadAllLines(ShellLog).Length : 0) < count && sw.ElapsedMilliseconds < 20000) Thread.Sleep(100);
+        return File.Exists(ShellLog) ? File.ReadAllLines(ShellLog).OrderBy(l => l, StringComparer.Ordinal).ToArray() : new string[0];
+    }
+
     public string Eval(string js) => Page!.EvaluateAsync(js).GetAwaiter().GetResult();
 
     /// <summary>A script's string value.</summary>
