@@ -98,9 +98,13 @@ public class HsfTests
     }
 
     [Fact]
-    public void InstallModeBinNeedsABinFolderAndSendsTheInstallThere()
+    public void InstallModeBinNeedsABinFolderAndSendsTheInstallThereAndLaunchPadCancels()
     {
-        using var app = NewApp("{\"Language\":1}", "NoBin", "WithBin");
+        // A large iMMERSE archive, sent slowly, so its download can be cancelled.
+        using var server = new UpdateDownloadTests.ReleaseServer(18154, rate: 100_000);
+        using (var zip = ZipFile.Open(Path.Combine(server.Root, "immerse.zip"), ZipArchiveMode.Create))
+            using (var w = zip.CreateEntry("iMMERSE-main/Shaders/MartysMods_LAUNCHPAD.fx", CompressionLevel.NoCompression).Open()) w.Write(new byte[1_000_000], 0, 1_000_000);
+        using var app = NewApp(JsonSerializer.Serialize(new { Language = 1, LaunchPadArchiveUrl = server.Url + "/immerse.zip" }), "NoBin", "WithBin");
         Directory.CreateDirectory(Path.Combine(app.Home, "games", "WithBin", "bin"));
         app.Start();
         app.Click(".nav-item[data-page=hsf]");
@@ -119,6 +123,14 @@ public class HsfTests
         // While installed the folder is locked.
         app.Eval(Row(app, "WithBin") + ".querySelector('[data-hsf=mode]').value = 'root'; " + Row(app, "WithBin") + ".querySelector('[data-hsf=mode]').dispatchEvent(new Event('change'))");
         WaitStatus(app, "请先还原 HSF，再修改安装目录。");
+
+        ClickIn(app, Row(app, "WithBin"), "安装 LaunchPad 光流源");
+        var card = "document.querySelector('[data-download^=\"hsf-launchpad:\"]')";
+        app.WaitFor(card + " && " + card + ".textContent.indexOf('0.0 MB / 1.0 MB') < 0 && " + card + ".querySelector('.dl-status').getAttribute('data-status') === 'downloading'");
+        app.Eval("Array.prototype.find.call(" + card + ".querySelectorAll('button'), function (b) { return b.textContent === '取消'; }).click()");
+        WaitStatus(app, "已取消 LaunchPad 下载。");
+        app.WaitFor(card + ".querySelector('.dl-status').getAttribute('data-status') === 'cancelled'");
+        Assert.False(File.Exists(Path.Combine(app.Home, "games", "WithBin", "bin", "reshade-shaders", "Shaders", "MartysMods_LAUNCHPAD.fx")));
         app.Close();
         var saved = JsonDocument.Parse(File.ReadAllText(Path.Combine(app.Config, "games_webui.json"))).RootElement;
         Assert.Equal(new[] { "auto", "bin" }, saved.EnumerateArray().Select(g => g.GetProperty("HsfInstallMode").GetString()));
