@@ -62,6 +62,12 @@ namespace WebUI
 
         public void ParseMessages(ref Message m) { }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) SpecifiedDevice?.Dispose();
+            base.Dispose(disposing);
+        }
+
         internal void RaiseDataRecieved(byte[] report) => OnDataRecieved?.Invoke(this, new DataRecievedEventArgs(report));
         internal void RaiseDataSend() => OnDataSend?.Invoke(this, EventArgs.Empty);
     }
