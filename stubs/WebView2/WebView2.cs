@@ -186,7 +186,7 @@ namespace Microsoft.Web.WebView2.WinForms
             var exe = Environment.GetEnvironmentVariable("WEBVIEW2_BROWSER") ?? "chromium";
             _browser = Process.Start(new ProcessStartInfo(exe,
                 $"--user-data-dir=\"{profile}\" --remote-debugging-port=0 --no-sandbox --disable-gpu --no-first-run --no-default-browser-check " +
-                "--disable-background-networking --disable-component-update --disable-sync --disable-features=Translate --test-type " +
+                "--disable-background-networking --disable-component-update --disable-sync --disable-features=Translate,LocalNetworkAccessChecks,BlockInsecurePrivateNetworkRequests,PrivateNetworkAccessSendPreflights --test-type --allow-running-insecure-content " +
                 $"--window-position={at.X},{at.Y} --window-size={Math.Max(Width, 100)},{Math.Max(Height, 100)} --app=data:text/html,")
             { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
             _browser!.ErrorDataReceived += (_, _) => { };

@@ -3,6 +3,9 @@ using System.Text.Json;
 using Microsoft.Web.WebView2.Core;
 using Xunit;
 
+// The desktop tests share one X display, its mouse and keyboard: they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>Runs a copy of WebUI.exe under Mono with its own HOME and drives its page over the DevTools protocol.</summary>
 public sealed class WebUIApp : IDisposable
 {
@@ -39,6 +42,27 @@ public sealed class WebUIApp : IDisposable
         return d;
     }
 
+    /// <summary>Writes string values under HKEY_LOCAL_MACHINE\\path in this run's Mono registry.</summary>
+    public void Registry(string path, params (string name, string value)[] values)
+    {
+        var dir = Path.Combine(new[] { Home, "registry", "LocalMachine" }.Concat(path.ToLowerInvariant().Split('\\')).ToArray());
+        Directory.CreateDirectory(dir);
+        File.WriteAllText(Path.Combine(dir, "values.xml"), "<values>" + string.Concat(values.Select(v =>
+            $"<value name=\"{v.name}\" type=\"string\">{System.Security.SecurityElement.Escape(v.value)}</value>")) + "</values>");
+    }
+
+    /// <summary>A game folder: an exe (when runnable a copy of FakeWebUI.exe, which leaves trace.txt when started) and, when dlss, nvngx_dlss.dll.</summary>
+    public static string MakeGame(string dir, string exe, bool dlss = true, bool runnable = false)
+    {
+        Directory.CreateDirectory(dir);
+        if (runnable) File.Copy(Path.Combine(Root, "tests", "FakeWebUI", "bin", "Debug", "net48", "FakeWebUI.exe"), Path.Combine(dir, exe));
+        else File.WriteAllText(Path.Combine(dir, exe), "MZ game");
+        if (dlss) File.WriteAllText(Path.Combine(dir, "nvngx_dlss.dll"), "dlss");
+        return Path.Combine(dir, exe);
+    }
+
+    public JsonElement SavedGames() => JsonDocument.Parse(File.ReadAllText(Path.Combine(Config, "games_webui.json"))).RootElement;
+
     public JsonElement SavedSettings() => JsonDocument.Parse(File.ReadAllText(Path.Combine(Config, "settings.json"))).RootElement;
 
     /// <summary>Starts exe (WebUI.exe or the launcher) from the copy and waits for the page to have loaded.</summary>
@@ -48,6 +72,7 @@ public sealed class WebUIApp : IDisposable
         psi.EnvironmentVariables["HOME"] = Home;
         psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(Home, ".config");
         psi.EnvironmentVariables["XDG_DATA_HOME"] = Path.Combine(Home, ".local", "share");
+        psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(Home, "registry");
         psi.EnvironmentVariables["PATH"] = Path.Combine(Root, "stubs", "bin") + ":" + Environment.GetEnvironmentVariable("PATH");
         Proc = Process.Start(psi);
         Page = Cdp.ConnectAsync(Path.Combine(Home, ".local", "share", "DLSSFrameGenEnabler", "WebView2", "EBWebView"), 60000).GetAwaiter().GetResult();

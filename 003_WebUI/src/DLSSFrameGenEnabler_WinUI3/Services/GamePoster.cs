@@ -143,7 +143,7 @@ namespace DLSSFrameGenEnabler_WinUI3.Services
             // that the image exists.
             if (best.AppId.Length > 0 && best.AppId.All(char.IsDigit))
             {
-                return "https://steamcdn-a.akamaihd.net/steam/apps/" + best.AppId + "/library_600x900_2x.jpg";
+                return SettingsService.Instance.SteamCdnUrl + best.AppId + "/library_600x900_2x.jpg";
             }
 
             return "";
@@ -359,9 +359,11 @@ namespace DLSSFrameGenEnabler_WinUI3.Services
 
         /// <summary>
         /// Returns the folder directly under steamapps\common. For example,
-        /// D:\SteamLibrary\steamapps\common\Foo\bin\foo.exe gives "Foo". The match expects
-        /// backslashes, so paths using '/' return "".
+        /// D:\SteamLibrary\steamapps\common\Foo\bin\foo.exe gives "Foo". The match uses the
+        /// platform's directory separator.
         /// </summary>
+        private static readonly string SteamCommonMarker = $"{Path.DirectorySeparatorChar}steamapps{Path.DirectorySeparatorChar}common{Path.DirectorySeparatorChar}";
+
         private static string GetSteamInstallDir(string path)
         {
             if (string.IsNullOrWhiteSpace(path))
@@ -369,14 +371,14 @@ namespace DLSSFrameGenEnabler_WinUI3.Services
                 return "";
             }
 
-            int index = path.IndexOf(@"\steamapps\common\", StringComparison.OrdinalIgnoreCase);
+            int index = path.IndexOf(SteamCommonMarker, StringComparison.OrdinalIgnoreCase);
             if (index < 0)
             {
                 return "";
             }
 
-            string tail = path.Substring(index + @"\steamapps\common\".Length);
-            int slash = tail.IndexOf('\\');
+            string tail = path.Substring(index + SteamCommonMarker.Length);
+            int slash = tail.IndexOf(Path.DirectorySeparatorChar);
             return slash < 0 ? tail : tail.Substring(0, slash);
         }
 
@@ -391,7 +393,7 @@ namespace DLSSFrameGenEnabler_WinUI3.Services
                 return "";
             }
 
-            int index = path.IndexOf(@"\steamapps\common\", StringComparison.OrdinalIgnoreCase);
+            int index = path.IndexOf(SteamCommonMarker, StringComparison.OrdinalIgnoreCase);
             return index <= 0 ? "" : path.Substring(0, index);
         }
 

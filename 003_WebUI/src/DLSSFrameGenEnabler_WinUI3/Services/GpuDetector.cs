@@ -23,13 +23,13 @@ public static class GpuDetector
         return list.ToArray();
     }
 
-    /// <summary>The GPU chosen in the settings, else the first NVIDIA card, else the first discrete one, else the first.</summary>
+    /// <summary>The GPU chosen in the settings (by its name when WMI does not list it), else the first NVIDIA card, else the first discrete one, else the first.</summary>
     public static GpuInfo DetectPrimaryGpu()
     {
         var all = GetAllGpus();
         var chosen = SettingsService.Instance.SelectedGpuName;
-        return all.FirstOrDefault(g => chosen.Length > 0 && g.Name == chosen)
-            ?? all.FirstOrDefault(g => g.IsNvidia)
+        if (chosen.Length > 0) return all.FirstOrDefault(g => g.Name == chosen) ?? FromName(chosen);
+        return all.FirstOrDefault(g => g.IsNvidia)
             ?? all.FirstOrDefault(g => !g.IsIntegrated)
             ?? all.FirstOrDefault()
             ?? new GpuInfo { Name = "Unknown" };

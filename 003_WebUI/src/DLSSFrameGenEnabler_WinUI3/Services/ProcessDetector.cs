@@ -27,7 +27,12 @@ public static class ProcessDetector
             try
             {
                 if (p.Id.ToString() == self) continue;
-                string exe = p.MainModule?.FileName ?? "";
+                // Where /proc exists the game's exe is the first .exe in the command line: the program
+                // itself, or the one a loader (Wine, Mono) runs.
+                var cmdline = $"/proc/{p.Id}/cmdline";
+                string exe = File.Exists(cmdline)
+                    ? File.ReadAllText(cmdline).Split('\0').FirstOrDefault(a => a.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) && Path.IsPathRooted(a) && File.Exists(a)) ?? ""
+                    : p.MainModule?.FileName ?? "";
                 if (!exe.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) || IsSystemPath(exe) || !seen.Add(exe)) continue;
                 result.Add(new GameProcessInfo
                 {

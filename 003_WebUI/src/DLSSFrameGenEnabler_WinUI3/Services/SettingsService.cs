@@ -26,6 +26,8 @@ public class SettingsService
     public string CustomWallpaperPath { get; set; } = "";
     public string SkipUpdateVersion { get; set; } = "";
     public string GithubUrl { get; set; } = "https://github.com/example-dev/DLSS-FrameGen-Enabler-and-DLSS5";
+    /// <summary>Where game posters come from: the Steam CDN, APPID/library_600x900_2x.jpg under it.</summary>
+    public string SteamCdnUrl { get; set; } = "https://steamcdn-a.akamaihd.net/steam/apps/";
     public string UpdateCheckUrl { get; set; } = "https://api.github.com/repos/example-dev/DLSS-FrameGen-Enabler-and-DLSS5/update.json";
 
     private static SettingsService Load()
