@@ -177,6 +177,9 @@ namespace Microsoft.Web.WebView2.WinForms
             var profile = environment.UserDataFolder;
             Directory.CreateDirectory(profile);
             File.Delete(Path.Combine(profile, "DevToolsActivePort"));
+            // No offer to translate the page: WebView2 has none.
+            Directory.CreateDirectory(Path.Combine(profile, "Default"));
+            if (!File.Exists(Path.Combine(profile, "Default", "Preferences"))) File.WriteAllText(Path.Combine(profile, "Default", "Preferences"), "{\"translate\":{\"enabled\":false}}");
             // A Chromium left on this profile by a run that did not close would take the new one over.
             var link = new byte[256];
             var len = readlink(Path.Combine(profile, "SingletonLock"), link, link.Length);

@@ -121,7 +121,7 @@ public class WebUITests
     }
 
     [Fact]
-    public void BackupsAreListedAndDeletedAndWallpaperResets()
+    public void BackupsAreListedOpenedAndDeletedAndWallpaperResetAndPicked()
     {
         var wallpaper = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
         File.WriteAllBytes(wallpaper, new byte[] { 0x89, 0x50, 0x4E, 0x47 });
@@ -142,8 +142,16 @@ public class WebUITests
         app.Click("[data-send=backupOpen]");
         app.Click("[data-send=wallpaperReset]");
         app.WaitFor("document.body.style.backgroundImage === '' && document.body.getAttribute('data-backdrop') === '0'");
-        app.Close();
         Assert.Equal("", app.SavedSettings().GetProperty("CustomWallpaperPath").GetString());
+        // A wallpaper picked in the file dialog is copied beside the settings and shown.
+        app.Click("[data-send=wallpaperPick]");
+        Thread.Sleep(1500);
+        Run("xdotool", "mousemove 670 530 click 1");
+        Run("xdotool", $"type --delay 5 \"{wallpaper}\"");
+        Run("xdotool", "key Return");
+        app.WaitFor("document.body.style.backgroundImage.indexOf('data:image/png;base64') >= 0 && document.querySelector('[data-set=backdrop]').value === '4'");
+        app.Close();
+        Assert.Equal(Path.Combine(app.Config, "wallpaper.png"), app.SavedSettings().GetProperty("CustomWallpaperPath").GetString());
         Assert.Contains("explorer.exe " + Path.Combine(app.Dir, "backup"), File.ReadAllText(app.ShellLog));
     }
 
