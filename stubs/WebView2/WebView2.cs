@@ -177,6 +177,9 @@ namespace Microsoft.Web.WebView2.WinForms
             var profile = environment.UserDataFolder;
             Directory.CreateDirectory(profile);
             File.Delete(Path.Combine(profile, "DevToolsActivePort"));
+            // No offer to translate the page: WebView2 has none.
+            Directory.CreateDirectory(Path.Combine(profile, "Default"));
+            if (!File.Exists(Path.Combine(profile, "Default", "Preferences"))) File.WriteAllText(Path.Combine(profile, "Default", "Preferences"), "{\"translate\":{\"enabled\":false}}");
             // A Chromium left on this profile by a run that did not close would take the new one over.
             var link = new byte[256];
             var len = readlink(Path.Combine(profile, "SingletonLock"), link, link.Length);
@@ -186,7 +189,7 @@ namespace Microsoft.Web.WebView2.WinForms
             var exe = Environment.GetEnvironmentVariable("WEBVIEW2_BROWSER") ?? "chromium";
             _browser = Process.Start(new ProcessStartInfo(exe,
                 $"--user-data-dir=\"{profile}\" --remote-debugging-port=0 --no-sandbox --disable-gpu --no-first-run --no-default-browser-check " +
-                "--disable-background-networking --disable-component-update --disable-sync --disable-features=Translate --test-type " +
+                "--disable-background-networking --disable-component-update --disable-sync --disable-features=Translate,LocalNetworkAccessChecks,BlockInsecurePrivateNetworkRequests,PrivateNetworkAccessSendPreflights --test-type --allow-running-insecure-content " +
                 $"--window-position={at.X},{at.Y} --window-size={Math.Max(Width, 100)},{Math.Max(Height, 100)} --app=data:text/html,")
             { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
             _browser!.ErrorDataReceived += (_, _) => { };
