@@ -73,7 +73,7 @@ public sealed class WebUIApp : IDisposable
         psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(Home, ".config");
         psi.EnvironmentVariables["XDG_DATA_HOME"] = Path.Combine(Home, ".local", "share");
         psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(Home, "registry");
-        psi.EnvironmentVariables["PATH"] = Path.Combine(Root, "stubs", "bin") + ":" + Environment.GetEnvironmentVariable("PATH");
+        psi.EnvironmentVariables["PATH"] = Path.Combine(Root, "stubs", "shell") + ":" + Environment.GetEnvironmentVariable("PATH");
         Proc = Process.Start(psi);
         Page = Cdp.ConnectAsync(Path.Combine(Home, ".local", "share", "DLSSFrameGenEnabler", "WebView2", "EBWebView"), 60000).GetAwaiter().GetResult();
         WaitFor("location.host === 'app.local' && document.readyState === 'complete' && !!window.__beta && document.querySelector('#appInfo').textContent.length > 0");
