@@ -75,15 +75,24 @@ public class SmoothMotionTests
     public void WithoutAdministratorTheElevatedCopyRunsAndTheRefusedApiMaskIsReported()
     {
         using var app = NewApp("NVIDIA GeForce RTX 4070", "G");
+        // An administrator turned Smooth Motion on for G with DX12 only.
+        Directory.CreateDirectory(Path.Combine(app.Home, ".nvapi-standin"));
+        File.WriteAllText(Path.Combine(app.Home, ".nvapi-standin", "profiles.txt"),
+            $"profile\tBase Profile\nsetting\tB0D384C0 0\nprofile\tG\napp\t{Exe(app, "G")}\tG\tG.exe\nsetting\tB0D384C0 1\nsetting\tB0CC0875 2\n");
         app.Unprivileged = true;
         app.Start();
         OpenPage(app);
         var row = Row(app, "G");
+        app.WaitFor(row + ".querySelector('[data-smooth=enabled]').checked && " + row + ".querySelector('[data-smooth=apis]').value === '2'");
+        // Resetting cannot delete the API mask without administrator rights: the elevated copy (--smooth-reset-elevated) is asked and is refused too.
+        ClickIn(app, row, "恢复默认");
+        WaitStatus(app, "Enabled APIs 未能删除：需要管理员权限");
+        app.WaitFor("!" + row + ".querySelector('[data-smooth=enabled]').checked && " + row + ".querySelector('[data-smooth=apis]').value === '2'");
         // A partial API mask is written by a second, "elevated" copy of WebUI.exe (--smooth-apply-elevated); here it
         // has no more rights than the first, so the driver refuses the mask and the switch alone is written.
         Apply(app, row, true, 3);
         app.WaitFor("document.querySelector('#statusbar').textContent.indexOf('Smooth Motion 已开启：G · 开关已写入，但 Enabled APIs 写入失败：NVAPI_INVALID_USER_PRIVILEGE (-137') === 0");
-        app.WaitFor(row + ".querySelector('[data-smooth=enabled]').checked && " + row + ".querySelector('[data-smooth=apis]').value === '7'");
+        app.WaitFor(row + ".querySelector('[data-smooth=enabled]').checked && " + row + ".querySelector('[data-smooth=apis]').value === '2'");
         app.Close();
     }
 
