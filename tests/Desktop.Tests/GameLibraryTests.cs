@@ -22,6 +22,9 @@ public class GameLibraryTests
         var steamExe = WebUIApp.MakeGame(Path.Combine(lib2, "steamapps", "common", "SteamTest", "SteamTest", "Binaries", "Win64"), "SteamTest-Win64-Shipping.exe");
         File.Copy(steamExe, Path.Combine(Path.GetDirectoryName(steamExe)!, "UnityCrashHandler64.exe"));
 
+        // The same game recorded by a second store is listed once.
+        app.Registry(@"SOFTWARE\GOG.com\Games\99", ("path", Path.Combine(lib2, "steamapps", "common", "SteamTest")), ("exe", steamExe), ("gameName", "Duplicate"));
+
         var epicDir = Path.Combine(app.Home, "Epic Games", "EpicTest");
         var epicExe = WebUIApp.MakeGame(epicDir, "EpicTest.exe");
         Directory.CreateDirectory(EpicManifests);
