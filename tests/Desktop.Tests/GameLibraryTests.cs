@@ -5,10 +5,9 @@ using Xunit;
 public class GameLibraryTests
 {
     const string Cdn = "http://127.0.0.1:18110/";
-    static readonly string EpicManifests = "/usr/share/Epic/EpicGamesLauncher/Data/Manifests";
 
     /// <summary>Steam (two libraries), Epic, GOG and Ubisoft records for four games under the app's HOME.</summary>
-    static string[] MakeStores(WebUIApp app, string epicManifest)
+    static string[] MakeStores(WebUIApp app)
     {
         var steam = Path.Combine(app.Home, "Steam");
         var lib2 = Path.Combine(app.Home, "Steam Library 2");
@@ -27,8 +26,9 @@ public class GameLibraryTests
 
         var epicDir = Path.Combine(app.Home, "Epic Games", "EpicTest");
         var epicExe = WebUIApp.MakeGame(epicDir, "EpicTest.exe");
-        Directory.CreateDirectory(EpicManifests);
-        File.WriteAllText(epicManifest, JsonSerializer.Serialize(new { DisplayName = "Epic Test Game", InstallLocation = epicDir, LaunchExecutable = "EpicTest.exe" }));
+        var manifests = Path.Combine(app.Home, "ProgramData", "Epic", "EpicGamesLauncher", "Data", "Manifests");
+        Directory.CreateDirectory(manifests);
+        File.WriteAllText(Path.Combine(manifests, "EpicTest.item"), JsonSerializer.Serialize(new { DisplayName = "Epic Test Game", InstallLocation = epicDir, LaunchExecutable = "EpicTest.exe" }));
 
         var gogDir = Path.Combine(app.Home, "GOG Games", "GogTest");
         var gogExe = WebUIApp.MakeGame(gogDir, "gogtest.exe", dlss: false);
@@ -47,7 +47,6 @@ public class GameLibraryTests
     public void ScanFindsEveryStoresGamesOnceWithPostersAndKeepsThemAfterRestart()
     {
         using var app = new WebUIApp("{\"SteamCdnUrl\":\"" + Cdn + "\",\"Language\":2}");
-        var manifest = Path.Combine(EpicManifests, "test-" + Guid.NewGuid().ToString("N") + ".item");
         var cdn = Path.Combine(app.Home, "cdn", "4242");
         Directory.CreateDirectory(cdn);
         // A 1x1 PNG: the browser shows it whatever the .jpg name says.
@@ -55,7 +54,7 @@ public class GameLibraryTests
         using var server = Process.Start(new ProcessStartInfo(Path.Combine(WebUIApp.Root, "stubs", "SteamCdn", "serve.sh"), $"18110 \"{Path.Combine(app.Home, "cdn")}\"") { UseShellExecute = false, RedirectStandardError = true })!;
         try
         {
-            var exes = MakeStores(app, manifest);
+            var exes = MakeStores(app);
             app.Start();
             app.Click("[data-send=scan]");
             app.WaitFor("document.querySelector('#statusbar').textContent.indexOf('Scan complete') === 0");
@@ -78,8 +77,7 @@ public class GameLibraryTests
         }
         finally
         {
-            File.Delete(manifest);
-            server.Kill();
+            if (!server.HasExited) server.Kill();
         }
     }
 
@@ -87,17 +85,12 @@ public class GameLibraryTests
     public void ScanFlagWithSnapScansSavesAndExits()
     {
         using var app = new WebUIApp();
-        var manifest = Path.Combine(EpicManifests, "test-" + Guid.NewGuid().ToString("N") + ".item");
-        try
-        {
-            var exes = MakeStores(app, manifest);
-            app.Start("WebUI.exe", "--snap", "--scan");
-            Assert.True(app.Proc!.WaitForExit(40000));
-            var saved = app.SavedGames().EnumerateArray().Select(g => g.GetProperty("ExePath").GetString()).ToList();
-            Assert.All(exes, e => Assert.Contains(e, saved));
-            Assert.True(File.Exists(Path.Combine(app.Dir, "预览_主界面.png")));
-        }
-        finally { File.Delete(manifest); }
+        var exes = MakeStores(app);
+        app.Start("WebUI.exe", "--snap", "--scan");
+        Assert.True(app.Proc!.WaitForExit(40000));
+        var saved = app.SavedGames().EnumerateArray().Select(g => g.GetProperty("ExePath").GetString()).ToList();
+        Assert.All(exes, e => Assert.Contains(e, saved));
+        Assert.True(File.Exists(Path.Combine(app.Dir, "预览_主界面.png")));
     }
 
     /// <summary>Answers the open Mono file dialog (centred on the window) with a path, the way a user types it into its name box.</summary>

@@ -73,6 +73,7 @@ public sealed class WebUIApp : IDisposable
         psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(Home, ".config");
         psi.EnvironmentVariables["XDG_DATA_HOME"] = Path.Combine(Home, ".local", "share");
         psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(Home, "registry");
+        psi.EnvironmentVariables["ProgramData"] = Path.Combine(Home, "ProgramData");
         psi.EnvironmentVariables["PATH"] = Path.Combine(Root, "stubs", "shell") + ":" + Environment.GetEnvironmentVariable("PATH");
         Proc = Process.Start(psi);
         Page = Cdp.ConnectAsync(Path.Combine(Home, ".local", "share", "DLSSFrameGenEnabler", "WebView2", "EBWebView"), 60000).GetAwaiter().GetResult();

@@ -81,11 +81,12 @@ public static class GameScanner
         return fields;
     }
 
-    /// <summary>The Epic launcher's install manifests (*.item under ProgramData\Epic\EpicGamesLauncher\Data\Manifests).</summary>
+    /// <summary>The Epic launcher's install manifests (*.item under %ProgramData%\Epic\EpicGamesLauncher\Data\Manifests).</summary>
     public static List<GameInfo> ScanEpicGames()
     {
         var games = new List<GameInfo>();
-        var dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Epic", "EpicGamesLauncher", "Data", "Manifests");
+        var programData = Environment.GetEnvironmentVariable("ProgramData") ?? Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
+        var dir = Path.Combine(programData, "Epic", "EpicGamesLauncher", "Data", "Manifests");
         if (!Directory.Exists(dir)) return games;
         foreach (var file in Directory.GetFiles(dir, "*.item"))
         {

@@ -37,13 +37,14 @@ public static class GpuDetector
 
     public static GpuInfo FromName(string name)
     {
-        var m = Regex.Match(name, @"RTX\s*A?(\d)\d{2,3}", RegexOptions.IgnoreCase);
+        // GeForce models: RTX 2060 .. RTX 5090 (workstation cards such as RTX A4000 name no series).
+        var m = Regex.Match(name, @"RTX\s*([2-5])0[5-9]0", RegexOptions.IgnoreCase);
         bool nvidia = Regex.IsMatch(name, "NVIDIA|GeForce|RTX|GTX|Quadro", RegexOptions.IgnoreCase);
         bool amd = Regex.IsMatch(name, "AMD|Radeon", RegexOptions.IgnoreCase);
         return new GpuInfo
         {
             Name = name,
-            Series = nvidia && m.Success && m.Groups[1].Value is "2" or "3" or "4" or "5" ? "RTX" + m.Groups[1].Value + "0" : "",
+            Series = nvidia && m.Success ? "RTX" + m.Groups[1].Value + "0" : "",
             IsNvidia = nvidia,
             IsAmd = amd,
             IsIntegrated = Regex.IsMatch(name, @"Intel.*(UHD|HD Graphics|Iris)|Radeon\(TM\) Graphics|Radeon Graphics|Vega \d+ Graphics", RegexOptions.IgnoreCase),
