@@ -3,14 +3,20 @@ using System.Text.Json;
 using Microsoft.Web.WebView2.Core;
 using Xunit;
 
+// The desktop tests share one X display, its mouse and keyboard: they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>Runs a copy of WebUI.exe under Mono with its own HOME and drives its page over the DevTools protocol.</summary>
 public sealed class WebUIApp : IDisposable
 {
     public static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
     public readonly string Dir = NewDir("webui-app-");
     public readonly string Home = NewDir("webui-home-");
+    public string ShellLog => Path.Combine(Home, "stub-shell.log");
     public string Config => Path.Combine(Home, ".config", "DLSSFrameGenEnabler");
     public Process? Proc;
+    /// <summary>Run as user nobody rather than root: not an administrator (tests of elevation).</summary>
+    public bool Unprivileged;
     public Cdp? Page;
 
     /// <summary>A fresh copy of out/desktop; settings start with no startup notice and updates pointed at a closed local port.</summary>
@@ -38,20 +44,57 @@ public sealed class WebUIApp : IDisposable
         return d;
     }
 
+    /// <summary>Writes string values under HKEY_LOCAL_MACHINE\\path in this run's Mono registry.</summary>
+    public void Registry(string path, params (string name, string value)[] values)
+    {
+        var dir = Path.Combine(new[] { Home, "registry", "LocalMachine" }.Concat(path.ToLowerInvariant().Split('\\')).ToArray());
+        Directory.CreateDirectory(dir);
+        File.WriteAllText(Path.Combine(dir, "values.xml"), "<values>" + string.Concat(values.Select(v =>
+            $"<value name=\"{v.name}\" type=\"string\">{System.Security.SecurityElement.Escape(v.value)}</value>")) + "</values>");
+    }
+
+    /// <summary>A game folder: an exe (when runnable a copy of FakeWebUI.exe, which leaves trace.txt when started) and, when dlss, nvngx_dlss.dll.</summary>
+    public static string MakeGame(string dir, string exe, bool dlss = true, bool runnable = false)
+    {
+        Directory.CreateDirectory(dir);
+        if (runnable) File.Copy(Path.Combine(Root, "tests", "FakeWebUI", "bin", "Debug", "net48", "FakeWebUI.exe"), Path.Combine(dir, exe));
+        else File.WriteAllText(Path.Combine(dir, exe), "MZ game");
+        if (dlss) File.WriteAllText(Path.Combine(dir, "nvngx_dlss.dll"), "dlss");
+        return Path.Combine(dir, exe);
+    }
+
+    public JsonElement SavedGames() => JsonDocument.Parse(File.ReadAllText(Path.Combine(Config, "games_webui.json"))).RootElement;
+
     public JsonElement SavedSettings() => JsonDocument.Parse(File.ReadAllText(Path.Combine(Config, "settings.json"))).RootElement;
 
     /// <summary>Starts exe (WebUI.exe or the launcher) from the copy and waits for the page to have loaded.</summary>
     public WebUIApp Start(string exe = "WebUI.exe", params string[] args)
     {
         var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(Dir, exe) + "\" " + string.Join(" ", args)) { UseShellExecute = false, WorkingDirectory = Dir };
+        if (Unprivileged)
+        {
+            Process.Start("chown", $"-R 65534:65534 \"{Dir}\" \"{Home}\"")!.WaitForExit();
+            psi.Arguments = "--reuid=65534 --regid=65534 --clear-groups mono " + psi.Arguments;
+            psi.FileName = "setpriv";
+        }
         psi.EnvironmentVariables["HOME"] = Home;
         psi.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(Home, ".config");
         psi.EnvironmentVariables["XDG_DATA_HOME"] = Path.Combine(Home, ".local", "share");
-        psi.EnvironmentVariables["PATH"] = Path.Combine(Root, "stubs", "bin") + ":" + Environment.GetEnvironmentVariable("PATH");
+        psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(Home, "registry");
+        psi.EnvironmentVariables["ProgramData"] = Path.Combine(Home, "ProgramData");
+        psi.EnvironmentVariables["PATH"] = Path.Combine(Root, "stubs", "shell") + ":" + Environment.GetEnvironmentVariable("PATH");
         Proc = Process.Start(psi);
         Page = Cdp.ConnectAsync(Path.Combine(Home, ".local", "share", "DLSSFrameGenEnabler", "WebView2", "EBWebView"), 60000).GetAwaiter().GetResult();
         WaitFor("location.host === 'app.local' && document.readyState === 'complete' && !!window.__beta && document.querySelector('#appInfo').textContent.length > 0");
         return this;
+    }
+
+    /// <summary>The calls the explorer.exe / notepad.exe stand-ins recorded, once there are count of them, in any order.</summary>
+    public string[] ShellCalls(int count)
+    {
+        var sw = Stopwatch.StartNew();
+        while ((File.Exists(ShellLog) ? File.ReadAllLines(ShellLog).Length : 0) < count && sw.ElapsedMilliseconds < 20000) Thread.Sleep(100);
+        return File.Exists(ShellLog) ? File.ReadAllLines(ShellLog).OrderBy(l => l, StringComparer.Ordinal).ToArray() : new string[0];
     }
 
     public string Eval(string js) => Page!.EvaluateAsync(js).GetAwaiter().GetResult();
@@ -92,9 +135,9 @@ public sealed class WebUIApp : IDisposable
         Page = null;
         try { if (Proc is { HasExited: false }) Proc.Kill(); } catch { }
         Proc = null;
-        // A killed WebUI leaves its Chromium behind: end the ones started for this HOME.
+        // A WebUI started by the launcher, or killed, leaves processes behind: end the ones started with this HOME.
         foreach (var d in Directory.GetDirectories("/proc"))
-            try { if (File.ReadAllText(Path.Combine(d, "cmdline")).Contains(Home)) Process.GetProcessById(int.Parse(Path.GetFileName(d))).Kill(); } catch { }
+            try { if (File.ReadAllText(Path.Combine(d, "environ")).Contains("HOME=" + Home + "\0")) Process.GetProcessById(int.Parse(Path.GetFileName(d))).Kill(); } catch { }
     }
 
     public void Dispose()
