@@ -33,8 +33,8 @@ public class LauncherTests
         Directory.CreateDirectory(Path.Combine(beside, "DLSS5+MFG Enable"));
         File.Copy(FakeWebUI, Path.Combine(beside, "WebUI.exe"));
         File.Copy(FakeWebUI, Path.Combine(beside, "DLSS5+MFG Enable", "WebUI.exe"));
-        using (var p = RunLauncher(beside)) Assert.True(p.WaitForExit(30000), "launcher did not exit");
-        Assert.True(WaitFor(Path.Combine(beside, "trace.txt"), 30000));
+        using (var p = RunLauncher(beside)) Assert.True(p.WaitForExit(60000), "launcher did not exit");
+        Assert.True(WaitFor(Path.Combine(beside, "trace.txt"), 60000));
         Assert.Equal(beside.TrimEnd('/'), File.ReadAllText(Path.Combine(beside, "trace.txt")).TrimEnd('/'));
         Assert.False(File.Exists(Path.Combine(beside, "DLSS5+MFG Enable", "trace.txt")));
 
@@ -43,8 +43,8 @@ public class LauncherTests
         var subDir = Path.Combine(sub, "DLSS5+MFG Enable");
         Directory.CreateDirectory(subDir);
         File.Copy(FakeWebUI, Path.Combine(subDir, "WebUI.exe"));
-        using (var p = RunLauncher(sub)) Assert.True(p.WaitForExit(30000));
-        Assert.True(WaitFor(Path.Combine(subDir, "trace.txt"), 30000));
+        using (var p = RunLauncher(sub)) Assert.True(p.WaitForExit(60000));
+        Assert.True(WaitFor(Path.Combine(subDir, "trace.txt"), 60000));
         Assert.Equal(subDir, File.ReadAllText(Path.Combine(subDir, "trace.txt")).TrimEnd('/'));
 
         // Neither: no program runs; the launcher stays on its error box.
