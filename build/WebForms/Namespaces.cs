@@ -6,3 +6,4 @@ namespace BLL { internal static class NamespaceAnchor { } }
 namespace Web.helper { internal static class NamespaceAnchor { } }
 namespace CommonLib.AttendanceV2 { internal static class NamespaceAnchor { } }
 namespace CommonLib.DB { internal static class NamespaceAnchor { } }
+namespace Web.Utility { internal static class NamespaceAnchor { } }

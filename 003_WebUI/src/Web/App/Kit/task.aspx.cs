@@ -15,7 +15,7 @@ using Public;
 /// </summary>
 namespace Web.App.Kit
 {
-    public partial class Task : System.Web.UI.Page
+    public partial class Task : BasePage
     {
         #region <<通用变量>>
         string consconn = System.Configuration.ConfigurationManager.ConnectionStrings["ConnWeb"].ToString();
