@@ -41,15 +41,23 @@ namespace Web.App.Kit
             base.OnPreRender(e);
         }
 
+        /// <summary>Mono's DropDownList raises SelectedIndexChanged but not TextChanged (.NET raises both): the rows'
+        /// status lists (ddlOrderId, wired to TextChanged) take their handler under the other name too.</summary>
+        protected override void OnPreLoad(EventArgs e)
+        {
+            base.OnPreLoad(e);
+            foreach (GridViewRow row in GridView1.Rows)
+                if (row.FindControl("ddlOrderId") is DropDownList status) status.SelectedIndexChanged += ddlOrderId_TextChanged;
+        }
+
         protected void hdf_UserName_Init(object sender, EventArgs e)
         {
             ((HiddenField)sender).Value = UserName;
         }
 
-        /// <summary>The search opens on the last month, as the list does.</summary>
+        /// <summary>The search opens on the last month, as the list does (dates posted back replace these).</summary>
         protected void SqlDataSource2_Init(object sender, EventArgs e)
         {
-            if (IsPostBack) return;
             Date21.Text = DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd");
             Date22.Text = DateTime.Now.ToString("yyyy-MM-dd");
         }
