@@ -36,7 +36,7 @@ namespace ASP {
             ((IAttributeAccessor)(__ctrl2)).SetAttribute("rel", "stylesheet");
             ((IAttributeAccessor)(__ctrl2)).SetAttribute("type", "text/css");
             __parser.AddParsedSubObject(__ctrl2);
-            __parser.AddParsedSubObject(new LiteralControl("\r\n    <script type=\"text/javascript\">function SearchCheck(){return true;}</script>\r\n"));
+            __parser.AddParsedSubObject(new LiteralControl("\r\n    <script type=\"text/javascript\">function SearchCheck(){if(document.getElementById('Date1').value>document.getElementById('Date2').value){alert('起始日期不能晚于终止日期');return false;}return true;}</script>\r\n"));
             return __ctrl;
         }
 
