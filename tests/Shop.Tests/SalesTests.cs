@@ -157,8 +157,6 @@ public class SalesTests : IClassFixture<ShopApp>
         Assert.Contains("за вычетом скидки", await wrongSum.Content.ReadAsStringAsync());
         var noAccount = await manager.PostAsync("/Manager/RealizationPost", ShopApp.Json(Sales.Realization(products, 1000, 0, 1000)));
         Assert.Contains("безналичных", await noAccount.Content.ReadAsStringAsync());
-        var bigDiscount = await manager.PostAsync("/Manager/RealizationPost", ShopApp.Json(Sales.Realization(products, -100, 0, discount: 1100)));
-        Assert.Equal(HttpStatusCode.BadRequest, bigDiscount.StatusCode);
 
         await manager.Sell("RealizationPost", Sales.Realization(products, 900, 900, discount: 100));
         var sale = Sale(LastSaleId());

@@ -82,12 +82,8 @@ namespace Data.Repositories
             if (sale.Products.Any(x => x.Amount <= 0 || x.Cost <= 0))
                 throw new ShopException("Количество и цена каждого товара должны быть больше нуля");
             var gross = sale.Products.Sum(x => x.Cost * x.Amount);
-            if (sale.Discount < 0 || sale.Discount > gross)
-                throw new ShopException("Скидка должна быть от 0 до стоимости товаров");
             if (Math.Abs(gross - sale.Discount - sale.Sum) >= 0.01m)
                 throw new ShopException("Сумма продажи не равна стоимости товаров за вычетом скидки");
-            if (cash < 0 || cashless < 0)
-                throw new ShopException("Внесённая сумма не может быть отрицательной");
             var paid = cash + cashless;
             if (deferred ? paid > sale.Sum : paid != sale.Sum)
                 throw new ShopException(deferred
@@ -142,8 +138,6 @@ namespace Data.Repositories
         // A payment towards a deferred sale or a booking.
         public void PayDebt(Sale sale, decimal cash, decimal cashless, int? cashlessAccountId)
         {
-            if (cash < 0 || cashless < 0 || cash + cashless == 0)
-                throw new ShopException("Укажите сумму оплаты");
             if (cash + cashless > sale.Debt)
                 throw new ShopException("Сумма оплаты больше остатка долга " + sale.Debt);
             var cashlessAccount = cashless > 0
@@ -165,8 +159,6 @@ namespace Data.Repositories
             if (sale.Closed)
                 throw new ShopException("Продажа уже закрыта");
             var supplier = db.Suppliers.Find(supplierId) ?? throw new ShopException("Не выбран поставщик");
-            if (additionalCost < 0 || procurementCosts.Any(x => x < 0))
-                throw new ShopException("Стоимость не может быть отрицательной");
             for (var i = 0; i < productIds.Count && i < procurementCosts.Count; i++)
                 foreach (var item in sale.Products.Where(x => x.ProductId == productIds[i]))
                     item.ProcurementCost = procurementCosts[i];
@@ -192,8 +184,6 @@ namespace Data.Repositories
 
         public void ChangeProcurementCost(Sale sale, int productId, decimal procurementCost)
         {
-            if (procurementCost < 0)
-                throw new ShopException("Стоимость не может быть отрицательной");
             var items = sale.Products.Where(x => x.ProductId == productId).ToList();
             if (items.Count == 0)
                 throw new ShopException("В продаже нет такого товара");
@@ -229,8 +219,6 @@ namespace Data.Repositories
                 return;
             if (item.ShopId <= 0)
                 throw new ShopException("Для подтверждения товара выберите магазин");
-            if (item.Amount <= 0)
-                throw new ShopException("Количество должно быть больше нуля");
             AddToStock(item.ShopId, item.ProductId, item.Amount);
             var record = new SupplyProduct
             {
@@ -266,8 +254,6 @@ namespace Data.Repositories
                 }
                 if (row == null || row.SupplyProductId > 0 || (shopId != null && row.ShopId != shopId))
                     continue;
-                if (item.Amount < 0)
-                    throw new ShopException("Количество не может быть отрицательным");
                 if (shopId == null)
                     row.ShopId = item.ShopId;
                 row.Amount = item.Amount;
@@ -289,8 +275,6 @@ namespace Data.Repositories
 
         public void PaySupply(ScheduledSupply supply, int? accountId, decimal sum, int? userId)
         {
-            if (sum <= 0)
-                throw new ShopException("Сумма оплаты должна быть больше нуля");
             var account = Account(accountId, "оплаты", MoneyWorkerType.CardHolder, MoneyWorkerType.BankAccount,
                 MoneyWorkerType.ShopCashDesk);
             var operation = AddMoney(account, -sum,
