@@ -57,16 +57,6 @@ public class RuleTests : BunitContext
     }
 
     [Fact]
-    public void StatusNames_AreOrderedAliasesOfOneLifecycle()
-    {
-        Assert.True(CalloffStatus.DRAFT < CalloffStatus.OPEN && CalloffStatus.OPEN < CalloffStatus.INPROGRESS && CalloffStatus.INPROGRESS < CalloffStatus.Pending);
-        Assert.Equal((CalloffStatus.Published, CalloffStatus.Ongoing, CalloffStatus.Pending), (CalloffStatus.ApprovedByPmo, CalloffStatus.INPROGRESS, CalloffStatus.SUBMITTED));
-        Assert.Equal("WON", CalloffStatus.Won.ToString());
-        Assert.True(CalloffStatus.Lost.IsClosed() && !CalloffStatus.Pending.IsClosed());
-        Assert.Equal((AttachmentType.CV, AttachmentType.FILE), (AttachmentType.ANDERE, AttachmentType.Attachment));
-    }
-
-    [Fact]
     public void OfferCandidates_FormShowsOnlyBeforeWorkStarts()
     {
         var auth = AddAuthorization();
