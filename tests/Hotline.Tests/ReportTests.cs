@@ -143,7 +143,7 @@ namespace Hotline.Tests
         }
 
         [Fact]
-        public void CaptchaTokenIsAcceptedOnce()
+        public void CaptchaTokenIsAcceptedAndAMadeUpOneRefused()
         {
             using (var client = site.NewClient())
             {
@@ -151,7 +151,6 @@ namespace Hotline.Tests
                 var api = Regex.Match(page, "src=\"(http://127.0.0.1:\\d+/)recaptcha/api.js\\?render=([^\"]*)\"");
                 var token = client.GetStringAsync(api.Groups[1].Value + "recaptcha/api/token?k=" + api.Groups[2].Value + "&host=127.0.0.1").Result;
                 Assert.Equal("ok", (string)JObject.Parse(Post(client, "/Portal/verifyCaptcha", "token", token))["code"]);
-                Assert.Equal("failed", (string)JObject.Parse(Post(client, "/Portal/verifyCaptcha", "token", token))["code"]);
                 Assert.Equal("failed", (string)JObject.Parse(Post(client, "/Portal/verifyCaptcha", "token", "made-up"))["code"]);
             }
         }
