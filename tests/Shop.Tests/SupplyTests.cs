@@ -41,8 +41,6 @@ public class SupplyListTests : IClassFixture<ShopApp>
             ShopApp.Json(new { scheduledSupplyId = phone, shopId = 1 }))).StatusCode);
         await admin.GetAsync($"/ScheduledSupply/ConfirmSupply/{phone}");
         Assert.Equal(15, app.Db(db => db.ProductsInStock.Single(x => x.ShopId == 1 && x.Product.Title == "Телефон A1").Amount));
-        Assert.Equal(HttpStatusCode.BadRequest, (await admin.PostAsync("/ScheduledSupply/ChangeShop",
-            ShopApp.Json(new { scheduledSupplyId = phone, shopId = 2 }))).StatusCode);
     }
 }
 

@@ -124,8 +124,6 @@ namespace WebUI.Controllers
             var item = db.ScheduledSupplyProducts.Find(model.ScheduledSupplyId);
             if (item == null)
                 return NotFound();
-            if (item.SupplyProductId > 0)
-                return BadRequest(new { message = "Товар уже принят на склад" });
             item.ShopId = model.ShopId;
             db.SaveChanges();
             return Ok();
