@@ -75,7 +75,7 @@ namespace FENSATRA.Core
             switch (entity)
             {
                 case "DonVi": return rows("select * from dbo.donvi where coalesce(su_dung, 1) = 1 order by donvi_ten");
-                case "LinhVuc": return rows("select * from dbo.linhvuc where coalesce(su_dung, 1) = 1 order by linhvuc_ten");
+                case "LinhVuc": return danhSachLinhVuc();
                 default: throw new ArgumentException("Unknown entity " + entity);
             }
         }
