@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Hotline.Tests.Site;
 
 namespace Hotline.Tests
 {
@@ -16,23 +17,11 @@ namespace Hotline.Tests
 
         public AdminTests(SiteFixture site) { this.site = site; }
 
-        private HttpClient admin()
-        {
-            var client = site.NewClient();
-            site.LogIn(client, "admin", "admin");
-            return client;
-        }
-
-        private static string post(HttpClient client, string url, params string[] pairs)
-        {
-            var form = new Dictionary<string, string>();
-            for (int i = 0; i < pairs.Length; i += 2) form[pairs[i]] = pairs[i + 1];
-            return client.PostAsync(url, new FormUrlEncodedContent(form)).Result.Content.ReadAsStringAsync().Result;
-        }
+        private HttpClient admin() => As(site, "admin", "admin");
 
         private static string addUser(HttpClient client, string account, string password, int unit, int role, bool leader = false)
         {
-            return post(client, "/NguoiDung/ThemNguoiDung", "nguoidung_id", account, "nguoidung_pass", password, "nguoidung_ten", "Người " + account,
+            return Post(client, "/NguoiDung/ThemNguoiDung", "nguoidung_id", account, "nguoidung_pass", password, "nguoidung_ten", "Người " + account,
                         "nguoidung_sdt", "0900", "agent_id", "", "donvi_id", unit.ToString(), "vaitro_id", role.ToString(), "lanhdao", leader ? "true" : "false");
         }
 
@@ -43,26 +32,26 @@ namespace Hotline.Tests
             {
                 Assert.Equal("1", addUser(client, "hoa", "matkhau", 2, 1));
                 Assert.Equal("-1", addUser(client, "HOA ", "khac", 2, 1));
-                var users = JArray.Parse(post(client, "/NguoiDung/GetDsNguoiDungTheoDonVi", "donvi_id", "2"));
+                var users = JArray.Parse(Post(client, "/NguoiDung/GetDsNguoiDungTheoDonVi", "donvi_id", "2"));
                 Assert.Contains(users, u => (string)u["nguoidung_id"] == "hoa");
                 Assert.Equal(new object[] { true, true }, site.Sql("select allow_upload, allow_download from dbo.audiopermission where nguoidung_id = 'hoa'").Single());
-                Assert.Equal("Người hoa", (string)JObject.Parse(post(client, "/NguoiDung/GetThongTin", "nguoidung_id", "hoa"))["nguoidung_ten"]);
+                Assert.Equal("Người hoa", (string)JObject.Parse(Post(client, "/NguoiDung/GetThongTin", "nguoidung_id", "hoa"))["nguoidung_ten"]);
                 using (var hoa = site.NewClient())
                 {
                     site.LogIn(hoa, "hoa", "matkhau");
                     Assert.Equal("1", hoa.GetStringAsync("/CapDo1/GetUploadAudioPermission").Result);
-                    var audio = JObject.Parse(post(hoa, "/CapDo1/GetAudioPermission"));
+                    var audio = JObject.Parse(Post(hoa, "/CapDo1/GetAudioPermission"));
                     Assert.Equal(new[] { true, true, false }, new[] { (bool)audio["canListen"], (bool)audio["canDownload"], (bool)audio["canDelete"] });
                 }
 
-                Assert.Equal("1", post(client, "/NguoiDung/CapNhat", "nguoidung_id", "hoa", "nguoidung_ten", "Hoa", "nguoidung_sdt", "0911", "agent_id", "",
+                Assert.Equal("1", Post(client, "/NguoiDung/CapNhat", "nguoidung_id", "hoa", "nguoidung_ten", "Hoa", "nguoidung_sdt", "0911", "agent_id", "",
                                        "donvi_id", "3", "vaitro_id", "2", "lanhdao", "false", "khoa_acc", "true"));
                 using (var hoa = site.NewClient())
                 {
                     Assert.Contains("Tài khoản của bạn đang bị khóa!", WebUtility.HtmlDecode(site.LogIn(hoa, "hoa", "matkhau").Content.ReadAsStringAsync().Result));
                 }
-                Assert.Equal("1", post(client, "/NguoiDung/Xoa", "nguoidung_id", "hoa"));
-                Assert.Equal("-1", post(client, "/NguoiDung/Xoa", "nguoidung_id", "hoa"));
+                Assert.Equal("1", Post(client, "/NguoiDung/Xoa", "nguoidung_id", "hoa"));
+                Assert.Equal("-1", Post(client, "/NguoiDung/Xoa", "nguoidung_id", "hoa"));
             }
         }
 
@@ -77,7 +66,7 @@ namespace Hotline.Tests
             {
                 site.LogIn(minh, "minh", "cu123");
                 Assert.Equal("0", minh.GetStringAsync("/CapDo1/GetUploadAudioPermission").Result);
-                Func<string, string, string, string> change = (old, new1, new2) => WebUtility.HtmlDecode(post(minh, "/NguoiDung/DoiPass",
+                Func<string, string, string, string> change = (old, new1, new2) => WebUtility.HtmlDecode(Post(minh, "/NguoiDung/DoiPass",
                     "username", "x", "password_cu", old, "password_moi_1", new1, "password_moi_2", new2));
                 Assert.Contains("Mật khẩu cũ không đúng!", change("sai", "moi456", "moi456"));
                 Assert.Contains("Xác nhận mật khẩu mới không khớp!", change("cu123", "moi456", "moi789"));
@@ -88,7 +77,7 @@ namespace Hotline.Tests
             {
                 Assert.Equal("/DangNhap", site.LogIn(again, "minh", "cu123").RequestMessage.RequestUri.AbsolutePath);
                 Assert.Equal("/Home", site.LogIn(again, "minh", "moi456").RequestMessage.RequestUri.AbsolutePath);
-                var history = JArray.Parse(post(again, "/NguoiDung/GetDsLogNguoiDung"));
+                var history = JArray.Parse(Post(again, "/NguoiDung/GetDsLogNguoiDung"));
                 Assert.Contains(history, h => (string)h["nguoidung_ten"] == "Người minh" && (string)h["log_noidung"] == "User.Authentication");
             }
         }
@@ -125,16 +114,16 @@ namespace Hotline.Tests
             using (var client = admin())
             {
                 Assert.Contains("Thêm đơn vị", client.GetStringAsync("/DonVi/Them").Result);
-                post(client, "/DonVi/Them", "donvi_ten", "Phòng Kiểm tra", "donvi_diachi", "", "donvi_sdt", "", "donvi_website", "", "donvi_cha_id", "-1", "capdo_id", "2");
-                var unit = JArray.Parse(post(client, "/DonVi/GetDsDonVi2")).Single(u => (string)u["donvi_ten"] == "Phòng Kiểm tra");
+                Post(client, "/DonVi/Them", "donvi_ten", "Phòng Kiểm tra", "donvi_diachi", "", "donvi_sdt", "", "donvi_website", "", "donvi_cha_id", "-1", "capdo_id", "2");
+                var unit = JArray.Parse(Post(client, "/DonVi/GetDsDonVi2")).Single(u => (string)u["donvi_ten"] == "Phòng Kiểm tra");
                 var id = (string)unit["donvi_id"];
                 Assert.Equal("Cấp 2", (string)unit["capdo_ten"]);
-                Assert.Equal("1", post(client, "/DonVi/CapNhat", "donvi_id", id, "donvi_ten", "Phòng Thanh tra", "donvi_diachi", "", "donvi_sdt", "", "donvi_website", "",
+                Assert.Equal("1", Post(client, "/DonVi/CapNhat", "donvi_id", id, "donvi_ten", "Phòng Thanh tra", "donvi_diachi", "", "donvi_sdt", "", "donvi_website", "",
                                        "donvi_cha_id", "2", "capdo_id", "3"));
-                unit = JArray.Parse(post(client, "/DonVi/GetDsDonVi2")).Single(u => (string)u["donvi_id"] == id);
+                unit = JArray.Parse(Post(client, "/DonVi/GetDsDonVi2")).Single(u => (string)u["donvi_id"] == id);
                 Assert.Equal(new[] { "Phòng Thanh tra", "Sở Tài nguyên và Môi trường" }, new[] { (string)unit["donvi_ten"], (string)unit["donvi_cha_ten"] });
-                Assert.Equal("1", post(client, "/DonVi/Xoa", "donvi_id", id));
-                Assert.DoesNotContain(JArray.Parse(post(client, "/DonVi/GetDsDonVi2")), u => (string)u["donvi_id"] == id);
+                Assert.Equal("1", Post(client, "/DonVi/Xoa", "donvi_id", id));
+                Assert.DoesNotContain(JArray.Parse(Post(client, "/DonVi/GetDsDonVi2")), u => (string)u["donvi_id"] == id);
             }
         }
 
@@ -144,18 +133,18 @@ namespace Hotline.Tests
             using (var client = admin())
             {
                 Func<JArray> fields = () => JArray.Parse(client.GetStringAsync("/LinhVuc/getListLinhVuc").Result);
-                Assert.Equal("ok", post(client, "/LinhVuc/SaveNew", "linhvuc_ten", "Y tế"));
+                Assert.Equal("ok", Post(client, "/LinhVuc/SaveNew", "linhvuc_ten", "Y tế"));
                 var id = (string)fields().Single(f => (string)f["linhvuc_ten"] == "Y tế")["linhvuc_id"];
-                Assert.Equal("1", post(client, "/LinhVuc/Update", "linhvuc_id", id, "linhvuc_ten", "Y tế, dịch bệnh"));
+                Assert.Equal("1", Post(client, "/LinhVuc/Update", "linhvuc_id", id, "linhvuc_ten", "Y tế, dịch bệnh"));
                 Assert.Contains(fields(), f => (string)f["linhvuc_ten"] == "Y tế, dịch bệnh");
 
                 Func<string[]> ofUnit3 = () => JArray.Parse(client.GetStringAsync("/LinhVuc/listByDonVi?donvi_id=3").Result).Select(f => (string)f["linhvuc_id"]).OrderBy(x => x).ToArray();
-                Assert.Equal("ok", post(client, "/DVLV/Save", "donvi_id", "3", "lvIDList", "2," + id));
+                Assert.Equal("ok", Post(client, "/DVLV/Save", "donvi_id", "3", "lvIDList", "2," + id));
                 Assert.Equal(new[] { "2", id }.OrderBy(x => x), ofUnit3());
-                Assert.Equal("ok", post(client, "/DVLV/Save", "donvi_id", "3", "lvIDList", "2"));
+                Assert.Equal("ok", Post(client, "/DVLV/Save", "donvi_id", "3", "lvIDList", "2"));
                 Assert.Equal(new[] { "2" }, ofUnit3());
 
-                Assert.Equal("ok", post(client, "/LinhVuc/Xoa", "linhvuc_id", id));
+                Assert.Equal("ok", Post(client, "/LinhVuc/Xoa", "linhvuc_id", id));
                 Assert.DoesNotContain(fields(), f => (string)f["linhvuc_id"] == id);
             }
         }
@@ -166,7 +155,7 @@ namespace Hotline.Tests
             site.Sql("insert into dbo.nguoidan (nguoidan_hoten, nguoidan_sdt) values ('Trần Bình', '0987654321')");
             using (var client = admin())
             {
-                Func<string, JArray> list = url => JArray.Parse(post(client, url));
+                Func<string, JArray> list = url => JArray.Parse(Post(client, url));
                 Assert.Equal(4, list("/CapDo/GetDsCapDo").Count);
                 Assert.Contains(list("/DoiTuong/getListWithSelectChoice"), d => (string)d["doituong_ten"] == "Doanh nghiệp");
                 Assert.Contains(list("/HinhThuc/getList"), h => (int)h["hinhthuc_id"] == 2);

@@ -13,8 +13,6 @@ namespace Hotline.Tests
     [Collection("site")]
     public class IntakeTests
     {
-        private static readonly string Today = DateTime.Now.ToString("dd/MM/yyyy");
-        private static readonly string Since = DateTime.Now.AddDays(-3).ToString("dd/MM/yyyy");
         private readonly SiteFixture site;
 
         public IntakeTests(SiteFixture site) { this.site = site; }

@@ -7,6 +7,10 @@ namespace Hotline.Tests
     /// <summary>Users signed in to the running site, form posts, and what the stand-ins of start.sh received.</summary>
     public static class Site
     {
+        /// <summary>The period the list and report tests ask for: the last three days.</summary>
+        public static readonly string Today = System.DateTime.Now.ToString("dd/MM/yyyy");
+        public static readonly string Since = System.DateTime.Now.AddDays(-3).ToString("dd/MM/yyyy");
+
         public static string StubsFolder => Path.Combine(Path.GetTempPath(), "hotline-" + SiteFixture.Port, "stubs");
 
         public static HttpClient As(SiteFixture site, string user, string password = "pw")
