@@ -66,12 +66,7 @@ namespace WebUI.Controllers
 
         [HttpPost]
         public IActionResult SaleFromStock([FromBody] SaleFromStockModel model) =>
-            Save(model == null ? null : new SaleModel
-            {
-                Products = model.Products, Sum = model.Sum, Discount = model.Discount, Buyer = model.Buyer, Manager = model.Manager,
-                Supplier = model.Supplier, ForRussian = model.ForRussian, Comment = model.Comment,
-                AdditionalComment = model.AdditionalComment
-            }, SaleType.SaleFromStock, m => repository.CreateSale(m, model.Cash, model.Cashless,
+            Save(model, SaleType.SaleFromStock, m => repository.CreateSale(m, model.Cash, model.Cashless,
                 model.MoneyWorkerIdForCashlessIncome, deferred: false, fromShopStock: false, creditNow: false));
 
         private IActionResult Save(SaleModel model, SaleType type, System.Action<Sale> create)

@@ -33,22 +33,12 @@ namespace WebUI.Models
         public string AdditionalComment { get; set; }
     }
 
-    // The JSON of Manager/SaleFromStock.
-    public class SaleFromStockModel
+    // The JSON of Manager/SaleFromStock: a sale whose payment fields have other names.
+    public class SaleFromStockModel : SaleModel
     {
-        public List<SaleProductModel> Products { get; set; } = new List<SaleProductModel>();
-        public decimal Sum { get; set; }
-        public decimal Discount { get; set; }
         public decimal Cash { get; set; }
         public decimal Cashless { get; set; }
         public int? MoneyWorkerIdForCashlessIncome { get; set; }
-        public int UserId { get; set; }
-        public string Buyer { get; set; }
-        public string Manager { get; set; }
-        public string Supplier { get; set; }
-        public bool ForRussian { get; set; }
-        public string Comment { get; set; }
-        public string AdditionalComment { get; set; }
     }
 
     public class LoginModel
