@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
+using static Hotline.Tests.Site;
 
 namespace Hotline.Tests
 {
@@ -75,16 +77,21 @@ namespace Hotline.Tests
         [Fact]
         public void FieldsOfAUnitAreItsMappedFieldsInUse()
         {
-            Assert.Equal(new[] { "Khác", "Điện, nước" }.OrderBy(x => x), site.Sql("select linhvuc_ten from dbo.p_linhvuc_donvi(4)").Select(r => (string)r[0]).OrderBy(x => x));
-            site.Sql("update dbo.linhvuc set su_dung = 0 where linhvuc_id = 5");
-            try
+            using (var client = site.NewClient())
             {
-                Assert.Equal(new[] { "Điện, nước" }, site.Sql("select linhvuc_ten from dbo.p_linhvuc_donvi(4)").Select(r => (string)r[0]));
-                Assert.Equal(4, site.Sql("select * from dbo.p_linhvuc_donvi(-1)").Count);
-            }
-            finally
-            {
-                site.Sql("update dbo.linhvuc set su_dung = 1 where linhvuc_id = 5");
+                Func<int, string[]> fields = unit => JArray.Parse(Post(client, "/WebServices/_PageTongHop.asmx/listFieldByDivision", "divisionId", unit.ToString()))
+                    .Select(f => (string)f["linhvuc_ten"]).Where(t => t != "Vui lòng chọn").OrderBy(x => x).ToArray();
+                Assert.Equal(new[] { "Khác", "Điện, nước" }.OrderBy(x => x), fields(4));
+                site.Sql("update dbo.linhvuc set su_dung = 0 where linhvuc_id = 5");
+                try
+                {
+                    Assert.Equal(new[] { "Điện, nước" }, fields(4));
+                    Assert.Equal(4, fields(-1).Length);
+                }
+                finally
+                {
+                    site.Sql("update dbo.linhvuc set su_dung = 1 where linhvuc_id = 5");
+                }
             }
         }
     }
