@@ -64,17 +64,6 @@ namespace Hotline.Tests
         }
 
         [Fact]
-        public void HistoryListsEachActionWithItsUser()
-        {
-            var id = request(2, 1, 1, 2, new DateTime(2031, 5, 1));
-            site.Sql("select dbo.p_yeucau_logv1(@p0, 1, 'admin')", id);
-            site.Sql("select dbo.p_yeucau_logv2(@p0, 11, 'admin', 2, ' file: a.pdf')", id);
-            var history = site.Sql("select action, noi_dung from dbo.p_yeucau_log_danhsach(@p0)", id);
-            Assert.Equal(new[] { "Tạo phản ánh", "Đính kèm tập tin" }, history.Select(r => (string)r[0]));
-            Assert.Equal("Cấp 2 file: a.pdf", history[1][1]);
-        }
-
-        [Fact]
         public void FieldsOfAUnitAreItsMappedFieldsInUse()
         {
             using (var client = site.NewClient())

@@ -183,6 +183,8 @@ namespace Hotline.Tests
                 Assert.Equal("", site.Sql("select c1_file_name from dbo.yeucau where yeucau_id = @p0", id).Single()[0]);
                 Assert.StartsWith("/Content/Docs/", upload(c2, "/CapDo2/AttachFile", "tra-loi.pdf", new byte[] { 1 }));
                 Assert.Equal("tra-loi.pdf", site.Sql("select c2_file_title from dbo.yeucau where yeucau_id = @p0", id).Single()[0]);
+                var history = JArray.Parse(Post(c1, "/CapDo1/lichSuXuLy", "yeucau_id", id));
+                Assert.Contains(history, h => (string)h["action"] == "Đính kèm tập tin" && (string)h["noi_dung"] == "Cấp 2 file: tra-loi.pdf" && (string)h["nguoidung_id"] == "xl2");
 
                 Assert.Equal("True", Post(c1, "/TaiLieu/PostContent", "yeucau_id", id, "contentHeader", "Ghi chú", "contentBody", "Đã liên hệ"));
                 var doc = upload(c1, "/TaiLieu/AttachFile", "anh.jpg", new byte[] { 9, 9 });
