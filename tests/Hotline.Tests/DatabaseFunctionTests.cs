@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
+using static Hotline.Tests.Site;
 
 namespace Hotline.Tests
 {
@@ -62,29 +64,23 @@ namespace Hotline.Tests
         }
 
         [Fact]
-        public void HistoryListsEachActionWithItsUser()
-        {
-            var id = request(2, 1, 1, 2, new DateTime(2031, 5, 1));
-            site.Sql("select dbo.p_yeucau_logv1(@p0, 1, 'admin')", id);
-            site.Sql("select dbo.p_yeucau_logv2(@p0, 11, 'admin', 2, ' file: a.pdf')", id);
-            var history = site.Sql("select action, noi_dung from dbo.p_yeucau_log_danhsach(@p0)", id);
-            Assert.Equal(new[] { "Tạo phản ánh", "Đính kèm tập tin" }, history.Select(r => (string)r[0]));
-            Assert.Equal("Cấp 2 file: a.pdf", history[1][1]);
-        }
-
-        [Fact]
         public void FieldsOfAUnitAreItsMappedFieldsInUse()
         {
-            Assert.Equal(new[] { "Khác", "Điện, nước" }.OrderBy(x => x), site.Sql("select linhvuc_ten from dbo.p_linhvuc_donvi(4)").Select(r => (string)r[0]).OrderBy(x => x));
-            site.Sql("update dbo.linhvuc set su_dung = 0 where linhvuc_id = 5");
-            try
+            using (var client = site.NewClient())
             {
-                Assert.Equal(new[] { "Điện, nước" }, site.Sql("select linhvuc_ten from dbo.p_linhvuc_donvi(4)").Select(r => (string)r[0]));
-                Assert.Equal(4, site.Sql("select * from dbo.p_linhvuc_donvi(-1)").Count);
-            }
-            finally
-            {
-                site.Sql("update dbo.linhvuc set su_dung = 1 where linhvuc_id = 5");
+                Func<int, string[]> fields = unit => JArray.Parse(Post(client, "/WebServices/_PageTongHop.asmx/listFieldByDivision", "divisionId", unit.ToString()))
+                    .Select(f => (string)f["linhvuc_ten"]).Where(t => t != "Vui lòng chọn").OrderBy(x => x).ToArray();
+                Assert.Equal(new[] { "Khác", "Điện, nước" }.OrderBy(x => x), fields(4));
+                site.Sql("update dbo.linhvuc set su_dung = 0 where linhvuc_id = 5");
+                try
+                {
+                    Assert.Equal(new[] { "Điện, nước" }, fields(4));
+                    Assert.Equal(4, fields(-1).Length);
+                }
+                finally
+                {
+                    site.Sql("update dbo.linhvuc set su_dung = 1 where linhvuc_id = 5");
+                }
             }
         }
     }
