@@ -168,7 +168,9 @@ CREATE TABLE dbo.nguoidung (
     tgian_dangnhap timestamp without time zone NULL,
     ipcc_lineno integer NULL,
     ipcc_deviceid text NULL,
-    CONSTRAINT "PK_nguoidung" PRIMARY KEY (id)
+    CONSTRAINT "PK_nguoidung" PRIMARY KEY (id),
+    -- One account a login name: sign-in reads it with SingleOrDefault, and first visits at once each add admin.
+    CONSTRAINT "UQ_nguoidung_nguoidung_id" UNIQUE (nguoidung_id)
 );
 
 CREATE TABLE dbo.nhomlogfile (
