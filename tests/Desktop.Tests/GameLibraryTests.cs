@@ -54,10 +54,13 @@ public class GameLibraryTests
         using var server = Process.Start(new ProcessStartInfo(Path.Combine(WebUIApp.Root, "stubs", "SteamCdn", "serve.sh"), $"18110 \"{Path.Combine(app.Home, "cdn")}\"") { UseShellExecute = false, RedirectStandardError = true })!;
         try
         {
+            // The page asks for the poster once: the server must be listening by then.
+            var sw = Stopwatch.StartNew();
+            while (true) try { new System.Net.Sockets.TcpClient("127.0.0.1", 18110).Dispose(); break; } catch when (sw.ElapsedMilliseconds < 30000) { Thread.Sleep(100); }
             var exes = MakeStores(app);
             app.Start();
             app.Click("[data-send=scan]");
-            app.WaitFor("document.querySelector('#statusbar').textContent.indexOf('Scan complete') === 0");
+            app.WaitStatus("Scan complete", prefix: true);
             Assert.Equal("Epic Test Game|GOG Test Game|Steam Test Game|UbiTest", GameNames(app));
             var saved = app.SavedGames().EnumerateArray().ToDictionary(g => g.GetProperty("Name").GetString()!, g => g);
             Assert.Equal(exes[0], saved["Steam Test Game"].GetProperty("ExePath").GetString());
@@ -69,7 +72,7 @@ public class GameLibraryTests
 
             // A second scan adds nothing twice.
             app.Click("[data-send=scan]");
-            app.WaitFor("document.querySelector('#statusbar').textContent === 'Scan complete: 0 new, 4 games in total.'");
+            app.WaitStatus("Scan complete: 0 new, 4 games in total.");
             app.Close();
             app.Start();
             app.WaitFor("document.querySelectorAll('#gameList .game').length === 4");
@@ -120,16 +123,16 @@ public class GameLibraryTests
 
         app.Click("[data-send=addExe]");
         TypeIntoDialog(exe);
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'Added: Picked'");
+        app.WaitStatus("Added: Picked");
         app.Click("[data-send=addExe]");
         TypeIntoDialog(exe);
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'This game is already in the list.'");
+        app.WaitStatus("This game is already in the list.");
 
         // The folder dialog opens centred on the window and lists the desktop: the game folder is its fifth row.
         app.Click("[data-send=addFolder]");
         Thread.Sleep(1500);
         Run("xdotool", "mousemove 590 360 click 1 sleep 0.5 mousemove 650 520 click 1");
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'Added: ZFolderGame'");
+        app.WaitStatus("Added: ZFolderGame");
         var saved = app.SavedGames().EnumerateArray().Select(g => g.GetProperty("ExePath").GetString()).ToList();
         Assert.Equal(new[] { exe, Path.Combine(folder, "bin", "ZFolderGame.exe") }, saved);
         app.Close();
@@ -176,9 +179,10 @@ public class GameLibraryTests
         Assert.Equal("rpg", app.SavedGames()[0].GetProperty("Tags").GetString());
 
         app.Click("[data-op=launch]");
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'Launching: Listed'");
+        app.WaitStatus("Launching: Listed");
         var sw = Stopwatch.StartNew();
-        while (!File.Exists(Path.Combine(app.Home, "Listed", "trace.txt")) && sw.ElapsedMilliseconds < 20000) Thread.Sleep(200);
+        // The file is made before its text is written: wait for the text.
+        while (!(File.Exists(Path.Combine(app.Home, "Listed", "trace.txt")) && new FileInfo(Path.Combine(app.Home, "Listed", "trace.txt")).Length > 0) && sw.ElapsedMilliseconds < 20000) Thread.Sleep(200);
         Assert.Equal(Path.Combine(app.Home, "Listed"), File.ReadAllText(Path.Combine(app.Home, "Listed", "trace.txt")).TrimEnd('/'));
 
         app.Click("[data-op=openFolder]");

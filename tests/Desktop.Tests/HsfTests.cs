@@ -31,7 +31,7 @@ public class HsfTests
         "Array.prototype.find.call(document.querySelectorAll('#hsfList .card'), function (c) { return c.querySelector('.name').textContent === " + JsonSerializer.Serialize(game) + "; })";
     static void ClickIn(WebUIApp app, string row, string label) =>
         app.Eval($"Array.prototype.find.call({row}.querySelectorAll('button'), function (b) {{ return b.textContent === {JsonSerializer.Serialize(label)}; }}).click()");
-    static void WaitStatus(WebUIApp app, string start) => app.WaitFor("document.querySelector('#statusbar').textContent.indexOf(" + JsonSerializer.Serialize(start) + ") === 0", 30000);
+    static void WaitStatus(WebUIApp app, string start) => app.WaitStatus(start, prefix: true);
     static string[] Tree(string dir) => Directory.GetFiles(dir, "*", SearchOption.AllDirectories).Select(f => f.Substring(dir.Length + 1)).OrderBy(f => f).ToArray();
 
     [Fact]
@@ -124,6 +124,8 @@ public class HsfTests
         app.Eval(Row(app, "WithBin") + ".querySelector('[data-hsf=mode]').value = 'root'; " + Row(app, "WithBin") + ".querySelector('[data-hsf=mode]').dispatchEvent(new Event('change'))");
         WaitStatus(app, "请先还原 HSF，再修改安装目录。");
 
+        // The row offers LaunchPad once the refresh after the install has drawn it.
+        app.WaitFor(Row(app, "WithBin") + ".textContent.indexOf('安装 LaunchPad 光流源') >= 0");
         ClickIn(app, Row(app, "WithBin"), "安装 LaunchPad 光流源");
         var card = "document.querySelector('[data-download^=\"hsf-launchpad:\"]')";
         app.WaitFor(card + " && " + card + ".textContent.indexOf('0.0 MB / 1.0 MB') < 0 && " + card + ".querySelector('.dl-status').getAttribute('data-status') === 'downloading'");

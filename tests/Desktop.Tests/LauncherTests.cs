@@ -21,7 +21,8 @@ public class LauncherTests
     static bool WaitFor(string file, int ms)
     {
         var sw = Stopwatch.StartNew();
-        while (sw.ElapsedMilliseconds < ms) { if (File.Exists(file)) return true; Thread.Sleep(100); }
+        // The file is made before its text is written: wait for the text.
+        while (sw.ElapsedMilliseconds < ms) { if (File.Exists(file) && new FileInfo(file).Length > 0) return true; Thread.Sleep(100); }
         return false;
     }
 

@@ -85,19 +85,19 @@ public class PatchTests
 
         app.Eval("Array.prototype.filter.call(document.querySelectorAll('#gameList button'), function (b) { return b.textContent === 'Config name'; })[0].click()");
         app.Eval("document.querySelector('#configNameSelect').value = 'dinput8'; document.querySelector('#panelActions button').click()");
-        app.WaitFor("document.querySelector('#statusbar').textContent.indexOf('Renamed to dinput8.dll') === 0");
+        app.WaitStatus("Renamed to dinput8.dll", prefix: true);
         Assert.False(File.Exists(Path.Combine(dir, "version.dll")));
         Assert.Equal("mfg proxy", File.ReadAllText(Path.Combine(dir, "dinput8.dll")));
 
         app.Eval("Array.prototype.filter.call(document.querySelectorAll('#gameList button'), function (b) { return b.textContent === 'Troubleshoot'; })[0].click()");
         app.WaitFor("document.querySelectorAll('#panel [data-file]').length === 2 && document.querySelector('#panelBody').textContent.indexOf('sl.common.dll (not in game folder)') >= 0");
         app.Eval("document.querySelector('#panel [data-file=\"sl.common.dll\"]').checked = false; document.querySelector('#panelActions button').click()");
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'Troubleshoot completed, replaced 1 file(s)'");
+        app.WaitStatus("Troubleshoot completed, replaced 1 file(s)");
         Assert.Equal("fixed interposer", File.ReadAllText(Path.Combine(dir, "sl.interposer.dll")));
         Assert.False(File.Exists(Path.Combine(dir, "sl.common.dll")));
 
         Act(app, "restore", "yes");
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'Restored, status re-checked.'");
+        app.WaitStatus("Restored, status re-checked.");
         Assert.Equal(original, Files(dir));
         app.WaitFor("document.querySelector('#gameList .status').textContent === 'Not Enabled'");
         Act(app, "restore", "ok");
@@ -116,7 +116,7 @@ public class PatchTests
         app.Click("[data-op=sm86cfg]");
         app.WaitFor("!document.querySelector('#panel').classList.contains('hidden') && document.querySelector('[data-sm86=proxy]').value === 'version.dll' && document.querySelector('[data-sm86=\"DLSSG.Preset\"]').value === 'A'");
         app.Eval("document.querySelector('[data-sm86=proxy]').value = 'dxgi.dll'; document.querySelector('[data-sm86=\"DLSSG.Preset\"]').value = 'E'; document.querySelector('#panelActions button').click()");
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'SM86 configuration saved. Fully exit the game and relaunch.'");
+        app.WaitStatus("SM86 configuration saved. Fully exit the game and relaunch.");
         var ini = File.ReadAllText(Path.Combine(dir, "dlssg_sm86.ini"));
         Assert.Contains("Preset=E", ini);
         Assert.Contains("Preset=A", File.ReadAllText(Path.Combine(dir, "dlssg_sm86.ini.bak")));
@@ -126,7 +126,7 @@ public class PatchTests
         app.Click("[data-op=sm86cfg]");
         app.WaitFor("!document.querySelector('#panel').classList.contains('hidden') && document.querySelector('[data-sm86=proxy]').value === 'dxgi.dll' && document.querySelector('[data-sm86=\"DLSSG.Preset\"]').value === 'E'");
         app.Eval("document.querySelectorAll('#panelActions button')[1].click()");
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'Factory dlssg_sm86.ini restored. Fully exit the game and relaunch.'");
+        app.WaitStatus("Factory dlssg_sm86.ini restored. Fully exit the game and relaunch.");
         Assert.Contains("Preset=A", File.ReadAllText(Path.Combine(dir, "dlssg_sm86.ini")));
 
         // Restoring takes the switched proxy away too.
@@ -153,13 +153,13 @@ public class PatchTests
 
         // DX9 for a Source game: 32-bit files into bin.
         Act(app, "dlss5", "2.0.0", "dx9", "src", "32", "40");
-        app.WaitFor("document.querySelector('#statusbar').textContent.indexOf('GITC DLSS5 installed') === 0");
+        app.WaitStatus("GITC DLSS5 installed", prefix: true);
         Assert.Equal("gitc 2.0.0 dx9", File.ReadAllText(Path.Combine(dir, "bin", "d3d9.dll")));
         app.Click("[data-send=refresh]");
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'Status refreshed (1 games).'");
+        app.WaitStatus("Status refreshed (1 games).");
         Assert.True(app.SavedGames()[0].GetProperty("Dx9Dlss5Enabled").GetBoolean());
         Act(app, "restore", "yes");
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'Restored, status re-checked.'");
+        app.WaitStatus("Restored, status re-checked.");
         Assert.Equal(original, Files(dir));
         app.Close();
     }
@@ -175,13 +175,13 @@ public class PatchTests
         Directory.Delete(Path.Combine(app.Dir, "Patches", "经典模式"), true);
         var original = Files(dir);
         Act(app, "frame", "classic");
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'Installation failed, check folder permissions.'");
+        app.WaitStatus("Installation failed, check folder permissions.");
         Assert.Equal(original, Files(dir));
 
         // version.dll cannot be written where a folder of that name stands: the files already copied go back.
         Directory.CreateDirectory(Path.Combine(dir, "version.dll"));
         Act(app, "frame", "advanced", "mfg");
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'Installation failed, check folder permissions.'");
+        app.WaitStatus("Installation failed, check folder permissions.");
         Assert.Equal(original, Files(dir));
         Assert.Equal(0, Backups(app));
         app.WaitFor("document.querySelector('#gameList .status').textContent === 'Not Enabled'");

@@ -26,7 +26,7 @@ public class SmoothMotionTests
         app.WaitFor("document.querySelector('#smoothInfo').textContent.indexOf('NVAPI OK') > 0");
     }
 
-    static void WaitStatus(WebUIApp app, string start) => app.WaitFor("document.querySelector('#statusbar').textContent.indexOf(" + JsonSerializer.Serialize(start) + ") === 0");
+    static void WaitStatus(WebUIApp app, string start) => app.WaitStatus(start, prefix: true);
 
     static void Apply(WebUIApp app, string row, bool enabled, int apis)
     {
@@ -44,11 +44,11 @@ public class SmoothMotionTests
         Assert.Contains("576.02", app.Text("document.querySelector('#smoothInfo').textContent"));
 
         Apply(app, row, true, 3);
-        app.WaitFor("document.querySelector('#statusbar').textContent === 'Smooth Motion 已开启：测试游戏'");
+        app.WaitStatus("Smooth Motion 已开启：测试游戏");
         app.WaitFor(row + ".textContent.indexOf('驱动配置：测试游戏') >= 0 && " + row + ".querySelector('[data-smooth=enabled]').checked && " + row + ".querySelector('[data-smooth=apis]').value === '3'");
 
         ClickIn(app, row, "恢复默认");
-        app.WaitFor("document.querySelector('#statusbar').textContent === '已恢复 Smooth Motion 默认'");
+        app.WaitStatus("已恢复 Smooth Motion 默认");
         app.WaitFor("!" + row + ".querySelector('[data-smooth=enabled]').checked && " + row + ".querySelector('[data-smooth=apis]').value === '7'");
         app.Close();
         // The driver keeps the profile with the game's exe, its Smooth Motion values gone.
@@ -67,7 +67,7 @@ public class SmoothMotionTests
         OpenPage(app);
         Apply(app, Row(app, "G"), true, 7);
         app.WaitFor("document.querySelector('#smoothError').textContent === '保存驱动 profile 失败：NVAPI_-1'");
-        Assert.Equal("Smooth Motion 写入失败：保存驱动 profile 失败：NVAPI_-1", app.Text("document.querySelector('#statusbar').textContent"));
+        app.WaitStatus("Smooth Motion 写入失败：保存驱动 profile 失败：NVAPI_-1");
         app.Close();
     }
 
@@ -91,7 +91,7 @@ public class SmoothMotionTests
         // A partial API mask is written by a second, "elevated" copy of WebUI.exe (--smooth-apply-elevated); here it
         // has no more rights than the first, so the driver refuses the mask and the switch alone is written.
         Apply(app, row, true, 3);
-        app.WaitFor("document.querySelector('#statusbar').textContent.indexOf('Smooth Motion 已开启：G · 开关已写入，但 Enabled APIs 写入失败：NVAPI_INVALID_USER_PRIVILEGE (-137') === 0");
+        app.WaitStatus("Smooth Motion 已开启：G · 开关已写入，但 Enabled APIs 写入失败：NVAPI_INVALID_USER_PRIVILEGE (-137", prefix: true);
         app.WaitFor(row + ".querySelector('[data-smooth=enabled]').checked && " + row + ".querySelector('[data-smooth=apis]').value === '2'");
         app.Close();
     }
@@ -114,16 +114,16 @@ public class SmoothMotionTests
         Assert.Contains("已部署 RTX20 版本，当前显卡需要 RTX30", app.Text(c + ".textContent"));
 
         ClickIn(app, a, "部署 Mod");
-        app.WaitFor("document.querySelector('#statusbar').textContent.indexOf('已部署 RTX30 Smooth Motion Mod') === 0");
+        app.WaitStatus("已部署 RTX30 Smooth Motion Mod", prefix: true);
         app.WaitFor(a + ".textContent.indexOf('Mod RTX30') >= 0");
         Assert.Equal(File.ReadAllText(rtx30), File.ReadAllText(Path.Combine(app.Home, "games", "A", "dxgi.dll")));
 
         ClickIn(app, b, "部署 Mod");
-        app.WaitFor("document.querySelector('#statusbar').textContent.indexOf('未部署：') === 0");
+        app.WaitStatus("未部署：", prefix: true);
         Assert.Equal("ReShade", File.ReadAllText(Path.Combine(app.Home, "games", "B", "dxgi.dll")));
 
         ClickIn(app, a, "移除 Mod");
-        app.WaitFor("document.querySelector('#statusbar').textContent === '已移除 Smooth Motion Mod'");
+        app.WaitStatus("已移除 Smooth Motion Mod");
         app.WaitFor(a + ".textContent.indexOf('未部署') >= 0");
         Assert.False(File.Exists(Path.Combine(app.Home, "games", "A", "dxgi.dll")));
 

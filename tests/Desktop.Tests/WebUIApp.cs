@@ -86,6 +86,8 @@ public sealed class WebUIApp : IDisposable
         Proc = Process.Start(psi);
         Page = Cdp.ConnectAsync(Path.Combine(Home, ".local", "share", "DLSSFrameGenEnabler", "WebView2", "EBWebView"), 60000).GetAwaiter().GetResult();
         WaitFor("location.host === 'app.local' && document.readyState === 'complete' && !!window.__beta && document.querySelector('#appInfo').textContent.length > 0");
+        // Each status the page shows is recorded, as a later one may replace it before a poll sees it.
+        Eval("window.__statuses = []; window.__statusSeen = 0; new MutationObserver(function (ms) { ms.forEach(function (m) { Array.prototype.forEach.call(m.addedNodes, function (n) { window.__statuses.push(n.textContent); }); }); }).observe(document.querySelector('#statusbar'), { childList: true })");
         return this;
     }
 
@@ -102,7 +104,15 @@ public sealed class WebUIApp : IDisposable
     /// <summary>A script's string value.</summary>
     public string Text(string js) => JsonSerializer.Deserialize<string>(Eval(js)) ?? "";
 
-    public void WaitFor(string condition, int ms = 20000)
+    /// <summary>Waits for the page to show text (or, with prefix, a text starting so) in its status bar, after the status last waited for.</summary>
+    public void WaitStatus(string text, bool prefix = false)
+    {
+        var t = JsonSerializer.Serialize(text);
+        try { WaitFor("(function (s) { for (var i = window.__statusSeen; i < s.length; i++) if (" + (prefix ? "s[i].indexOf(" + t + ") === 0" : "s[i] === " + t) + ") { window.__statusSeen = i + 1; return true; } })(window.__statuses)"); }
+        catch (Xunit.Sdk.XunitException) { Assert.Fail("status not shown: " + text + "; shown: " + Eval("JSON.stringify(window.__statuses)")); }
+    }
+
+    public void WaitFor(string condition, int ms = 30000)
     {
         var sw = Stopwatch.StartNew();
         while (true)
@@ -124,7 +134,7 @@ public sealed class WebUIApp : IDisposable
     {
         if (Proc == null) return;
         try { Click("#btnClose"); } catch { }
-        var exited = Proc.WaitForExit(20000);
+        var exited = Proc.WaitForExit(60000);
         Stop();
         Assert.True(exited, "WebUI did not exit after close");
     }

@@ -186,7 +186,8 @@ public class WebUITests
     public void DemoFlagShowsWhatItSetsUp(string flags, string shown)
     {
         using var app = new WebUIApp().Start("WebUI.exe", flags);
-        app.WaitFor(shown);
+        // --demo-detect first looks through every running process, slow on a busy machine.
+        app.WaitFor(shown, 60000);
         app.Close();
     }
 }

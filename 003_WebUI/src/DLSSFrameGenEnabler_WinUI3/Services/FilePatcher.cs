@@ -193,6 +193,8 @@ public static class FilePatcher
                 }
                 else record.Added.Add(rel);
                 Directory.CreateDirectory(Path.GetDirectoryName(dest)!);
+                // Mono copies into a folder standing at dest, where .NET refuses: refuse it here too.
+                if (Directory.Exists(dest)) throw new IOException(dest + " is a folder");
                 File.Copy(Path.Combine(source, rel), dest, true);
             }
             Save(backup, record);
