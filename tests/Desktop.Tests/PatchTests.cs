@@ -155,7 +155,8 @@ public class PatchTests
         Act(app, "dlss5", "2.0.0", "dx9", "src", "32", "40");
         app.WaitStatus("GITC DLSS5 installed", prefix: true);
         Assert.Equal("gitc 2.0.0 dx9", File.ReadAllText(Path.Combine(dir, "bin", "d3d9.dll")));
-        app.Click("[data-send=refresh]");
+        // The program ignores a refresh while the install is still finishing: click again until it is taken.
+        app.WaitFor("(function (s) { for (var i = window.__statusSeen; i < s.length; i++) if (s[i] === 'Status refreshed (1 games).') return true; document.querySelector('[data-send=refresh]').click(); })(window.__statuses)");
         app.WaitStatus("Status refreshed (1 games).");
         Assert.True(app.SavedGames()[0].GetProperty("Dx9Dlss5Enabled").GetBoolean());
         Act(app, "restore", "yes");
