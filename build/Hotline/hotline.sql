@@ -761,8 +761,9 @@ SELECT count(*) FILTER (WHERE trangthai_id NOT IN (99))::int, count(*) FILTER (W
        count(*) FILTER (WHERE trangthai_id <> 99 AND coalesce(sl_baosai, 0) = 0)::int, count(*)::int
 FROM dbo.p_yeucau_danhsach_nosearchv1($1, $2, $3, $4, $5, $6, $7, $8, $9, -1, -1, -1, -1, -1) $$;
 
+-- The Embed widget's on-time rate: the percent of the requests handled at level 2 that were handled by tgian_c2_xuly_den, as the reports below count them.
 CREATE FUNCTION dbo.p_thongke_yeucau_phananh() RETURNS numeric LANGUAGE sql STABLE AS
-$$ SELECT count(*)::numeric FROM dbo.yeucau $$;
+$$ SELECT round(100.0 * count(*) FILTER (WHERE tgian_c2_xuly <= coalesce(tgian_c2_xuly_den, tgian_c2_xuly)) / greatest(count(tgian_c2_xuly), 1), 2) FROM dbo.yeucau $$;
 
 CREATE FUNCTION dbo.hl_in_period(t timestamp, dayfrom text, dayto text) RETURNS boolean LANGUAGE sql IMMUTABLE AS
 $$ SELECT $1 >= $2::date AND $1 < $3::date + 1 $$;

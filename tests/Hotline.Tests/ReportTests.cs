@@ -86,7 +86,7 @@ namespace Hotline.Tests
         }
 
         [Fact]
-        public void ChartsAndWidgetCountRequests()
+        public void ChartsCountRequests()
         {
             using (var c1 = User(site, "tn1", 1, 1))
             using (var admin = As(site, "admin", "admin"))
@@ -96,10 +96,26 @@ namespace Hotline.Tests
                 Assert.True((int)state.Single(p => (string)p["label"] == "Đang xử lý")["value"] >= 1);
                 var fields = JArray.Parse(Post(admin, "/ThongKe/BieuDo_TinhHinhPhanAnh_TheoLinhVuc", "startDayString", Since, "endDayString", Today));
                 Assert.True((int)fields.Single(p => (string)p["name"] == "Môi trường")["y"] >= 1);
-                var widget = site.NewClient().GetStringAsync("/Embed").Result;
-                Assert.Matches("id=\"percent\">[0-9.,]+<", widget);
                 foreach (var page in new[] { "/ThongKe/ThongKe", "/ThongKe/SoTTTT", "/ThongKe/BieuDo", "/ThongKe/SoLieuThang" })
                     Assert.Equal(System.Net.HttpStatusCode.OK, admin.GetAsync(page).Result.StatusCode);
+            }
+        }
+
+        [Fact]
+        public void WidgetShowsTheShareOfHandledRequestsHandledByTheirDeadline()
+        {
+            using (var c1 = User(site, "tn1", 1, 1))
+            using (var c2 = User(site, "xl2", 2, 2))
+            {
+                Func<decimal> rate = () => decimal.Parse(Regex.Match(site.NewClient().GetStringAsync("/Embed").Result, "id=\"percent\">([0-9.,]+)<").Groups[1].Value,
+                                                         new System.Globalization.CultureInfo("vi-VN"));
+                var handled = (long)site.Sql("select count(tgian_c2_xuly) from dbo.yeucau").Single()[0];
+                var onTime = Math.Round(rate() * handled / 100);
+                var late = Intake(c1, "0977000666", "Hạn đã qua");
+                site.Sql("update dbo.yeucau set tgian_c2_xuly_den = now() - interval '1 day' where yeucau_id = @p0", late);
+                foreach (var id in new[] { Intake(c1, "0977000777", "Xử lý kịp"), late })
+                    Assert.Equal("1", Post(c2, "/CapDo2/CapNhat", "yeucau_id", id, "noidung_c2_xuly", "Đã xử lý", "trangthai_id", "99"));
+                Assert.Equal(Math.Round(100 * (onTime + 1) / (handled + 2), 2, MidpointRounding.AwayFromZero), rate());
             }
         }
 
