@@ -151,6 +151,7 @@ namespace Hotline.Tests
                 var queue = JArray.Parse(c1.GetStringAsync("/TiepNhanWeb/danhSachTiepNhan").Result);
                 var web = queue.Single(r => (string)r["nguoigoi_sdt"] == "0933000111");
                 var spam = queue.Single(r => (string)r["nguoigoi_sdt"] == "1");
+                Assert.InRange(((DateTime)web["tgian_tiepnhan"]).ToLocalTime(), DateTime.Now.AddMinutes(-5), DateTime.Now);
 
                 var form = c1.GetStringAsync("/CapDo1/NhapPhanAnh?webId=" + web["id"]).Result;
                 Assert.Contains("value=\"Le Van Cuong\"", form);

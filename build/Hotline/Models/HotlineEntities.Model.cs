@@ -63,6 +63,7 @@ namespace WebUI.Models
             modelBuilder.Entity<IPCCLINEDEVICES2>().HasKey(e => e.LINENO);
             modelBuilder.Entity<YeuCau>().HasKey(e => e.yeucau_id);
             modelBuilder.Entity<YeuCau>().Property(e => e.id).UseIdentityByDefaultColumn();
+            modelBuilder.Entity<YeuCauWeb>().Property(e => e.tgian_tiepnhan).HasDefaultValueSql("now()");
             foreach (var shown in new[] { "nguoidung_c1_ten", "nguoidung_c2_ten", "nguoidung_c3_ten", "nguoidung_c4_ten", "trangthai_ten", "huyen_ten", "phuong_ten",
                                           "donvi_dangxuly_ten", "donvi_c1_ten", "donvi_c2_ten", "donvi_c3_ten", "donvi_c4_ten", "ton_tai_ghi_am" })
             {
