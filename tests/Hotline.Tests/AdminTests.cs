@@ -68,6 +68,7 @@ namespace Hotline.Tests
                 Assert.Equal("0", minh.GetStringAsync("/CapDo1/GetUploadAudioPermission").Result);
                 Func<string, string, string, string> change = (old, new1, new2) => WebUtility.HtmlDecode(Post(minh, "/NguoiDung/DoiPass",
                     "username", "x", "password_cu", old, "password_moi_1", new1, "password_moi_2", new2));
+                Assert.Contains("Mật khẩu cũ field is required", change("", "moi456", "moi456"));
                 Assert.Contains("Mật khẩu cũ không đúng!", change("sai", "moi456", "moi456"));
                 Assert.Contains("Xác nhận mật khẩu mới không khớp!", change("cu123", "moi456", "moi789"));
                 Assert.Contains("Xin chào, Người minh", change("cu123", "moi456", "moi456"));
