@@ -5,9 +5,10 @@ var H = {
     esc: function (v) {
         return v == null ? '' : String(v).replace(/[&<>"]/g, function (c) { return '&#' + c.charCodeAt(0) + ';'; });
     },
+    // A /Date(ms)/ or ISO date in SystemConfigs.DATE_FORMAT (dd/MM/yyyy).
     date: function (v) {
-        var m = /\/Date\((-?\d+)\)\//.exec(v || '');
-        return m ? new Date(+m[1]).toLocaleString('vi-VN') : (v || '');
+        var t = new Date(H.time(v)), two = function (n) { return ('0' + n).slice(-2); };
+        return isNaN(t) ? (v || '') : two(t.getDate()) + '/' + two(t.getMonth() + 1) + '/' + t.getFullYear();
     },
     // Milliseconds of a /Date(ms)/ or ISO date, NaN for none.
     time: function (v) {
@@ -57,7 +58,7 @@ var H = {
         (rows || []).forEach(function (r, i) {
             html += '<tr data-row="' + i + '">' + cols.map(function (c) {
                 var v = r[c[0]];
-                return '<td>' + H.esc(/^\/Date/.test(v) ? H.date(v) : v) + '</td>';
+                return '<td>' + H.esc(/^(\/Date\(|\d{4}-\d\d-\d\dT)/.test(v) ? H.date(v) : v) + '</td>';
             }).join('') + (actions ? '<td>' + actions(r) + '</td>' : '') + '</tr>';
         });
         el.innerHTML = html + '</table>' + ((rows || []).length ? '' : '<p>Không có dữ liệu.</p>');
@@ -74,9 +75,11 @@ var H = {
             '<form class="audio-upload" hidden><input type="file" name="file"> <button>Tải ghi âm lên</button></form>';
         var ref = { yeucau_id: id };
         H.json('/CapDo1/OpenRequestDetail', { yeucau_id: id, capdo: capdo }).then(function (r) {
-            H.q('.info', el).innerHTML = r ? '<dl>' + ['nguoigoi_hoten', 'nguoigoi_sdt', 'nguoigoi_diachi', 'yeucau_noidung', 'linhvuc_ten', 'donvi_ten',
-                'trangthai_ten', 'capdo_ten', 'noidung_c1_xuly', 'noidung_c2_xuly', 'noidung_c3_xuly', 'noidung_c4_xuly', 'kqtl'].map(function (k) {
-                    return r[k] == null ? '' : '<dt>' + k + '</dt><dd>' + H.esc(r[k]) + '</dd>';
+            H.q('.info', el).innerHTML = r ? '<dl>' + [['nguoigoi_hoten', 'Họ tên'], ['nguoigoi_sdt', 'Điện thoại'], ['nguoigoi_diachi', 'Địa chỉ'],
+                ['yeucau_noidung', 'Nội dung'], ['linhvuc_ten', 'Lĩnh vực'], ['donvi_ten', 'Đơn vị xử lý'], ['trangthai_ten', 'Trạng thái'], ['capdo_ten', 'Cấp độ'],
+                ['noidung_c1_xuly', 'Nội dung xử lý cấp 1'], ['noidung_c2_xuly', 'Nội dung xử lý cấp 2'], ['noidung_c3_xuly', 'Nội dung xử lý cấp 3'],
+                ['noidung_c4_xuly', 'Nội dung xử lý cấp 4'], ['kqtl', 'Kết quả trả lời']].map(function (k) {
+                    return r[k[0]] == null ? '' : '<dt>' + k[1] + '</dt><dd>' + H.esc(r[k[0]]) + '</dd>';
                 }).join('') + '</dl>' : 'Không tìm thấy.';
         });
         H.json('/CapDo1/lichSuXuLy', ref).then(function (l) {
