@@ -52,7 +52,7 @@ public class MoneyTests
     };
 
     [Fact]
-    public void Entries_are_added_totalled_within_the_range_and_deleted()
+    public void Entries_are_added_totalled_within_the_range_deleted_and_edited()
     {
         var browser = new Browser("editor", "editor");
         browser.Get("/App/Kit/Money.aspx");
@@ -70,6 +70,9 @@ public class MoneyTests
         string check = System.Text.RegularExpressions.Regex.Match(browser.Html.Substring(0, browser.Html.IndexOf("午饭", StringComparison.Ordinal)), ".*name=\"([^\"]*cbxCheck)\"", System.Text.RegularExpressions.RegexOptions.Singleline).Groups[1].Value;
         browser.Submit(new() { [check] = "on" }, browser.Link("lbtDeleteAll"));
         Assert.Equal("1", Site.Sql("SELECT COUNT(*) FROM system_Money WHERE Owner = 'editor'"));
+        browser.Submit(new(), browser.Link("LinkButton3", "工资"));
+        browser.Submit(new() { [browser.Field("$tbxName")] = "奖金", [browser.Field("$tbxIncome")] = "1200" }, browser.Link("LinkButton1"));
+        Assert.Equal("奖金|1200.00", Site.Sql("SELECT Name || '|' || Income FROM system_Money WHERE Owner = 'editor'"));
     }
 
     [Fact]

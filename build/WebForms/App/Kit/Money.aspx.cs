@@ -19,6 +19,14 @@ namespace Web.App.Kit
         protected GridView GridView1;
         protected Literal ltlTip;
 
+        /// <summary>Mono's grid leaves its data keys (Id, Name) out of an edited row's new values, and the update
+        /// would run with @Name unbound: the name typed in the row goes back in.</summary>
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            GridView1.RowUpdating += (s, a) => a.NewValues["Name"] = ((TextBox)GridView1.Rows[a.RowIndex].FindControl("tbxName")).Text;
+        }
+
         /// <summary>The ledger is the signed-in user's own (Owner).</summary>
         protected void hdfUserName_Init(object sender, EventArgs e)
         {
