@@ -28,7 +28,7 @@ namespace Web
 
         /// <summary>The pager template holds the page list and the list's commands (delete selected, new role):
         /// it shows on a single page too, with its page list filled.</summary>
-        protected static void ShowPager(GridView grid)
+        internal static void ShowPager(GridView grid)
         {
             if (grid.BottomPagerRow == null) return;
             grid.BottomPagerRow.Visible = true;

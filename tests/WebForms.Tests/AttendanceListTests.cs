@@ -10,11 +10,12 @@ public class AttendanceListTests
     [Fact]
     public void The_month_picked_is_shown_and_the_CRM_administrators_export_it_as_xls()
     {
-        // 21 people in January 2026: more than a page of 20, so the pager with the export shows.
+        // 21 people in January 2026: more than a page of 20, and the export holds them all.
         Site.Sql("INSERT INTO system_Attendance (HumanId, YearMonth, Day13_11, Day13_10, Day30_21) SELECT CASE WHEN n = 1 THEN 'admin' ELSE 'p' || n END, '2026-01-01', '2026-01-13 08:05', '2026-01-13 17:30', '2026-01-30 13:15' FROM generate_series(1, 21) n");
         var browser = new Browser();
         browser.Get("/App/Sys/AttendanceList.aspx");
         Assert.Contains("31日", browser.Html);
+        Assert.Contains("btn_Exp", browser.Html); // the pager with the export shows on a page of one row
         Assert.DoesNotContain("08:05", browser.Html);
 
         browser.Submit(new() { ["hdf_YearMonth"] = "2026-01-01" });

@@ -35,6 +35,8 @@ namespace ASP {
             // On the first request the month is read before the page loads: read first while Page_Load binds the sheet,
             // its change would have Mono bind the sheet again, with the row keys of the first binding.
             this.PreLoad += delegate { if (!this.IsPostBack) this.SqlDataSource1.SelectParameters.UpdateValues(this.Context, this.SqlDataSource1); };
+            // The pager holds the export: it shows on a single page too.
+            this.GridView1.DataBound += delegate { global::Web.BasePage.ShowPager(this.GridView1); };
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

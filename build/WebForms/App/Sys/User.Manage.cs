@@ -119,6 +119,7 @@ namespace Web.App.Sys
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
             lbl_Total.Text = global::Web.Lib.GetField("system_UserDetail", "COUNT(*)", "");
+            ShowPager(GridView1);
         }
 
         /// <summary>Unlocks the user of the row (a user is only ever unlocked here).</summary>
