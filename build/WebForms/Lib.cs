@@ -75,11 +75,12 @@ namespace Web
             }
         }
 
-        /// <summary>Runs a statement; true when it changed at least one row.</summary>
+        /// <summary>Runs a statement; true when it ran, false when the database refused it.</summary>
         public static bool ExecSQL(string sql)
         {
             using (DbCommand cmd = Command(sql))
-                return cmd.ExecuteNonQuery() > 0;
+                try { cmd.ExecuteNonQuery(); return true; }
+                catch (DbException) { return false; }
         }
 
         /// <summary>Runs a statement with its values as parameters; the number of rows changed.</summary>

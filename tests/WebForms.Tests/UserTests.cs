@@ -77,4 +77,21 @@ public class UserTests
         Assert.Equal("editor", Site.Sql("SELECT string_agg(UserName, ',') FROM system_UserDetail WHERE UserName IN ('user2', 'user3', 'editor')"));
         Assert.Contains("已删除 2 个用户", browser.Html);
     }
+
+    [Fact]
+    public void A_role_is_added_to_this_years_tasks_once()
+    {
+        var browser = new Browser();
+        browser.Get("/App/Sys/User.aspx");
+        browser.Submit(new() { ["tbx_Keyword"] = "admin", ["btnSearch"] = "查询" });
+        // One page of users: the pager with the list's commands shows all the same.
+        Assert.Contains("lbtDeleteAll", browser.Html);
+        Assert.Contains("lbt_Exp", browser.Html);
+        string role = browser.Field("$tbx_Role");
+        browser.Submit(new() { [role] = "Auditor" }, browser.Link("lbt_NewRole"));
+        Assert.Contains("添加成功！", browser.Html);
+        Assert.Equal("0", Site.Sql("SELECT COUNT(Auditor) FROM Coedit_Task_" + DateTime.Now.Year));
+        browser.Submit(new() { [role] = "Auditor" }, browser.Link("lbt_NewRole"));
+        Assert.Contains("角色已经存在！", browser.Html);
+    }
 }
