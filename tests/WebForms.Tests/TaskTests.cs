@@ -48,7 +48,9 @@ public class TaskTests
         AddTask("修打印机", Today, "1", "未开始");
         var browser = Open("0", "修打印机");
         browser.Submit(new() { ["__EVENTARGUMENT"] = "Edit$0" }, "GridView1");
-        browser.Submit(new() { [browser.Field("$tbxName")] = "修复印机", [browser.Field("$ddlCycle")] = "3" }, browser.Link("$ctl00", "$ddlCycle"));
+        browser.Submit(new() { [browser.Field("$tbxBeginDate")] = "" }, browser.Link("$ctl00", "$ddlCycle"));
+        Assert.Equal(Today, Site.Sql("SELECT to_char(BeginDate, 'YYYY-MM-DD') FROM system_UserTask WHERE Name = '修打印机'"));
+        browser.Submit(new() { [browser.Field("$tbxBeginDate")] = Today, [browser.Field("$tbxName")] = "修复印机", [browser.Field("$ddlCycle")] = "3" }, browser.Link("$ctl00", "$ddlCycle"));
         Assert.Equal(DateTime.Today.AddMonths(3).ToString("yyyy-MM-dd"), Site.Sql("SELECT to_char(EndDate, 'YYYY-MM-DD') FROM system_UserTask WHERE Name = '修复印机'"));
         browser.Submit(new() { ["tbxKeyword"] = "修复印机", ["btnSearch"] = "搜索" });
         string status = browser.Field("$ddlOrderId");

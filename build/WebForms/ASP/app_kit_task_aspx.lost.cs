@@ -162,6 +162,7 @@ namespace ASP {
             __ctrl.UpdateText = "保存";
             __ctrl.CancelText = "取消";
             __ctrl.DeleteText = "删除";
+            __ctrl.ValidationGroup = "update";
             return __ctrl;
         }
 
