@@ -123,8 +123,6 @@ CREATE TABLE system_Licenses (
 CREATE TABLE system_Upgrade (
   Version varchar(50) PRIMARY KEY, ReleaseDate timestamp, Subject varchar(200), Description text, UpdateDataBase text,
   UpdateProgram text, Censor boolean NOT NULL DEFAULT false);
-INSERT INTO system_Licenses (Version, ProductName, ProductCode, Licenses, RegName, RegCode, RegDate, UpgradeDate, Upgrade) VALUES
-  ('2.29', '互联网应用开发平台', 'Web', 50, '示例单位', '(已注册)', '2026-01-01', '2027-01-01', true);
 
 -- Tasks of the users (Kit/Task): EndDate is BeginDate plus Cycle months; OrderId is the status.
 CREATE TABLE system_UserTask (

@@ -58,6 +58,7 @@ public class UpgradeTests
     [Fact]
     public void Licences_are_listed_their_upgrade_right_switched_and_no_code_registers_without_the_licence_service()
     {
+        Site.Sql("INSERT INTO system_Licenses (Version, ProductName, ProductCode, Licenses, RegName, Upgrade) VALUES ('2.29', '互联网应用开发平台', 'Web', 50, '示例单位', true)");
         var browser = new Browser();
         Assert.Contains("示例单位", browser.Get("/App/Sys/Upgrade.aspx"));
         string flag = browser.Field("$cbxUpgrade");
