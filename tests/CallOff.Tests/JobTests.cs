@@ -107,11 +107,17 @@ public class JobTests(ServerFixture server)
     }
 
     [Fact]
-    public async Task Create_SavesDraftOrPublishesWithRolesDatesPenaltyAndAttachment()
+    public async Task Create_RefusesToPublishAnEmptyForm_SavesDraftOrPublishesWithRolesDatesPenaltyAndAttachment()
     {
         var page = await server.SignInAsync("bea@example.com", "BidManager");
         await page.ClickAsync("a:text-is('New call-off')");
         await page.WaitForSelectorAsync("h1:text-is('Register call-off')");
+        await page.ClickAsync("button:text-is('Publish')");
+        await page.WaitForSelectorAsync(".validation-message");
+        Assert.Equal(["Reference", "LimeCompanyName", "LimeAgreementId", "Location", "WorkType", "OccupancyRate", "ConsultantRequirements", "DeadlineDate", "DeadlineTime", "StartDate", "EndDate"],
+            (await page.Locator(".validation-message").AllInnerTextsAsync()).Select(message => Regex.Match(message, "The (\\w+) field is required.").Groups[1].Value));
+        Assert.Equal("DRAFT", await page.InnerTextAsync("span.badge"));
+        Assert.EndsWith("/create-calloff", page.Url);
         await Field(page, "Reference").Locator("input").FillAsync("CREATE-1");
         await Field(page, "Customer").Locator("input").PressSequentiallyAsync("North");
         await page.ClickAsync("button.dropdown-item:has-text('Northwind Traders')");
