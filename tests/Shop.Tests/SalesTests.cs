@@ -191,7 +191,7 @@ public class SalesTests : IClassFixture<ShopApp>
     }
 
     [Fact]
-    public async Task SaleDetailShowsAccountsAndChangesThePurchaseCost()
+    public async Task SaleDetailShowsAccountsAndChangesThePurchaseCostRefusingOneThatCannotBeRead()
     {
         var manager = await app.SignIn("manager");
         await manager.Sell("RealizationPost", Sales.Realization(new[] { Sales.Product(3, 2, 1500) }, 3000, 1000, 2000, 2));
@@ -207,5 +207,8 @@ public class SalesTests : IClassFixture<ShopApp>
             ("procurementCost", "900,5")));
         Assert.Equal($"/Sale/Detail/{id}", changed.Headers.Location?.ToString());
         Assert.Equal((1801m, 1199m), (Sale(id).PrimeCost, Sale(id).Margin));
+        Assert.Equal(HttpStatusCode.BadRequest, (await admin.PostAsync("/Sale/ChangeProcurementCost", ShopApp.Form(("saleId", $"{id}"),
+            ("productId", "3"), ("procurementCost", "12,000.50")))).StatusCode);
+        Assert.Equal(1801m, Sale(id).PrimeCost);
     }
 }

@@ -32,14 +32,12 @@ public class SupplyListTests : IClassFixture<ShopApp>
         Assert.Equal(4, await page.Locator("#list tbody tr").CountAsync());
 
         var admin = await app.SignIn("admin");
-        var silicone = app.Db(db => db.ScheduledSupplyProducts.Single(x => x.Product.Title == "Чехол силиконовый").Id);
-        Assert.Equal(HttpStatusCode.Redirect, (await admin.GetAsync($"/ScheduledSupply/ConfirmSupply/{silicone}")).StatusCode);
-        Assert.Equal(40, app.Db(db => db.ProductsInStock.Single(x => x.ShopId == 2 && x.Product.Title == "Чехол силиконовый").Amount));
-        var phone = app.Db(db => db.ScheduledSupplyProducts.First(x => x.ShopId == 0).Id);
+        var phone = app.Db(db => db.ScheduledSupplyProducts.Single(x => x.Product.Title == "Телефон A1").Id);
         Assert.Equal(HttpStatusCode.BadRequest, (await admin.GetAsync($"/ScheduledSupply/ConfirmSupply/{phone}")).StatusCode);
-        Assert.Equal(HttpStatusCode.OK, (await admin.PostAsync("/ScheduledSupply/ChangeShop",
-            ShopApp.Json(new { scheduledSupplyId = phone, shopId = 1 }))).StatusCode);
-        await admin.GetAsync($"/ScheduledSupply/ConfirmSupply/{phone}");
+        var row = page.Locator("#list tbody tr", new() { HasText = "Телефон A1" });
+        await page.RunAndWaitForResponseAsync(() => row.Locator("select").SelectOptionAsync(new SelectOptionValue { Label = "Центральный" }),
+            "**/ScheduledSupply/ChangeShop");
+        await page.RunAndWaitForResponseAsync(() => row.Locator(".fa-check").ClickAsync(), $"**/ScheduledSupply/ConfirmSupply/{phone}");
         Assert.Equal(15, app.Db(db => db.ProductsInStock.Single(x => x.ShopId == 1 && x.Product.Title == "Телефон A1").Amount));
     }
 }

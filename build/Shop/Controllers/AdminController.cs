@@ -135,15 +135,18 @@ namespace WebUI.Controllers
         // The form posts back to its own address, Admin/CloseSale/{id}.
         [HttpPost]
         public IActionResult CloseSale(int saleId, string moneyWorkerId, string moneyWorkerCashlessId, int supplierId,
-            bool realization, int[] productIds, string[] procurementCosts, string additionalCost)
+            bool realization, int[] productIds, [ModelBinder(typeof(Money))] decimal[] procurementCosts,
+            [ModelBinder(typeof(Money))] decimal additionalCost)
         {
+            if (!ModelState.IsValid)
+                return BadRequest(ModelState);
             var sale = db.Sales.Include(x => x.Products).FirstOrDefault(x => x.Id == saleId);
             if (sale == null)
                 return NotFound();
             try
             {
                 repository.CloseSale(sale, ParseId(moneyWorkerId), ParseId(moneyWorkerCashlessId), supplierId, realization,
-                    productIds, procurementCosts.Select(Money.Parse).ToList(), Money.Parse(additionalCost));
+                    productIds, procurementCosts, additionalCost);
             }
             catch (ShopException e)
             {

@@ -118,14 +118,17 @@ namespace WebUI.Controllers
         }
 
         [HttpPost]
-        public IActionResult CloseDefferedSale(int id, int userId, string cashSum, string cashlessSum, string moneyWorkerId)
+        public IActionResult CloseDefferedSale(int id, int userId, [ModelBinder(typeof(Money))] decimal cashSum,
+            [ModelBinder(typeof(Money))] decimal cashlessSum, string moneyWorkerId)
         {
+            if (!ModelState.IsValid)
+                return BadRequest(ModelState);
             var sale = db.Sales.Find(id);
             if (sale == null)
                 return NotFound();
             try
             {
-                repository.PayDebt(sale, Money.Parse(cashSum), Money.Parse(cashlessSum),
+                repository.PayDebt(sale, cashSum, cashlessSum,
                     int.TryParse(moneyWorkerId, out var account) ? account : null);
             }
             catch (ShopException e)

@@ -108,14 +108,16 @@ namespace WebUI.Controllers
 
         [HttpPost]
         [Authorize(Roles = Roles.Administrator)]
-        public IActionResult ChangeProcurementCost(int saleId, int productId, string procurementCost)
+        public IActionResult ChangeProcurementCost(int saleId, int productId, [ModelBinder(typeof(Money))] decimal procurementCost)
         {
+            if (!ModelState.IsValid)
+                return BadRequest(ModelState);
             var sale = db.Sales.Include(x => x.Products).FirstOrDefault(x => x.Id == saleId);
             if (sale == null)
                 return NotFound();
             try
             {
-                repository.ChangeProcurementCost(sale, productId, Money.Parse(procurementCost));
+                repository.ChangeProcurementCost(sale, productId, procurementCost);
             }
             catch (ShopException e)
             {

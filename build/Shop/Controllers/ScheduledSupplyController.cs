@@ -158,14 +158,16 @@ namespace WebUI.Controllers
         }
 
         [HttpPost]
-        public IActionResult Payment(int id, int? moneyWorkerId, string sum)
+        public IActionResult Payment(int id, int? moneyWorkerId, [ModelBinder(typeof(Money))] decimal sum)
         {
+            if (!ModelState.IsValid)
+                return BadRequest(ModelState);
             var supply = db.ScheduledSupplies.Find(id);
             if (supply == null)
                 return NotFound();
             try
             {
-                repository.PaySupply(supply, moneyWorkerId, Money.Parse(sum), UserService.Id(User));
+                repository.PaySupply(supply, moneyWorkerId, sum, UserService.Id(User));
             }
             catch (ShopException e)
             {

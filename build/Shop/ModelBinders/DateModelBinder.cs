@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Mvc.ModelBinding;
 
@@ -23,11 +24,22 @@ namespace WebUI.ModelBinders
         }
     }
 
-    // Money typed into the pages' text fields: "150", "150.5" or "150,5"; empty is 0.
-    public static class Money
+    // Money typed into the pages' text fields: "150", "150.5" or "150,5"; empty is 0. A value that
+    // can't be read ("abc", "12,000.50") is a model-binding error. Binds one sum or an array of them.
+    public class Money : IModelBinder
     {
-        public static decimal Parse(string value) =>
-            decimal.TryParse(value?.Trim().Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out var sum)
-                ? sum : 0;
+        public static decimal? Parse(string value) => string.IsNullOrWhiteSpace(value) ? 0 :
+            decimal.TryParse(value.Trim().Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out var sum)
+                ? sum : null;
+
+        public Task BindModelAsync(ModelBindingContext bindingContext)
+        {
+            var sums = bindingContext.ValueProvider.GetValue(bindingContext.ModelName).Select(Parse).ToArray();
+            if (sums.Contains(null))
+                bindingContext.ModelState.TryAddModelError(bindingContext.ModelName, "Сумма не читается");
+            var values = sums.Select(x => x ?? 0).ToArray();
+            bindingContext.Result = ModelBindingResult.Success(bindingContext.ModelType.IsArray ? values : values.FirstOrDefault());
+            return Task.CompletedTask;
+        }
     }
 }
