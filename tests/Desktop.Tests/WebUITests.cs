@@ -57,7 +57,7 @@ public class WebUITests
         // the update check runs against the closed local port without a dialog.
         app.Start();
         app.WaitFor("document.body.classList.contains('dark') && document.body.classList.contains('noanim') && document.body.classList.contains('fs-2')");
-        app.WaitFor("document.querySelector('[data-set=backdrop]').value === '3' && document.querySelector('[data-set=language]').value === '2'");
+        app.WaitFor("document.querySelector('[data-set=backdrop]').value === '3' && document.querySelector('[data-set=language]').value === '2' && document.querySelector('[data-set=hsfLanguage]').value === '1'");
         app.WaitFor("document.querySelector('[data-set=startupDialog]').checked && document.querySelector('[data-set=autoUpdate]').checked && !document.querySelector('[data-set=rememberGames]').checked");
         app.WaitFor("!document.querySelector('#dialog').classList.contains('hidden') && document.querySelector('#dlgTitle').textContent === 'Friendly Reminder'");
         Assert.Equal("0", app.Eval("document.querySelectorAll('#gameList .game').length"));
