@@ -100,10 +100,13 @@ public class HsfTests
     [Fact]
     public void InstallModeBinNeedsABinFolderAndSendsTheInstallThereAndLaunchPadCancels()
     {
-        // A large iMMERSE archive, sent slowly, so its download can be cancelled.
+        // A large iMMERSE archive, sent slowly, so its download can be cancelled. Its bytes are random:
+        // Mono's zip deflates even a NoCompression entry, and a million zeros would shrink to a kilobyte.
         using var server = new UpdateDownloadTests.ReleaseServer(18154, rate: 100_000);
+        var shader = new byte[1_000_000];
+        new Random(1).NextBytes(shader);
         using (var zip = ZipFile.Open(Path.Combine(server.Root, "immerse.zip"), ZipArchiveMode.Create))
-            using (var w = zip.CreateEntry("iMMERSE-main/Shaders/MartysMods_LAUNCHPAD.fx", CompressionLevel.NoCompression).Open()) w.Write(new byte[1_000_000], 0, 1_000_000);
+            using (var w = zip.CreateEntry("iMMERSE-main/Shaders/MartysMods_LAUNCHPAD.fx", CompressionLevel.NoCompression).Open()) w.Write(shader, 0, shader.Length);
         using var app = NewApp(JsonSerializer.Serialize(new { Language = 1, LaunchPadArchiveUrl = server.Url + "/immerse.zip" }), "NoBin", "WithBin");
         Directory.CreateDirectory(Path.Combine(app.Home, "games", "WithBin", "bin"));
         app.Start();

@@ -545,7 +545,6 @@ public partial class MainForm
             backdrop = _settings.BackdropType,
             languageForce = _settings.Language,
             fontSize = _settings.FontSize,
-            hsfMenuLanguage = HsfService.GetMenuLanguageMode(),
             isEnglish = Translator.IsEnglish,
             startupDialog = _settings.ShowStartupDialog,
             rememberGames = _settings.RememberGames,
