@@ -61,7 +61,7 @@ namespace Std.Sql
     {
         static readonly (Regex, string)[] Rules =
         {
-            (new Regex(@"\[([A-Za-z0-9_]+)\]"), "$1"),
+            (new Regex(@"\[(\w+)\]"), "$1"), // a bracketed name, 角色 as well as Name
             (new Regex(@"\bdbo\.", RegexOptions.IgnoreCase), ""),
             (new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase), "isnull("),
             (new Regex(@"\bgetdate\s*\(\s*\)", RegexOptions.IgnoreCase), "now()"),

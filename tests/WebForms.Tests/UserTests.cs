@@ -88,10 +88,10 @@ public class UserTests
         Assert.Contains("lbtDeleteAll", browser.Html);
         Assert.Contains("lbt_Exp", browser.Html);
         string role = browser.Field("$tbx_Role");
-        browser.Submit(new() { [role] = "Auditor" }, browser.Link("lbt_NewRole"));
+        browser.Submit(new() { [role] = "审核" }, browser.Link("lbt_NewRole"));
         Assert.Contains("添加成功！", browser.Html);
-        Assert.Equal("0", Site.Sql("SELECT COUNT(Auditor) FROM Coedit_Task_" + DateTime.Now.Year));
-        browser.Submit(new() { [role] = "Auditor" }, browser.Link("lbt_NewRole"));
+        Assert.Equal("0", Site.Sql("SELECT COUNT(审核) FROM Coedit_Task_" + DateTime.Now.Year));
+        browser.Submit(new() { [role] = "审核" }, browser.Link("lbt_NewRole"));
         Assert.Contains("角色已经存在！", browser.Html);
     }
 }
