@@ -44,6 +44,27 @@ namespace Web
             pages.SelectedValue = grid.PageIndex.ToString();
         }
 
+        /// <summary>The grid whose pager template holds the control.</summary>
+        static GridView GridOf(Control pagerControl) => (GridView)pagerControl.NamingContainer.NamingContainer;
+
+        // The pager template's page size and page lists, of whichever grid they stand in.
+        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            GridView grid = GridOf((Control)sender);
+            grid.PageSize = Convert.ToInt32(((DropDownList)sender).SelectedValue);
+            grid.PageIndex = 0;
+        }
+
+        protected void ddlPageIndex_Init(object sender, EventArgs e)
+        {
+            FillPageList(GridOf((Control)sender), (DropDownList)sender);
+        }
+
+        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            GridOf((Control)sender).PageIndex = Convert.ToInt32(((DropDownList)sender).SelectedValue);
+        }
+
         /// <summary>The rows whose check box (cbxCheck) is ticked.</summary>
         protected static System.Collections.Generic.IEnumerable<GridViewRow> CheckedRows(GridView grid)
         {

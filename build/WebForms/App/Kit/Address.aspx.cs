@@ -66,22 +66,6 @@ namespace Web.App.Kit
             ShowPager(GridView1);
         }
 
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            FillPageList(GridView1, (DropDownList)sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            GridView1.PageIndex = int.Parse(((DropDownList)sender).SelectedValue);
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            GridView1.PageSize = int.Parse(((DropDownList)sender).SelectedValue);
-            GridView1.PageIndex = 0;
-        }
-
         protected void lbtDeleteAll_Click(object sender, EventArgs e)
         {
             foreach (GridViewRow row in CheckedRows(GridView1))

@@ -159,24 +159,5 @@ namespace Web.App.Kit
             lblTotal2.Text = "共 " + ((DataView)SqlDataSource2.Select(DataSourceSelectArguments.Empty)).Count + " 项任务";
             ShowPager((GridView)sender);
         }
-
-        static GridView GridOf(Control pagerControl) => (GridView)pagerControl.NamingContainer.NamingContainer;
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            GridView grid = GridOf((Control)sender);
-            grid.PageSize = Convert.ToInt32(((DropDownList)sender).SelectedValue);
-            grid.PageIndex = 0;
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            FillPageList(GridOf((Control)sender), (DropDownList)sender);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            GridOf((Control)sender).PageIndex = Convert.ToInt32(((DropDownList)sender).SelectedValue);
-        }
     }
 }
