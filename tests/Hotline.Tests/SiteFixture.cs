@@ -11,26 +11,30 @@ using Xunit;
 
 namespace Hotline.Tests
 {
-    /// <summary>Runs build/Hotline/start.sh on port 18201 against a new database hotline_test for the tests of a collection.</summary>
+    /// <summary>Runs build/Hotline/start.sh on port 18201 against a new database hotline_test for the tests of a collection
+    /// (or on another port and database, for a test that needs a site just started).</summary>
     public class SiteFixture : IDisposable
     {
         // HOTLINE_TEST_PORT / HOTLINE_TEST_DB let parallel checkouts use their own port and database.
         public static readonly int Port = int.Parse(Environment.GetEnvironmentVariable("HOTLINE_TEST_PORT") ?? "18201");
         public static readonly string Database = Environment.GetEnvironmentVariable("HOTLINE_TEST_DB") ?? "hotline_test";
-        public static readonly string BaseUrl = "http://127.0.0.1:" + Port;
         public static readonly string RepoRoot = FindRepoRoot();
         private readonly Process site;
+        public readonly string BaseUrl;
+        public readonly string ConnectionString;
 
-        public static readonly string ConnectionString = "Host=127.0.0.1;Port=5432;Database=" + Database + ";Username=postgres;Password=postgres";
+        public SiteFixture() : this(Port, Database) { }
 
-        public SiteFixture()
+        internal SiteFixture(int port, string database)
         {
+            BaseUrl = "http://127.0.0.1:" + port;
+            ConnectionString = "Host=127.0.0.1;Port=5432;Database=" + database + ";Username=postgres;Password=postgres";
             using (var conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=postgres;Username=postgres;Password=postgres"))
             {
                 conn.Open();
-                new NpgsqlCommand("drop database if exists " + Database + " with (force)", conn).ExecuteNonQuery();
+                new NpgsqlCommand("drop database if exists " + database + " with (force)", conn).ExecuteNonQuery();
             }
-            var start = new ProcessStartInfo("bash", $"\"{Path.Combine(RepoRoot, "build/Hotline/start.sh")}\" {Port} {Database}")
+            var start = new ProcessStartInfo("bash", $"\"{Path.Combine(RepoRoot, "build/Hotline/start.sh")}\" {port} {database}")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,

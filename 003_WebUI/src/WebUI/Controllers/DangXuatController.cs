@@ -9,7 +9,7 @@ namespace WebUI.Controllers
         {
             FormsAuthentication.SignOut();
             Session.Clear();
-            return RedirectToAction("Index", "Dangnhap");
+            return RedirectToAction("Index", "DangNhap");
         }
     }
 }
