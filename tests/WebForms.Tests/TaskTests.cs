@@ -61,6 +61,20 @@ public class TaskTests
     }
 
     [Fact]
+    public void In_a_browser_an_edited_task_is_saved_and_leaves_edit_mode()
+    {
+        AddTask("换墨盒", Today, "1", "未开始");
+        using var chrome = new Chrome();
+        chrome.Go("/App/Kit/Task.aspx");
+        chrome.Act("document.getElementById('tbxKeyword').value = '换墨盒'; document.getElementById('btnSearch').click()");
+        chrome.Act("document.querySelector('#GridView1 a[href*=Edit]').click()");
+        chrome.Eval("document.querySelector('[name$=tbxName]').value = '换硒鼓'; document.querySelector('[name$=ddlCycle]').value = '3'");
+        chrome.Act("[...document.querySelectorAll('#GridView1 a')].find(a => a.textContent === '保存').click()");
+        Assert.Equal(DateTime.Today.AddMonths(3).ToString("yyyy-MM-dd"), Site.Sql("SELECT to_char(EndDate, 'YYYY-MM-DD') FROM system_UserTask WHERE Name = '换硒鼓'"));
+        Assert.Equal("false", chrome.Eval("!!document.querySelector('[name$=tbxName]')"));
+    }
+
+    [Fact]
     public void The_search_filters_by_status_and_counts_what_it_finds()
     {
         string begin = DateTime.Today.AddMonths(-1).AddDays(-3).ToString("yyyy-MM-dd");

@@ -48,6 +48,7 @@ namespace ASP {
             __ctrl.ID = "Menu1";
             __ctrl.Orientation = Orientation.Horizontal;
             __ctrl.CssClass = "menu";
+            __ctrl.RenderingMode = MenuRenderingMode.Table;
             __ctrl.Items.Add(new MenuItem("我的任务", "0"));
             __ctrl.Items.Add(new MenuItem("新建任务", "1"));
             __ctrl.Items.Add(new MenuItem("任务查询", "2"));

@@ -9,7 +9,7 @@ namespace Public
         public static void Set(Control control, Type type, string script)
         {
             if (control.Page != null)
-                control.Page.ClientScript.RegisterStartupScript(type, control.UniqueID + "_script", script, true);
+                control.Page.ClientScript.RegisterStartupScript(type, control.UniqueID + "_script", "<script type=\"text/javascript\">\n" + script + "\n</script>\n", false);
         }
     }
 }
