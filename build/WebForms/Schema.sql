@@ -46,8 +46,27 @@ INSERT INTO system_UserDetail (UserId, Kind, UserName, Password2, TrueName, Note
   ('1', '01', 'admin', 'admin', '管理员', '管理员的记事', 'C1'), ('2', '01', 'editor', 'editor', '编辑', '编辑的记事', 'C1');
 INSERT INTO system_Roles (RoleName) VALUES ('Admin'), ('System'), ('Users');
 INSERT INTO system_UsersInRoles (UserName, RoleName) VALUES ('admin', 'Admin'), ('editor', 'Users');
+-- The main page's menu (App/Default.aspx): the site's pages, Url relative to App/, for the roles listed.
 INSERT INTO system_Applications (Code, ParentCode, Name, Url, Target, Roles, Number, Enable) VALUES
-  ('Kit', '', '工具', '', 'main', 'Users', 1, true), ('KitNote', 'Kit', '记事本', 'App/Kit/Note.aspx', 'main', 'Users', 2, true);
+  ('Kit', '', '工具', '', 'main', 'Admin,Users', 10, true), ('KitNote', 'Kit', '记事本', 'Kit/Note.aspx', 'main', 'Admin,Users', 11, true),
+  ('KitAddress', 'Kit', '通讯录', 'Kit/Address.aspx', 'main', 'Admin,Users', 12, true),
+  ('KitTask', 'Kit', '任务', 'Kit/Task.aspx', 'main', 'Admin,Users', 13, true),
+  ('KitLedger', 'Kit', '收支', 'Kit/Money.aspx', 'main', 'Admin,Users', 14, true),
+  ('Web', '', '信息发布', '', 'main', 'Admin,Users', 20, true), ('WebBase', 'Web', '基本信息', 'Web/Base/Adm/Post.aspx', 'main', 'Admin,Users', 21, true),
+  ('WebShow', 'Web', '展示', 'Web/Show/Adm/Post.aspx', 'main', 'Admin,Users', 22, true),
+  ('WebArchive', 'Web', '档案', 'Web/Archive/Adm/Post.aspx', 'main', 'Admin,Users', 23, true),
+  ('WebInfo', 'Web', '信息', 'Web/Info/Adm/Post.aspx', 'main', 'Admin,Users', 24, true),
+  ('WebNews', 'Web', '新闻', 'Web/News/Adm/Post.aspx', 'main', 'Admin,Users', 25, true),
+  ('WebServe', 'Web', '服务', 'Web/Serve/Adm/Post.aspx', 'main', 'Admin,Users', 26, true),
+  ('WebLore', 'Web', '知识', 'Web/Lore/Adm/Post.aspx', 'main', 'Admin,Users', 27, true),
+  ('WebForum', 'Web', '论坛', 'Web/Forum/Adm/Post.aspx', 'main', 'Admin,Users', 28, true),
+  ('WebSys', 'Web', '系统公告', 'Web/Sys/Adm/Post.aspx', 'main', 'Admin,Users', 29, true),
+  ('Sys', '', '系统', '', 'main', 'Admin', 30, true), ('SysApplication', 'Sys', '应用程序', 'Sys/Application.aspx', 'main', 'Admin', 31, true),
+  ('SysUser', 'Sys', '用户', 'Sys/User.aspx', 'main', 'Admin', 32, true),
+  ('SysOrganization', 'Sys', '组织机构', 'Sys/Organization.aspx', 'main', 'Admin', 33, true),
+  ('SysAttendance', 'Sys', '考勤', 'Sys/AttendanceList.aspx', 'main', 'Admin', 34, true),
+  ('SysUpgrade', 'Sys', '注册升级', 'Sys/Upgrade.aspx', 'main', 'Admin', 35, true),
+  ('SysHelp', 'Sys', '帮助', 'Sys/Help/Post.aspx', 'main', 'Admin', 36, true);
 
 -- A user is a department's head (Director) or not, may be locked and must be approved to work.
 ALTER TABLE system_UserDetail ALTER COLUMN Director TYPE boolean USING Director = 'true', ALTER COLUMN Director SET DEFAULT false,

@@ -1,7 +1,7 @@
 // Stand-in for the sign-in service that the site's pages sit behind (its login page is not in the repository):
 // Login.aspx signs in a user who exists in system_UserDetail with that user's password (Password2), approved and not
 // locked (the user admin's IsApproved and IsLock), sets the
-// forms-authentication cookie and the session keys the pages read (UserName, UserId), then returns to ReturnUrl (else to the notepad).
+// forms-authentication cookie and the session keys the pages read (UserName, UserId), then returns to ReturnUrl (else to the main page).
 using System.Configuration;
 using System.Data.Common;
 using System.Web;
@@ -39,7 +39,7 @@ namespace Std.SignIn
                         context.Session["UserName"] = user;
                         context.Session["UserId"] = id.ToString();
                         FormsAuthentication.SetAuthCookie(user, false);
-                        context.Response.Redirect(context.Request.QueryString["ReturnUrl"] ?? "~/App/Kit/Note.aspx", false);
+                        context.Response.Redirect(context.Request.QueryString["ReturnUrl"] ?? "~/App/Default.aspx", false);
                         return;
                     }
                 }

@@ -35,6 +35,9 @@ public sealed class Chrome : IDisposable
     /// <summary>The value of a script in the top page, as JSON.</summary>
     public string Eval(string script) => page.EvaluateAsync(script).GetAwaiter().GetResult();
 
+    /// <summary>The text a script in the top page gives.</summary>
+    public string Text(string script) => JsonSerializer.Deserialize<string>(Eval(script));
+
     public void WaitFor(string condition, int ms = 30000)
     {
         var until = DateTime.Now.AddMilliseconds(ms);
