@@ -42,7 +42,7 @@
 
         function showTab(id) {
             var tabs = document.querySelectorAll('#tabs span, #pages iframe');
-            for (var i = 0; i < tabs.length; i++) tabs[i].className = tabs[i].id.substr(tabs[i].id.indexOf('_') + 1) == id ? 'on' : '';
+            for (var i = 0; i < tabs.length; i++) tabs[i].classList.toggle('on', tabs[i].id.substr(tabs[i].id.indexOf('_') + 1) == id);
         }
 
         function closeTab(id) {
