@@ -18,7 +18,7 @@ namespace Web
         public const string AdminRole = "Admin";
 
         /// <summary>A command on an open connection of "ConnWeb" (its provider adapts the SQL); disposing it closes both.</summary>
-        static DbCommand Command(string sql)
+        internal static DbCommand Command(string sql)
         {
             ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["ConnWeb"];
             DbProviderFactory factory = DbProviderFactories.GetFactory(cs.ProviderName);

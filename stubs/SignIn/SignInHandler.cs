@@ -1,5 +1,6 @@
-// Stand-in for the sign-in service that the site's pages sit behind (its login page is not in the repository):
-// Login.aspx signs in a user who exists in system_UserDetail with that user's password (Password2), approved and not
+// Stand-in for the sign-in service that the site's pages sit behind (its login page is not in the repository; it answers at
+// Login.aspx and at App/RoomLogin.aspx, where Sys/AttendanceList sends a user whose session has ended):
+// it signs in a user who exists in system_UserDetail with that user's password (Password2), approved and not
 // locked (the user admin's IsApproved and IsLock), sets the
 // forms-authentication cookie and the session keys the pages read (UserName, UserId), then returns to ReturnUrl (else to the main page).
 using System.Configuration;

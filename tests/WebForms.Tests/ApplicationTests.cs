@@ -64,6 +64,21 @@ public class ApplicationTests
     }
 
     [Fact]
+    public void An_uploaded_icon_is_sent_at_the_address_the_list_shows()
+    {
+        Site.Sql("INSERT INTO system_Applications (Code, ParentCode, Name, Target, Roles, Number) VALUES ('KitIcon', 'Kit', 'Icon', 'main', 'Users', 9)");
+        var browser = Open();
+        browser.Submit(new(), browser.Link("LinkButton3", "KitIcon"));
+        byte[] icon = { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 1, 255 };
+        browser.Submit(new(), browser.Link("LinkButton1"), (browser.Field("$fupIcon"), icon, "image/png"));
+        string row = browser.Html.Substring(browser.Html.IndexOf("KitIcon", StringComparison.Ordinal));
+        string src = System.Text.RegularExpressions.Regex.Match(row, "<img[^>]*src=\"([^\"]*)\"").Groups[1].Value;
+        browser.Get(new Uri(new Uri(browser.Url), System.Web.HttpUtility.HtmlDecode(src)).PathAndQuery);
+        Assert.Equal(icon, browser.Bytes);
+        Assert.Equal("image/png", browser.ContentType);
+    }
+
+    [Fact]
     public void A_role_is_created_from_the_pager_and_offered_to_applications()
     {
         Pad("Role");

@@ -56,6 +56,7 @@ public sealed class Browser
     /// <summary>The last response as it came (a download in its own encoding).</summary>
     public byte[] Bytes { get; private set; } = new byte[0];
     public string Url { get; private set; } = "";
+    public string ContentType { get; private set; } = "";
 
     public Browser(string user = "admin", string password = "admin")
     {
@@ -77,6 +78,7 @@ public sealed class Browser
         Bytes = response.Content.ReadAsByteArrayAsync().Result;
         Html = response.Content.ReadAsStringAsync().Result;
         Url = response.RequestMessage.RequestUri.ToString();
+        ContentType = response.Content.Headers.ContentType?.MediaType ?? "";
         Assert.True(response.IsSuccessStatusCode, Url + ": " + Regex.Match(Html, "exceptionMessage\">([^<]*)").Groups[1].Value
             + Regex.Match(Html, "class=\"details\">([^<]{0,600})").Groups[1].Value);
     }
@@ -115,14 +117,21 @@ public sealed class Browser
         return Regex.Match(Html.Substring(Math.Max(at, 0)), "__doPostBack(?:WithOptions\\(new WebForm_PostBackOptions)?\\(&#39;([^&]*" + Regex.Escape(suffix) + ")&#39;").Groups[1].Value;
     }
 
-    /// <summary>Posts the page back with some fields changed (null removes one); a button is named by its field.</summary>
-    public string Submit(Dictionary<string, string> changes, string eventTarget = null)
+    /// <summary>Posts the page back with some fields changed (null removes one); a button is named by its field.
+    /// With a file, it is chosen in the upload box of that field and the form goes as multipart data.</summary>
+    public string Submit(Dictionary<string, string> changes, string eventTarget = null, (string Field, byte[] Bytes, string Type)? file = null)
     {
         var form = Form();
         foreach (var change in changes)
             if (change.Value == null) form.Remove(change.Key); else form[change.Key] = change.Value;
         if (eventTarget != null) form["__EVENTTARGET"] = eventTarget;
-        Post(Url, form);
+        if (file == null) { Post(Url, form); return Html; }
+        var content = new MultipartFormDataContent();
+        foreach (var field in form) content.Add(new StringContent(field.Value), field.Key);
+        var bytes = new ByteArrayContent(file.Value.Bytes);
+        bytes.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(file.Value.Type);
+        content.Add(bytes, file.Value.Field, "icon");
+        Load(http.PostAsync(Url, content).Result);
         return Html;
     }
 }
