@@ -17,8 +17,9 @@ namespace Web
         /// <summary>The role whose members hold every right (mode 4).</summary>
         public const string AdminRole = "Admin";
 
-        /// <summary>A command on an open connection of "ConnWeb" (its provider adapts the SQL); disposing it closes both.</summary>
-        internal static DbCommand Command(string sql)
+        /// <summary>A command on an open connection of "ConnWeb" (its provider adapts the SQL), with its values as
+        /// parameters; disposing it closes both.</summary>
+        internal static DbCommand Command(string sql, params (string Name, object Value)[] values)
         {
             ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["ConnWeb"];
             DbProviderFactory factory = DbProviderFactories.GetFactory(cs.ProviderName);
@@ -29,21 +30,21 @@ namespace Web
             cmd.Connection = conn;
             cmd.CommandText = sql;
             cmd.Disposed += (s, e) => conn.Dispose();
+            foreach (var (name, value) in values)
+            {
+                DbParameter p = cmd.CreateParameter();
+                p.ParameterName = name;
+                p.Value = value ?? DBNull.Value;
+                cmd.Parameters.Add(p);
+            }
             return cmd;
         }
 
         /// <summary>Runs SQL with its values as parameters @p0, @p1, ...; returns the first column of each row.</summary>
         internal static System.Collections.Generic.List<string> Query(string sql, params object[] values)
         {
-            using (DbCommand cmd = Command(sql))
+            using (DbCommand cmd = Command(sql, values.Select((value, i) => ("@p" + i, value)).ToArray()))
             {
-                for (int i = 0; i < values.Length; i++)
-                {
-                    DbParameter p = cmd.CreateParameter();
-                    p.ParameterName = "@p" + i;
-                    p.Value = values[i] ?? DBNull.Value;
-                    cmd.Parameters.Add(p);
-                }
                 var rows = new System.Collections.Generic.List<string>();
                 using (DbDataReader reader = cmd.ExecuteReader())
                     while (reader.Read()) if (reader.FieldCount > 0) rows.Add(Convert.ToString(reader[0]));
@@ -86,17 +87,8 @@ namespace Web
         /// <summary>Runs a statement with its values as parameters; the number of rows changed.</summary>
         public static int ExecSQL(string sql, params (string Name, object Value)[] values)
         {
-            using (DbCommand cmd = Command(sql))
-            {
-                foreach (var (name, value) in values)
-                {
-                    DbParameter p = cmd.CreateParameter();
-                    p.ParameterName = name;
-                    p.Value = value ?? DBNull.Value;
-                    cmd.Parameters.Add(p);
-                }
+            using (DbCommand cmd = Command(sql, values))
                 return cmd.ExecuteNonQuery();
-            }
         }
 
         /// <summary>A code table (Code, Name) as a list source, in code order.</summary>

@@ -10,20 +10,14 @@ namespace Web.App
 
         public void ProcessRequest(HttpContext context)
         {
-            using (DbCommand cmd = Lib.Command("SELECT Icon, IconType FROM system_Applications WHERE Code = @Code"))
-            {
-                DbParameter code = cmd.CreateParameter();
-                code.ParameterName = "@Code";
-                code.Value = context.Request.QueryString["code"] ?? "";
-                cmd.Parameters.Add(code);
-                using (DbDataReader reader = cmd.ExecuteReader())
-                    if (reader.Read() && !reader.IsDBNull(0))
-                    {
-                        context.Response.ContentType = reader.IsDBNull(1) ? "application/octet-stream" : reader.GetString(1);
-                        context.Response.BinaryWrite((byte[])reader[0]);
-                        return;
-                    }
-            }
+            using (DbCommand cmd = Lib.Command("SELECT Icon, IconType FROM system_Applications WHERE Code = @Code", ("@Code", context.Request.QueryString["code"] ?? "")))
+            using (DbDataReader reader = cmd.ExecuteReader())
+                if (reader.Read() && !reader.IsDBNull(0))
+                {
+                    context.Response.ContentType = reader.IsDBNull(1) ? "application/octet-stream" : reader.GetString(1);
+                    context.Response.BinaryWrite((byte[])reader[0]);
+                    return;
+                }
             context.Response.StatusCode = 404;
         }
     }
