@@ -224,7 +224,7 @@ namespace AspNetCore
                     </div>
                     <div class=""steps"">
                         <button class=""prevStep btn btn-dark"" onclick=""changeStep('second')"">Назад</button>
-                        <button class=""btn btn-dark"" onclick=""send(); this.disabled=true;"">Отправить</button>
+                        <button class=""btn btn-dark"" onclick=""var btn = this; btn.disabled = true; var p = send(); if (p) p.catch(function () { btn.disabled = false; }); else btn.disabled = false;"">Отправить</button>
                     </div>
                 </div>
             </div>
@@ -629,7 +629,7 @@ namespace AspNetCore
             productZeroCost = true;
 
         if (productZeroCost == false)
-            this.confirmForm.sendData().then(res => window.location.href = res.url)
+            return this.confirmForm.sendData().then(res => { if (!res.ok) throw new Error(res.statusText); window.location.href = res.url; })
         else
             alert('В продаже присутствуют товары с нулевой стоимостью')
     }
