@@ -105,11 +105,7 @@ WriteLiteral(@"        </form>
                 $('#moneyWorkerId').html('');
 
                 json.forEach(json => {
-                    $('#moneyWorkerId').append('<option value=""' +
-                        json.id +
-                        '"">' +
-                        json.title +
-                        '</option>');
+                    $('#moneyWorkerId').append($('<option>').val(json.id).text(json.title));
                 });
             });
     }
