@@ -224,7 +224,7 @@ namespace AspNetCore
                     </div>
                     <div class=""steps"">
                         <button class=""prevStep btn btn-dark"" onclick=""changeStep('second')"">Назад</button>
-                        <button id=""button_submit"" class=""btn btn-dark"" onclick=""send(); this.disabled=true;"">
+                        <button id=""button_submit"" class=""btn btn-dark"" onclick=""this.disabled=true; send();"">
                             Отправить
                         </button>
                     </div>
@@ -519,8 +519,10 @@ namespace AspNetCore
 
         if (productZeroCost == false)
             this.confirmForm.sendData()
-        else
+        else {
             alert('В продаже присутствуют товары с нулевой стоимостью')
+            $('#button_submit').prop('disabled', false)
+        }
     }
 
     function checkZeroProductCost(product) {
