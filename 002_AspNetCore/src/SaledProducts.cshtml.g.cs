@@ -214,6 +214,7 @@ namespace AspNetCore
           })
       },
       getSaledProductsByDates: function() {
+        if (!this.dateFrom || !this.dateFor) return;
         this.loading = true;
 
         const body = {
