@@ -3857,7 +3857,7 @@ this.WriteUTF8ResourceString(@__w, 6160, 3068, false);
                 #line hidden
                 
                 #line 346 "e:\PressRelease\PressRelease.229\App\Web\Show\Adm\Post.aspx"
-                @__ctrl.Text = System.Convert.ToString(Eval("Subject"), global::System.Globalization.CultureInfo.CurrentCulture);
+                @__ctrl.Text = System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(Eval("Subject"), global::System.Globalization.CultureInfo.CurrentCulture));
                 
                 #line default
                 #line hidden
@@ -3947,7 +3947,7 @@ this.WriteUTF8ResourceString(@__w, 6160, 3068, false);
             System.Web.UI.WebControls.FormView Container = ((System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
 
             #line 358 "e:\PressRelease\PressRelease.229\App\Web\Show\Adm\Post.aspx"
-            @__ctrl.Text = System.Convert.ToString(((string.IsNullOrEmpty(Eval("Source").ToString()))? ("") : (("\u00A0\u00A0来源："+Eval("Source").ToString()))), global::System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(((string.IsNullOrEmpty(Eval("Source").ToString()))? ("") : (("\u00A0\u00A0来源："+System.Web.HttpUtility.HtmlEncode(Eval("Source").ToString())))), global::System.Globalization.CultureInfo.CurrentCulture);
             
             #line default
             #line hidden
@@ -3986,7 +3986,7 @@ this.WriteUTF8ResourceString(@__w, 6160, 3068, false);
             System.Web.UI.WebControls.FormView Container = ((System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
 
             #line 361 "e:\PressRelease\PressRelease.229\App\Web\Show\Adm\Post.aspx"
-            @__ctrl.Text = System.Convert.ToString(((string.IsNullOrEmpty(Eval("Author").ToString()))? ("") : (("\u00A0\u00A0作者："+Eval("Author").ToString()))), global::System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(((string.IsNullOrEmpty(Eval("Author").ToString()))? ("") : (("\u00A0\u00A0作者："+System.Web.HttpUtility.HtmlEncode(Eval("Author").ToString())))), global::System.Globalization.CultureInfo.CurrentCulture);
             
             #line default
             #line hidden
@@ -4025,7 +4025,7 @@ this.WriteUTF8ResourceString(@__w, 6160, 3068, false);
             System.Web.UI.WebControls.FormView Container = ((System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
 
             #line 364 "e:\PressRelease\PressRelease.229\App\Web\Show\Adm\Post.aspx"
-            @__ctrl.Text = System.Convert.ToString(((string.IsNullOrEmpty(Eval("AddresserText").ToString()))? ("") : (("\u00A0\u00A0发布者："+Eval("AddresserText").ToString()))), global::System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(((string.IsNullOrEmpty(Eval("AddresserText").ToString()))? ("") : (("\u00A0\u00A0发布者："+System.Web.HttpUtility.HtmlEncode(Eval("AddresserText").ToString())))), global::System.Globalization.CultureInfo.CurrentCulture);
             
             #line default
             #line hidden
@@ -4142,7 +4142,7 @@ this.WriteUTF8ResourceString(@__w, 6160, 3068, false);
             System.Web.UI.WebControls.FormView Container = ((System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
 
             #line 373 "e:\PressRelease\PressRelease.229\App\Web\Show\Adm\Post.aspx"
-            @__ctrl.Text = System.Convert.ToString(((string.IsNullOrEmpty(Eval("Url").ToString()))? ("") : (("\u00A0\u00A0链接："+Eval("Url").ToString()))), global::System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(((string.IsNullOrEmpty(Eval("Url").ToString()))? ("") : (("\u00A0\u00A0链接："+System.Web.HttpUtility.HtmlEncode(Eval("Url").ToString())))), global::System.Globalization.CultureInfo.CurrentCulture);
             
             #line default
             #line hidden
