@@ -1125,7 +1125,7 @@ namespace ASP {
             System.Web.UI.WebControls.FormView Container;
             target = ((System.Web.UI.WebControls.Label)(sender));
             Container  = ((System.Web.UI.WebControls.FormView)(target.BindingContainer));
-            target.Text = System.Convert.ToString(this.Server.HtmlDecode(this.Eval("Body").ToString()), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Server.HtmlEncode(this.Server.HtmlDecode(this.Eval("Body").ToString())), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
