@@ -18,10 +18,11 @@ public class PostTests
     {
         var browser = new Browser();
         browser.Get($"/App/Web/{module}/Adm/Post.aspx");
-        browser.Submit(NewPost("Subject of " + module));
-        string id = Site.Sql($"SELECT Id FROM Web_{module} WHERE Subject = 'Subject of {module}'");
+        browser.Submit(NewPost($"Subject of {module} <draft>"));
+        string id = Site.Sql($"SELECT Id FROM Web_{module} WHERE Subject = 'Subject of {module} <draft>'");
         Assert.Equal("3|true|7", Site.Sql($"SELECT OrderNo || '|' || Censor || '|' || BodySize FROM Web_{module} WHERE Id = {id}"));
-        Assert.Contains("Subject of " + module, browser.Get($"/App/Web/{module}/Adm/Post.aspx?id={id}"));
+        Assert.Contains($"Subject of {module} &lt;draft&gt;", browser.Get($"/App/Web/{module}/Adm/Post.aspx?id={id}"));
+        Assert.DoesNotContain("<draft>", browser.Html); // the subject is shown as text
     }
 }
 

@@ -1546,7 +1546,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label Target = ((System.Web.UI.WebControls.Label)(sender));
             System.Web.UI.WebControls.FormView Container = ((System.Web.UI.WebControls.FormView)(Target.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
-                Target.Text = System.Convert.ToString(this.Eval("Subject"), System.Globalization.CultureInfo.CurrentCulture);
+                Target.Text = System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Subject"), System.Globalization.CultureInfo.CurrentCulture));
             }
         }
         
@@ -1586,7 +1586,7 @@ namespace ASP {
         public void __DataBinding__control79(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Literal Target = ((System.Web.UI.WebControls.Literal)(sender));
             System.Web.UI.WebControls.FormView Container = ((System.Web.UI.WebControls.FormView)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((!System.String.IsNullOrEmpty(this.Eval("Source").ToString()))? ("\u00A0\u00A0来源："+this.Eval("Source")) : ""), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(((!System.String.IsNullOrEmpty(this.Eval("Source").ToString()))? ("\u00A0\u00A0来源："+System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Source"), System.Globalization.CultureInfo.CurrentCulture))) : ""), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -1605,7 +1605,7 @@ namespace ASP {
         public void __DataBinding__control80(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Literal Target = ((System.Web.UI.WebControls.Literal)(sender));
             System.Web.UI.WebControls.FormView Container = ((System.Web.UI.WebControls.FormView)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((!System.String.IsNullOrEmpty(this.Eval("Author").ToString()))? ("\u00A0\u00A0作者："+this.Eval("Author")) : ""), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(((!System.String.IsNullOrEmpty(this.Eval("Author").ToString()))? ("\u00A0\u00A0作者："+System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Author"), System.Globalization.CultureInfo.CurrentCulture))) : ""), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -1624,7 +1624,7 @@ namespace ASP {
         public void __DataBinding__control81(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Literal Target = ((System.Web.UI.WebControls.Literal)(sender));
             System.Web.UI.WebControls.FormView Container = ((System.Web.UI.WebControls.FormView)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((!System.String.IsNullOrEmpty(this.Eval("AddresserText").ToString()))? ("\u00A0\u00A0发布者："+this.Eval("AddresserText")) : ""), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(((!System.String.IsNullOrEmpty(this.Eval("AddresserText").ToString()))? ("\u00A0\u00A0发布者："+System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("AddresserText"), System.Globalization.CultureInfo.CurrentCulture))) : ""), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -1681,7 +1681,7 @@ namespace ASP {
         public void __DataBinding__control84(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Literal Target = ((System.Web.UI.WebControls.Literal)(sender));
             System.Web.UI.WebControls.FormView Container = ((System.Web.UI.WebControls.FormView)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((!System.String.IsNullOrEmpty(this.Eval("Url").ToString()))? ("\u00A0\u00A0链接："+this.Eval("Url")) : ""), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(((!System.String.IsNullOrEmpty(this.Eval("Url").ToString()))? ("\u00A0\u00A0链接："+System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Url"), System.Globalization.CultureInfo.CurrentCulture))) : ""), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
