@@ -279,7 +279,7 @@ namespace ASP {
             Label label = new Label();
             label.TemplateControl = this;
             label.ApplyStyleSheetSkin(this);
-            label.ID = "Label8";
+            label.ID = "MsgAmountLabel";
             label.DataBinding += new EventHandler(BindMsgAmountLabel);
             return label;
         }
@@ -304,7 +304,7 @@ namespace ASP {
         }
 
         public IOrderedDictionary ExtractMsgAmountValues(Control container) {
-            Label label = (Label)container.FindControl("Label8");
+            Label label = (Label)container.FindControl("MsgAmountLabel");
             OrderedDictionary values = new OrderedDictionary();
             if (label != null) {
                 values["MsgAmount"] = label.Text;
