@@ -2262,12 +2262,10 @@ namespace ASP
                     #line hidden
                     
                     #line 281 "Kit/Task.aspx"
+                    // The tooltip is bound from the row's Comment field, so the comment text shows on
+                    // hover over the status choice.
+                    __ctrl.ToolTip = System.Convert.ToString(this.Eval("Comment"), System.Globalization.CultureInfo.CurrentCulture);
                 }
-                
-                #line 281 "Kit/Task.aspx"
-                // The tooltip is bound from the row's Comment field, so the comment text shows on
-                // hover over the status choice.
-                __ctrl.ToolTip = System.Convert.ToString(this.Eval("Comment"), System.Globalization.CultureInfo.CurrentCulture);
                 
                 #line default
                 #line hidden
