@@ -368,7 +368,15 @@ public static class HsfService
         // A leftover record from an unfinished install is undone first, so its backups are not
         // overwritten by the new copies.
         if (status.Partial && File.Exists(Path.Combine(backupDir, "install.json")))
-            RestoreInternal(game.ExePath, out _);
+        {
+            if (!RestoreInternal(game.ExePath, out var partialMessage))
+                return new InstallResult { Success = false, Error = partialMessage };
+            status = GetStatus(game.ExePath, game);
+            installDir = ResolveInstallDir(game, exeDir);
+            backupDir = status.BackupPath;
+            if (status.Conflict || !status.CanInstall)
+                return new InstallResult { Success = false, Error = status.Message };
+        }
 
         var manifest = new Manifest
         {
