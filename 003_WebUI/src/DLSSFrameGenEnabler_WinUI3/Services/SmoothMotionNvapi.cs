@@ -543,6 +543,8 @@ public static class SmoothMotionNvapi
                 // the setting.
                 string profileName = string.IsNullOrWhiteSpace(name)
                     ? Path.GetFileNameWithoutExtension(exe) : name.Trim();
+                if (profiles.Any(p => string.Equals(p.Name, profileName, StringComparison.OrdinalIgnoreCase)))
+                    profileName += " (" + Path.GetFileName(exe) + ")";
                 var createProfile = GetFunction<DrsCreateProfileDelegate>(DrsCreateProfileId);
                 var info = new NvdrsProfile
                 {
