@@ -104,7 +104,7 @@ namespace Web.App.Kit
                             if (txtValue3.Text != "") capital.ExpandFee = Convert.ToDecimal(txtValue3.Text.Trim());
                             if (txtValue4.Text != "") capital.RateFee = Convert.ToDecimal(txtValue4.Text.Trim());
                             DateTime? dt = txtStartTime.Text.Trim() == "" ? (DateTime?)null : Convert.ToDateTime(txtStartTime.Text.Trim());
-                            capital.StartTime = dt;
+                            if (dt != null) capital.StartTime = dt;
                             capital.Update();
                         }
                     }
@@ -123,7 +123,7 @@ namespace Web.App.Kit
                             if (txtValue3.Text != "") contract.ValueThree = Convert.ToDecimal(txtValue3.Text.Trim());
                             if (txtValue4.Text != "") contract.ValueFour = Convert.ToDecimal(txtValue4.Text.Trim());
                             DateTime? dt = txtStartTime.Text.Trim() == "" ? (DateTime?)null : Convert.ToDateTime(txtStartTime.Text.Trim());
-                            contract.StartTime = dt;
+                            if (dt != null) contract.StartTime = dt;
                             contract.Update();
                         }
                     }
@@ -204,13 +204,15 @@ namespace Web.App.Kit
                             txtValue2.Text = Convert.ToString(dt.Rows[0]["DealAmount"]);
                             txtValue3.Text = Convert.ToString(dt.Rows[0]["ExpandFee"]);
                             txtValue4.Text = Convert.ToString(dt.Rows[0]["RateFee"]);
-                            txtStartTime.Text = Convert.ToDateTime(dt.Rows[0]["BeginTime"]).ToString("yyyy-MM-dd");
+                            txtStartTime.Text = dt.Rows[0]["BeginTime"] == DBNull.Value ? "" : Convert.ToDateTime(dt.Rows[0]["BeginTime"]).ToString("yyyy-MM-dd");
                         }
                     }
                     else
                     {
                         ViewState["capitalReportID"] = null;
                         act.Text = "未找到快报整改信息";
+                        ViewState["ActName"] = null;
+                        return;
                     }
                     break;
                 case "合同申请":
@@ -252,7 +254,7 @@ namespace Web.App.Kit
                             txtValue2.Text = Convert.ToString(dt1.Rows[0]["ValueTwo"]);
                             txtValue3.Text = Convert.ToString(dt1.Rows[0]["ValueThree"]);
                             txtValue4.Text = Convert.ToString(dt1.Rows[0]["ValueFour"]);
-                            txtStartTime.Text = Convert.ToDateTime(dt1.Rows[0]["BeginTime"]).ToString("yyyy-MM-dd");
+                            txtStartTime.Text = dt1.Rows[0]["BeginTime"] == DBNull.Value ? "" : Convert.ToDateTime(dt1.Rows[0]["BeginTime"]).ToString("yyyy-MM-dd");
                         }
 
                     }
@@ -260,13 +262,16 @@ namespace Web.App.Kit
                     {
                         ViewState["contractID"] = null;
                         act.Text = "未找到合同申请信息";
+                        ViewState["ActName"] = null;
+                        return;
                     }
 
 
                     break;
                 default:
                     act.Text = "未识别快报信息";
-                    break;
+                    ViewState["ActName"] = null;
+                    return;
             }
             ViewState["ActName"] = strs[0].ToString();
             lblContactName.Text = hdfContact.Value;
