@@ -389,6 +389,9 @@ namespace Web.App.Kit
                     }
                     if (Hidden1.Value == Hidden2.Value)
                     {
+                        hdfHaveSave.Value = "true";
+                        e.NewValues["OriginalValues"] = GridViewHelper.BackupOriginalValues(gvData, e.NewValues, e.RowIndex).Rows[0]["OriginalValues"];
+                        e.Cancel = true;
                         return;
                     }
                     if (Hidden1.Value != Hidden2.Value)
