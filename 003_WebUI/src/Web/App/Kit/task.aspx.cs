@@ -187,7 +187,7 @@ namespace Web.App.Kit
                 .Append("formatDate:'Y-m-d',")
                 .Append("onChangeDateTime:function (pickertime){")
                 .Append("var dayDiff = pickertime.getTime() - new Date('").Append(this.Date2.Text)
-                .Append("').getTime(); if(dayDiff<0){return false;}")
+                .Append("').getTime(); if(dayDiff>0){return false;}")
                 .Append("return;} });")
                 .ToString();
 
