@@ -18,6 +18,7 @@ namespace Web.App.Sys
 
         protected void gdv_DataBinding(object sender, GridViewRowEventArgs e)
         {
+            if (e.Row.RowType != DataControlRowType.DataRow) return;
             Label lblDate = e.Row.FindControl("lblDate") as Label;
             // The date uses the current year, so rows for another year get that year's weekdays.
             DateTime d = new DateTime(DateTime.Now.Year, int.Parse(HiddenMonth.Value), int.Parse(lblDate.Text));
