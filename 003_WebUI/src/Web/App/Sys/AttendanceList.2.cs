@@ -15,7 +15,7 @@ namespace Web.App.Sys
     /// Code-behind for the attendance grid page; the only logic shown is the per-row colouring of
     /// six time labels.
     /// </summary>
-    public class AttendanceList : Page
+    public partial class AttendanceList : Page
     {
         /// <summary>
         /// Runs once per grid row as it is bound; header, footer and pager rows also pass through
