@@ -29,7 +29,7 @@ public class AttendanceListTests
         Assert.Matches("name=\"[^\"]*btn_Exp\"[^>]*disabled", editor.Html);
 
         browser.Submit(new() { [browser.Field("$btn_Exp")] = "导出考勤记录到 Excel 文件中" });
-        Assert.EndsWith("/App/Sys/Attendance.xls", browser.Url);
+        Assert.StartsWith("application/vnd.ms-excel", browser.ContentType); // sent to the signed-in user, not left at a public address
         string sheet = Encoding.GetEncoding(936).GetString(browser.Bytes);
         Assert.Contains("管理员", sheet);
         Assert.Contains("08:05", sheet);

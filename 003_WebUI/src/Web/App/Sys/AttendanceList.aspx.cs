@@ -62,7 +62,7 @@ namespace Web.App.Sys
             //创建文件
             try
             {
-                string physicalPath = Server.MapPath("Attendance") + ".xls";
+                string physicalPath = Path.Combine(Path.GetTempPath(), "Attendance.xls");
 
                 System.Text.StringBuilder sbHtml = new System.Text.StringBuilder();
 
@@ -83,7 +83,11 @@ namespace Web.App.Sys
                 fs.Close();
 
                 //响应
-                Response.Redirect("Attendance.xls");
+                Response.Clear();
+                Response.ContentType = "application/vnd.ms-excel";
+                Response.AddHeader("Content-Disposition", "attachment; filename=Attendance.xls");
+                Response.WriteFile(physicalPath);
+                Response.End();
             }
             catch (Exception ex)
             {
