@@ -19,11 +19,15 @@ namespace Web.App.Sys
     {
 
         #region 页载入
+        protected void Page_PreInit(object sender, EventArgs e)
+        {
+			if (Session["Web_Color"] == null) {Session["Web_Color"]="Rose";}
+			Theme=Session["Web_Color"].ToString();//引用主题等
+        }
+
         protected void Page_Load(object sender, EventArgs e)
 		{
 			//案例每页面初始语句
-			if (Session["Web_Color"] == null) {Session["Web_Color"]="Rose";}
-			Theme=Session["Web_Color"].ToString();//引用主题等
             if (Session["Page_GiftClass"] == null)
             {
                 // Passing true ends the response here, so the Init call below never runs without a
@@ -84,9 +88,10 @@ namespace Web.App.Sys
             // task table.
             strSQL = $"Alter Table Coedit_Task_{DateTime.Now.Year} add [{role}] int  NULL";
             //ID列不存在时，强行转换为零，避免调佣时出错。
-            strSQL = $"{strSQL}; Update Coedit_Task_{DateTime.Now.Year} Set [{role}] = '0' Where [{role}] is null";
+            string strUpdate = $"Update Coedit_Task_{DateTime.Now.Year} Set [{role}] = '0' Where [{role}] is null";
             if (Lib.ExecSQL(strSQL))
             {
+                Lib.ExecSQL(strUpdate);
                 tbx_Role.Text = "添加成功！";
             }
             else
