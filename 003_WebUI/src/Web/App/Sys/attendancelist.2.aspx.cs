@@ -80,7 +80,7 @@ namespace Web.App.Sys
                 if (Request["dropdownYear"] != null && monthChange != true)
                 {
                     //リサイズテーブル
-                    GridView1.DataSource = facade.SelectPage(GetTableSizeMonth(int.Parse(Request["dropdownYear"]), DateTime.Now.Month));
+                    GridView1.DataSource = facade.SelectPage(GetTableSizeMonth(int.Parse(Request["dropdownYear"]), Request["dropdownMonth"] != null ? int.Parse(Request["dropdownMonth"]) : DateTime.Now.Month));
                     GridView1.DataBind();
                     return;
 
@@ -495,7 +495,6 @@ namespace Web.App.Sys
             selectYear = dropdownYear.SelectedValue;
 
             SetDate();
-            CalendarSet();
             ChangeVisibleOfYMDdl();
 
             //年が変わったとき
@@ -504,6 +503,7 @@ namespace Web.App.Sys
             HolidayDbFacade facade = new HolidayDbFacade();
             GridView1.DataSource = facade.SelectPage(GetTableSizeMonth(int.Parse(selectYear), int.Parse(selectMonth)));
             GridView1.DataBind();
+            CalendarSet();
 
 
         }
@@ -515,7 +515,6 @@ namespace Web.App.Sys
             selectMonth = dropdownMonth.SelectedValue;
 
             SetDate();
-            CalendarSet();
             ChangeVisibleOfYMDdl();
 
             //月が変わったとき
@@ -524,6 +523,7 @@ namespace Web.App.Sys
             HolidayDbFacade facade = new HolidayDbFacade();
             GridView1.DataSource = facade.SelectPage(GetTableSizeMonth(int.Parse(selectYear), int.Parse(selectMonth)));
             GridView1.DataBind();
+            CalendarSet();
         }
 
 
