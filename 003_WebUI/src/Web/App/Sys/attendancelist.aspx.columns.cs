@@ -12,8 +12,8 @@ namespace Web.App.Sys
         //18日～20日の列を作成
         protected IEnumerable<TemplateField> CreateDayFields18To20()
         {
-            // Day 18 gets no edit template, so it shows no input box in edit mode.
-            yield return CreateDayField(18, null);
+            // Day 18 gets an edit template like the other days, so it shows an input box in edit mode.
+            yield return CreateDayField(18, "TextBox20");
             yield return CreateDayField(19, "TextBox21");
             yield return CreateDayField(20, "TextBox22");
         }
