@@ -39,7 +39,8 @@ namespace Web.App.Sys {
                 WhereSql += "and  (LoginName  like  N'%" + loginName + "%'  or  UserName  like  N'%" + loginName + "%' )";
             }
             if (DepID != "-1") {
-                WhereSql += " and  charindex(','+DepID+',',','+(CASE PATINDEX('%,',AuthStationID) WHEN 0 THEN AuthStationID ELSE LEFT(AuthStationID,LEN(AuthStationID)-1) END)+',')>0 ";
+                string depID = DepID.Replace("'", "''");
+                WhereSql += " and  charindex('," + depID + ",',','+(CASE PATINDEX('%,',AuthStationID) WHEN 0 THEN AuthStationID ELSE LEFT(AuthStationID,LEN(AuthStationID)-1) END)+',')>0 ";
             }
             if (rdl_Status.SelectedIndex != 0) {
                 if (rdl_Status.SelectedIndex == 1) WhereSql += " and  Status=1 ";
