@@ -59,9 +59,9 @@ public class CompetenceEntry : ComponentBase
 
         IList<CompetenceTypeDto> data = filteredCompetences;
 
-        // When nothing matches, the typed text becomes a new custom competence and is also pushed
-        // into the cache. For example, typing "Rust" with no match adds a "Rust" entry that later
-        // searches will find.
+        // When nothing matches, the typed text becomes a new custom competence. It is pushed into
+        // the cache once added. For example, adding "Rust" with no match adds a "Rust" entry that
+        // later searches will find.
         if (!data.Any())
         {
             // The null-forgiving operator assumes Filter.Value is non-null here. It is only
@@ -70,7 +70,6 @@ public class CompetenceEntry : ComponentBase
             IsCustomCompetence = true;
 
             data.Add(SelectedCompetence);
-            CompetenceData.Add(SelectedCompetence);
         }
 
         return new AutoCompleteDataProviderResult<CompetenceTypeDto>
@@ -104,6 +103,11 @@ public class CompetenceEntry : ComponentBase
     {
         if (IsCompetenceSelected)
         {
+            if (IsCustomCompetence && !CompetenceData.Contains(SelectedCompetence))
+            {
+                CompetenceData.Add(SelectedCompetence);
+            }
+
             var requirementData = (SelectedCompetence, CompetenceFreeText);
             if (IsMandatory)
             {
@@ -155,7 +159,7 @@ public class CompetenceEntry : ComponentBase
         builder.AddComponentParameter(16, "id", "competenceInput");
         builder.AddComponentParameter(17, "Value", SelectedCompetence.Competence);
         builder.AddComponentParameter(18, "ValueChanged",
-            EventCallback.Factory.Create<string>(this, value => SelectedCompetence.Competence = value));
+            EventCallback.Factory.Create<string>(this, value => SelectedCompetence = new CompetenceTypeDto { Competence = value }));
         builder.AddComponentParameter(19, "ValueExpression",
             (Expression<Func<string>>)(() => SelectedCompetence.Competence));
         builder.CloseComponent();
