@@ -114,6 +114,6 @@ public partial class FileUploader : ComponentBase
                     SelectedFiles
                         .Count +
                     ExistingFiles
-                        .Count >= MaxAllowedFiles;
+                        .Count(item => item.Type == AttachmentType.ANDERE) >= MaxAllowedFiles;
     }
 }
