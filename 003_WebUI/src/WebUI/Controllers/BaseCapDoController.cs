@@ -31,6 +31,10 @@ namespace WebUI.Controllers
                     fn = file.FileName;
                 }
                 string extType = Path.GetExtension(fn);
+                string[] blockedExtTypes = { ".asp", ".aspx", ".asa", ".asax", ".ascx", ".ashx", ".asmx", ".axd", ".cer", ".cdx", ".svc", ".soap", ".rem", ".cshtml", ".vbhtml", ".config", ".cs", ".vb", ".dll", ".exe", ".com", ".bat", ".cmd", ".ps1", ".vbs", ".vbe", ".wsf", ".hta", ".js", ".jse", ".php", ".pl", ".cgi", ".py", ".html", ".htm", ".xhtml", ".shtml", ".shtm", ".stm", ".svg", ".xml", ".xsl", ".xslt" };
+                string checkExt = (extType ?? string.Empty).Trim().TrimEnd('.').ToLowerInvariant();
+                if (checkExt.IndexOf(':') >= 0 || blockedExtTypes.Contains(checkExt))
+                    return 0;
                 string title = Path.GetFileName(fn);
 
                 fn = yeuCauID + "_" + Guid.NewGuid().ToString().Replace("-", "") + extType;
