@@ -304,11 +304,11 @@ namespace WebUI.Controllers {
                             break;
 
                     case 2:
-                        lists = lists.Where(m => m.nguoigoi_sdt.Trim().ToUpper().Contains(tukhoa.Trim().ToUpper())).ToList();
+                        lists = lists.Where(m => (m.nguoigoi_sdt ?? "").Trim().ToUpper().Contains(tukhoa.Trim().ToUpper())).ToList();
                         break;
 
                     case 3:
-                        lists = lists.Where(m => m.nguoigoi_hoten.Trim().ToUpper().Contains(tukhoa.Trim().ToUpper())).ToList();
+                        lists = lists.Where(m => (m.nguoigoi_hoten ?? "").Trim().ToUpper().Contains(tukhoa.Trim().ToUpper())).ToList();
                         break;
 
                 }
@@ -465,7 +465,7 @@ namespace WebUI.Controllers {
             Novacode.DocX document = Novacode.DocX.Create(stream);
 
             
-            document.InsertParagraph().Append("PHẢN ÁNH VỀ LĨNH VỰC " + linhVuc0.ToUpper()).Font(new FontFamily("Times New Roman")).FontSize(16).Color(Color.Blue).Bold();
+            document.InsertParagraph().Append("PHẢN ÁNH VỀ LĨNH VỰC " + (linhVuc0 ?? "").ToUpper()).Font(new FontFamily("Times New Roman")).FontSize(16).Color(Color.Blue).Bold();
             document.InsertParagraph().Append("Mã phản ánh:" + objYeuCau.yeucau_id).Font(new FontFamily("Times New Roman")).FontSize(16).Bold();
             document.InsertParagraph().Append("1. Thông tin người dân:").Font(new FontFamily("Times New Roman")).FontSize(12).Bold();
             document.InsertParagraph().Append("Họ tên người dân: " + objYeuCau.nguoigoi_hoten).Font(new FontFamily("Times New Roman")).FontSize(12);
