@@ -51,10 +51,12 @@ namespace Hotline.Tests
                 Assert.True(lists(c3, 3, id));
                 Assert.Contains("Đường hỏng", Post(c3, "/CapDo1/OpenRequestDetail", "yeucau_id", id, "capdo", "3"));
                 Assert.Equal(true, site.Sql("select c3_xem from dbo.yeucau where yeucau_id = @p0", id).Single()[0]);
+                Assert.Equal("0", Post(other2, "/CapDo3/CapNhat", "yeucau_id", id, "noidung_c3_xuly", "Trình duyệt", "trangthai_id", "8")); // not its unit and level
                 Assert.Equal("1", Post(c3, "/CapDo3/CapNhat", "yeucau_id", id, "noidung_c3_xuly", "Trình duyệt", "trangthai_id", "8"));
                 Assert.Equal(4, state(id)[0]);
 
                 Assert.True(lists(c4, 4, id));
+                Assert.Equal("0", Post(c3, "/CapDo4/CapNhat", "yeucau_id", id, "noidung_c4_xuly", "Đồng ý", "trangthai_id", "99"));
                 Assert.Equal("1", Post(c4, "/CapDo4/CapNhat", "yeucau_id", id, "noidung_c4_xuly", "Đồng ý", "trangthai_id", "99"));
                 Assert.Equal("0", Post(c2, "/CapDo2/CapNhat", "yeucau_id", id, "noidung_c2_xuly", "muộn", "trangthai_id", "2"));
 
