@@ -28,6 +28,10 @@ namespace WebUI.Controllers
         [HttpPost]
         public String Save(int donvi_id, String lvIDList)
         {
+            if (!UserCanViewSystemMenu)
+            {
+                throw new HttpException(403, "Forbidden");
+            }
             string[] listID = lvIDList.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             CoreEntMgr.xoaDVLV(donvi_id);
             foreach (string s in listID)
