@@ -123,6 +123,9 @@ namespace Hotline.Tests
                                        "donvi_cha_id", "2", "capdo_id", "3"));
                 unit = JArray.Parse(Post(client, "/DonVi/GetDsDonVi2")).Single(u => (string)u["donvi_id"] == id);
                 Assert.Equal(new[] { "Phòng Thanh tra", "Sở Tài nguyên và Môi trường" }, new[] { (string)unit["donvi_ten"], (string)unit["donvi_cha_ten"] });
+                Post(client, "/DonVi/CapNhat", "donvi_id", id, "donvi_ten", "Phòng Thanh tra", "donvi_diachi", "", "donvi_sdt", "", "donvi_website", "",
+                     "donvi_cha_id", "-1", "capdo_id", "3");
+                Assert.Equal(0, Convert.ToInt32(site.Sql("select donvi_cha_id from dbo.donvi where donvi_id = @p0", int.Parse(id)).Single()[0])); // no parent, stored as when added
                 Assert.Equal("1", Post(client, "/DonVi/Xoa", "donvi_id", id));
                 Assert.DoesNotContain(JArray.Parse(Post(client, "/DonVi/GetDsDonVi2")), u => (string)u["donvi_id"] == id);
             }

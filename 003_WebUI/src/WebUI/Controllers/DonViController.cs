@@ -97,7 +97,7 @@ namespace WebUI.Controllers
                 donVi.donvi_diachi = donvi_diachi;
                 donVi.donvi_sdt = donvi_sdt;
                 donVi.donvi_website = donvi_website;
-                donVi.donvi_cha_id = donvi_cha_id;
+                donVi.donvi_cha_id = (donvi_cha_id == -1) ? 0 : donvi_cha_id;
                 donVi.capdo_id = capdo_id;
                 return db.SaveChanges();
             }
