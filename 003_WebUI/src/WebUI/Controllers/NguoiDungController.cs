@@ -117,21 +117,31 @@ namespace WebUI.Controllers
 			}
 		}
 
+		[Authorize]
 		[HttpPost]
 		public ContentResult GetThongTin(string nguoidung_id)
 		{
 			using (HotlineEntities model = new HotlineEntities())
 			{
 				NguoiDung nd = this.GetNguoiDungByAccountID(model, nguoidung_id);
+				if (nd != null)
+				{
+					nd.nguoidung_pass = null;
+				}
 
 				string json = JsonConvert.SerializeObject(nd);
 				return Content(json, "application/json");
 			}
 		}
 
+		[Authorize]
 		[HttpPost]
 		public int ThemNguoiDung(string nguoidung_id, string nguoidung_pass, string nguoidung_ten, string nguoidung_sdt, string agent_id, int donvi_id, int vaitro_id, bool lanhdao)
 		{
+			if (this.UserCanViewSystemMenu == false)
+			{
+				return 0;
+			}
 			HotlineEntities model = new HotlineEntities();
 			NguoiDung nd = this.GetNguoiDungByAccountID(model, nguoidung_id);
 			if (nd != null)
@@ -158,9 +168,14 @@ namespace WebUI.Controllers
 			return model.SaveChanges();
 		}
 
+		[Authorize]
 		[HttpPost]
 		public int CapNhat(string nguoidung_id, string nguoidung_ten, string nguoidung_sdt, string agent_id, int donvi_id, int vaitro_id, bool lanhdao, bool khoa_acc)
 		{
+			if (this.UserCanViewSystemMenu == false)
+			{
+				return 0;
+			}
 			HotlineEntities model = new HotlineEntities();
 			NguoiDung nd = this.GetNguoiDungByAccountID(model, nguoidung_id);
 			if (nd == null)
@@ -178,9 +193,14 @@ namespace WebUI.Controllers
 			return model.SaveChanges();
 		}
 
+		[Authorize]
 		[HttpPost]
 		public int Xoa(string nguoidung_id)
 		{
+			if (this.UserCanViewSystemMenu == false)
+			{
+				return 0;
+			}
 			HotlineEntities model = new HotlineEntities();
 			NguoiDung nd = this.GetNguoiDungByAccountID(model, nguoidung_id);
 			if (nd == null)
