@@ -51,6 +51,7 @@ namespace WebUI.Controllers
         }
 
         [Authorize]
+        [HttpPost]
         public ActionResult Xoa(int id)
         {
             if (CoreEntMgr.DS1022.xoa_phan_anh_web(id) > 0)
