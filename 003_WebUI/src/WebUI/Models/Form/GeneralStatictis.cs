@@ -55,7 +55,7 @@ namespace WebUI.Models.Form
                                  new GeneralStatictisSelection { ID="condition6", NAME="condition6", VALUE="Cấp độ",TYPE=types[6]},
                                    new GeneralStatictisSelection { ID="condition7", NAME="condition7", VALUE="Trạng Thái",TYPE=types[7]},
                                      new GeneralStatictisSelection { ID="condition8", NAME="condition8", VALUE="Ghi âm",TYPE=types[8]},
-                                         new GeneralStatictisSelection { ID="condition9", NAME="condition9", VALUE="Thủ tục hành chính",TYPE=types[8]}
+                                         new GeneralStatictisSelection { ID="condition9", NAME="condition9", VALUE="Thủ tục hành chính",TYPE=types[9]}
                                      };
 
                 // filtersV2 and filtersDataV2 are indexed in parallel; the loop at the end of the
