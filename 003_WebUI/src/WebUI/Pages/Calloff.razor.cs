@@ -97,8 +97,8 @@ namespace WebUI.Pages
 
         private async Task SubmitUnitManagerDetails()
         {
-            // isLoading is not reset on a throw here, so the spinner overlay stays up after a
-            // failed upload.
+            // isLoading is not reset when the service check below throws, so the spinner overlay
+            // stays up in that case.
             isLoading = true;
             if (CalloffClientService is null)
             {
@@ -107,13 +107,23 @@ namespace WebUI.Pages
 
             // Nothing is sent and the page stays put when no CV is attached, so notes alone are
             // never submitted.
-            if (OfferedCandiatesInfo.AttachedCvs.Count > 0)
+            try
             {
-                await StorageClientService.UploadFilesAndUpdateCalloffAsync(OfferedCandiatesInfo.AttachedCvs, CalloffInfo.Id, AttachmentType.CV, OfferedCandiatesInfo.Text);
-                Navigation.NavigateTo("/");
+                if (OfferedCandiatesInfo.AttachedCvs.Count > 0)
+                {
+                    await StorageClientService.UploadFilesAndUpdateCalloffAsync(OfferedCandiatesInfo.AttachedCvs, CalloffInfo.Id, AttachmentType.CV, OfferedCandiatesInfo.Text);
+                    Navigation.NavigateTo("/");
+                }
             }
-            isLoading = false;
-            StateHasChanged();
+            catch (Exception ex)
+            {
+                Toast?.Notify(new(ToastType.Danger, IconName.Alarm, "Error", $"{DateTime.Now}", $"Error: {ex.Message}"));
+            }
+            finally
+            {
+                isLoading = false;
+                StateHasChanged();
+            }
         }
 
         /// <summary>
