@@ -372,7 +372,20 @@ public  class CreateCalloff : ComponentBase
         // hidden, so only the newest one is visible and the files already picked stay listed.
         NumberOfInputFiles++;
         
-        // GetMultipleFiles throws if the user picks more than 10 files in one selection.
+        // GetMultipleFiles throws if the user picks more than 10 files in one selection, so such a
+        // selection is rejected before it is read.
+        if (e.FileCount > 10)
+        {
+            Toast?.Notify(new ToastMessage
+            {
+                Type = ToastType.Danger,
+                Title = "Error",
+                HelpText = $"{DateTime.Now}",
+                Message = "At most 10 files can be selected at once.",
+            });
+            StateHasChanged();
+            return;
+        }
         foreach (var file in e.GetMultipleFiles(10)) // Max 10 Files
         {
 
