@@ -79,7 +79,7 @@ using Microsoft.AspNetCore.Components.Forms;
                 // Each file stream is capped at 10485760 bytes (10 MiB); a larger file makes the
                 // read fail when the body is sent, not here.
                 var streamContent = new StreamContent(file.OpenReadStream(10485760L));
-                streamContent.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(file.ContentType);
+                streamContent.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(string.IsNullOrWhiteSpace(file.ContentType) ? "application/octet-stream" : file.ContentType);
                 content.Add(streamContent, "files", file.Name);
             }
             
