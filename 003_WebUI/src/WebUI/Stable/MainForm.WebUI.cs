@@ -497,11 +497,12 @@ namespace WebUI.Stable
             if (_busy) return;
             _busy = true;
             PostStatus("正在刷新补丁状态…");
+            var snapshot = _games.ToList();
             await Task.Run(() =>
             {
                 // Each game is checked in its own try so one unreadable folder leaves its old
                 // flags and does not stop the rest.
-                foreach (var g in _games)
+                foreach (var g in snapshot)
                 {
                     try
                     {
