@@ -612,12 +612,12 @@ namespace WebUI
                             else if (System.IO.File.Exists(leadfile1))//包含重启动状态
                             {
                                 leadBo = true;
-                                // The HEX-converted list is taken from the isolated application
-                                // file, while the path passed along is leadfile. With a list
+                                // The HEX-converted list is taken from the hex boot file, and
+                                // LEADType1 makes ReadMergeFile send that list. With a list
                                 // present, the byte count comes from the list rather than from
-                                // that file.
-                                ArrayList arrList = GetHexToBin(appfile1);
-                                UpdateLeadThread(leadfile, LEADType, arrList);
+                                // the file.
+                                ArrayList arrList = GetHexToBin(leadfile1);
+                                UpdateLeadThread(leadfile1, LEADType1, arrList);
                                 if (updateLeadThread != null)
                                 {
                                     CloseThread(updateLeadThread);
@@ -1290,7 +1290,7 @@ namespace WebUI
                         return false;
                     }
                     // Boot updates pass null for mss, so their completion text must not be shown.
-                    if (updateType != LEADType)
+                    if (updateType != LEADType && updateType != LEADType1)
                     {
                         SetShowMessage(mss[1]);
                     }
@@ -1934,7 +1934,7 @@ namespace WebUI
                             // flash offsets.
                             if (BFIntAdd1 != (BFIntAdd + 1))
                             {
-                                int vv = (BFIntAdd1 - BFIntAdd) * 4095;
+                                int vv = (BFIntAdd1 - BFIntAdd - 1) * 4096;
                                 for (int nn = 0; nn < vv; nn++)
                                 {
                                     arrOut.Add("FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF");
