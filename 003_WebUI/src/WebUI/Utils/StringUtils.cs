@@ -14,7 +14,7 @@ namespace WebUI.Utils
                 throw new ArgumentNullException("value");
             }
             var chars =
-                from c in value.Normalize(NormalizationForm.FormD).ToCharArray()
+                from c in value.Replace('đ', 'd').Replace('Đ', 'D').Replace('ł', 'l').Replace('Ł', 'L').Replace('ø', 'o').Replace('Ø', 'O').Normalize(NormalizationForm.FormD).ToCharArray()
                 where c <= 127
                 select c;
 
