@@ -189,8 +189,7 @@ namespace Hotline.Tests
                 Post(c1, "/CapDo1/CapNhatKQTL", "yeucau_id", id, "kqtl", "Đã thông cống");
                 Assert.Equal("Đã thông cống", (string)JObject.Parse(Post(client, ws + "search", "sdt", "0966000111", "code", id))["kqtl"]);
                 Assert.Contains("\"my\":\"ok\"", Post(c1, "/TiepNhanWeb/Xoa", "id", (string)web["id"]));
-                Assert.NotEqual(System.Net.HttpStatusCode.OK, client.PostAsync(ws + "search", new FormUrlEncodedContent(new[] {
-                    new System.Collections.Generic.KeyValuePair<string, string>("sdt", "0900000000"), new System.Collections.Generic.KeyValuePair<string, string>("code", id) })).Result.StatusCode);
+                Assert.Equal("null", Post(client, ws + "search", "sdt", "0900000000", "code", id)); // a code with another phone is not found
             }
         }
     }

@@ -113,7 +113,7 @@ namespace WebUI.WebServices
             using (HotlineEntities context = new HotlineEntities())
             {
                 var query = context.YeuCau.Where(x => x.yeucau_id == code
-                                    && x.nguoigoi_sdt == sdt).Single();
+                                    && x.nguoigoi_sdt == sdt).SingleOrDefault();
                 return query;
             }
         }
