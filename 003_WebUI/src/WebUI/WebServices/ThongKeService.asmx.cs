@@ -11,6 +11,7 @@ namespace WebUI.WebServices
     public class ThongKeService : System.Web.Services.WebService
     {
 
+        [WebMethod]
         public decimal thongKePhanAnhDungHan()
         {
             using (HotlineEntities context = new HotlineEntities())
