@@ -76,6 +76,7 @@ namespace WebUI.WebServices
             } catch (Exception ex)
             {
                 getLogger().Debug("Exception: "+ex.Message);
+                throw;
             }
             
             serverResponse(json);
