@@ -1810,7 +1810,7 @@ namespace ASP {
             System.Web.UI.WebControls.FormView Container;
             Container = ((System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
-                @__ctrl.Text = System.Convert.ToString(this.Eval("Subject"), System.Globalization.CultureInfo.CurrentCulture);
+                @__ctrl.Text = System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("Subject"), System.Globalization.CultureInfo.CurrentCulture));
             }
         }
         
@@ -1862,7 +1862,7 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.WebControls.Literal)(sender));
             System.Web.UI.WebControls.FormView Container;
             Container = ((System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
-            @__ctrl.Text = System.Convert.ToString(string.IsNullOrEmpty(this.Eval("Source").ToString()) ? "" : "\u00A0\u00A0来源：" + this.Eval("Source").ToString(), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(string.IsNullOrEmpty(this.Eval("Source").ToString()) ? "" : "\u00A0\u00A0来源：" + System.Web.HttpUtility.HtmlEncode(this.Eval("Source").ToString()), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>
@@ -1887,7 +1887,7 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.WebControls.Literal)(sender));
             System.Web.UI.WebControls.FormView Container;
             Container = ((System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
-            @__ctrl.Text = System.Convert.ToString(string.IsNullOrEmpty(this.Eval("Author").ToString()) ? "" : "\u00A0\u00A0作者：" + this.Eval("Author").ToString(), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(string.IsNullOrEmpty(this.Eval("Author").ToString()) ? "" : "\u00A0\u00A0作者：" + System.Web.HttpUtility.HtmlEncode(this.Eval("Author").ToString()), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>
@@ -1912,7 +1912,7 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.WebControls.Literal)(sender));
             System.Web.UI.WebControls.FormView Container;
             Container = ((System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
-            @__ctrl.Text = System.Convert.ToString(string.IsNullOrEmpty(this.Eval("AddresserText").ToString()) ? "" : "\u00A0\u00A0发布者：" + this.Eval("AddresserText").ToString(), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(string.IsNullOrEmpty(this.Eval("AddresserText").ToString()) ? "" : "\u00A0\u00A0发布者：" + System.Web.HttpUtility.HtmlEncode(this.Eval("AddresserText").ToString()), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>
@@ -1987,7 +1987,7 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.WebControls.Literal)(sender));
             System.Web.UI.WebControls.FormView Container;
             Container = ((System.Web.UI.WebControls.FormView)(@__ctrl.BindingContainer));
-            @__ctrl.Text = System.Convert.ToString(string.IsNullOrEmpty(this.Eval("Url").ToString()) ? "" : "\u00A0\u00A0链接：" + this.Eval("Url").ToString(), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(string.IsNullOrEmpty(this.Eval("Url").ToString()) ? "" : "\u00A0\u00A0链接：" + System.Web.HttpUtility.HtmlEncode(this.Eval("Url").ToString()), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>

@@ -412,7 +412,7 @@ namespace ASP {
             literal.EnableViewState = false;
             literal.DataBinding += (sender, e) => {
                 string value = Eval(field).ToString();
-                ((Literal)sender).Text = string.IsNullOrEmpty(value) ? "" : "\u00A0\u00A0" + label + value;
+                ((Literal)sender).Text = string.IsNullOrEmpty(value) ? "" : "\u00A0\u00A0" + label + HttpUtility.HtmlEncode(value);
             };
             return literal;
         }
@@ -426,7 +426,7 @@ namespace ASP {
             subject.Font.Size = FontUnit.Large;
             subject.DataBinding += (sender, e) => {
                 if (Page.GetDataItem() != null) {
-                    ((Label)sender).Text = Convert.ToString(Eval("Subject"), CultureInfo.CurrentCulture);
+                    ((Label)sender).Text = HttpUtility.HtmlEncode(Convert.ToString(Eval("Subject"), CultureInfo.CurrentCulture));
                 }
             };
             parser.AddParsedSubObject(subject);
