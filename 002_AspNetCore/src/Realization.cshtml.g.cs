@@ -181,7 +181,7 @@ using WebUI.Services.User;
                         <button
                             id=""confirm_form_button""
                             class=""btn btn-dark""
-                            onclick=""send(); this.disabled=true;""
+                            onclick=""this.disabled=true; send();""
                         >
                             Отправить
                         </button>
@@ -554,7 +554,7 @@ using WebUI.Services.User;
             this.confirmForm.sendData().then(res => window.location.href = res.url)
         else
       ");
-            WriteLiteral(@"      alert('В продаже присутствуют товары с нулевой стоимостью')
+            WriteLiteral(@"      { alert('В продаже присутствуют товары с нулевой стоимостью'); $('#confirm_form_button').prop('disabled', false) }
     }
 
     function checkZeroProductCost(product) {

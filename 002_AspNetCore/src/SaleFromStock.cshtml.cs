@@ -238,7 +238,7 @@ using Data.Models;
                     </div>
                     <div class=""steps"">
                         <button class=""prevStep btn btn-dark"" onclick=""changeStep('second')"">Назад</button>
-                        <button id=""button_submit"" class=""btn btn-dark"" onclick=""send(); this.disabled=true;"">
+                        <button id=""button_submit"" class=""btn btn-dark"" onclick=""this.disabled=true; send();"">
                  ");
             WriteLiteral(@"           Отправить
                         </button>
@@ -626,7 +626,7 @@ using Data.Models;
         if (productZeroCost == false)
             this.confirmForm.sendData();
         else
-            alert('В продаже присутствуют товары с нулевой стоимостью')
+            { alert('В продаже присутствуют товары с нулевой стоимостью'); $('#button_submit').prop('disabled', false) }
     }
 
     function checkZeroProductCost(product) {
