@@ -432,11 +432,7 @@ using Data.Models;
                     ).done(function(data) {      
                         $.each(data,
                             function () {
-                                    $('#moneyWorkerIdForCashlessIncome').append('<option value=""' +
-                                        this.id +
-                                        '"">' +
-                                        this.title +
-                                        '</option>');                      
+                                    $('#moneyWorkerIdForCashlessIncome').append($('<option>').val(this.id).text(this.title));                      
                             });
                     });
                 }                                

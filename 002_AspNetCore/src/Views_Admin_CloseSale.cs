@@ -380,23 +380,16 @@ WriteAttributeValue("", 5612, sale.ProcurementCost, 5612, 24, false);
                     $('#moneyWorkerCash').html('');
                     console.log(json)
                     json.forEach(json => {
-                        $('#moneyWorkerCash').append('<option value=""' +
-                            json.id +
-                            '"">' +
-                            json.title +
-                            '</option>');
+                        $('#moneyWorkerCash').append($('<option>').val(json.id).text(json.title));
                     });
                 }
                 else {
                     $('#moneyWorkerCashless').html('');
                     console.log(json);
                     json.forEach(json => {
-                        $('#moneyWorkerCashless').append('<option value=""' +
-                            json.id +
+                        $('#moneyWorkerCashless').append($('<option>').val(json.id)
         ");
-            WriteLiteral(@"                    '"">' +
-                            json.title +
-                            '</option>');
+            WriteLiteral(@"                    .text(json.title));
                     });
                 }                
             });
