@@ -362,9 +362,9 @@ namespace WebUI.Controllers
         {
             try
             {
-                string reportFolderKey;
-                string folderFullPathname;
-                eBaoCao.getReport(Server, out reportFolderKey, out folderFullPathname);
+                string token;
+                string fullPath;
+                eBaoCao.getReport(Server, out token, out fullPath);
 
                 var service = new PhanAnhService();
                 var rec = service.getDanhSachPhanAnh_Full(
@@ -459,12 +459,12 @@ namespace WebUI.Controllers
                     endDayString.Replace('/', '_'),
                     SystemConfigs.EXCEL_FORMAT);
                 using (var stream = dataTableToExcelStream(dt, title, "Danh_Sach", columnHeader))
-                using (var fileStream = new FileStream(folderFullPathname, FileMode.CreateNew))
+                using (var fileStream = new FileStream(fullPath, FileMode.CreateNew))
                 {
                     stream.WriteTo(fileStream);
                 }
 
-                var bc = new eBaoCao(fileName, reportFolderKey); 
+                var bc = new eBaoCao(fileName, token); 
                 return Content(JsonConvert.SerializeObject(bc), "application/json");
             }
             catch (Exception ex)
