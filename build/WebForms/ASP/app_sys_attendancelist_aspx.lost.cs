@@ -110,7 +110,7 @@ namespace ASP {
 
         private TemplateField __BuildControl__control148() { return this.DayField(13, "TextBoxDay13"); }
         private TemplateField __BuildControl__control158() { return this.DayField(14, "TextBoxDay14"); }
-        // Days 23 to 26 are built by the code-behind (CoursesList.aspx.cs), days 20 to 22 by AttendanceList.7.aspx.cs.
+        // Days 23 to 26 are built by the code-behind (AttendanceList.Days23To26.aspx.cs), days 20 to 22 by AttendanceList.Days20To22.aspx.cs.
         private TemplateField __BuildControl__control248() { return this.CreateDay23Field(this.DayField(23, "TextBoxDay23").EditItemTemplate); }
         private TemplateField __BuildControl__control258() { return this.CreateDay24Field(); }
         private TemplateField __BuildControl__control268() { return this.CreateDay25Field(); }
@@ -124,14 +124,14 @@ namespace ASP {
         private TemplateField __BuildControl__control308() { return this.DayField(29, "TextBoxDay29"); }
         private TemplateField __BuildControl__control318() { return this.DayField(30, "TextBoxDay30"); }
 
-        // Days 18 and 19 are the columns of AttendanceList.2.aspx.cs (another compilation), whose day 18 edit box is lost.
+        // Days 18 and 19 are the columns of app_sys_attendancelist_aspx.Days18To19.cs (another compilation), whose day 18 edit box is lost.
         private TemplateField __BuildControl__control198() { return this.__BuildControl__control521(); }
         private TemplateField __BuildControl__control208() { return this.__BuildControl__control531(); }
         private TemplateField __BuildControl__control218() { return this.CreateDayFields()[0]; }
         private void __BuildControl__control522(Control container) {
             AddSingleControl(container, this.CreateTextBox("TextBox52", delegate (object sender, EventArgs e) { this.BindText(sender, "Day18_11"); }));
         }
-        // Day 15: its edit template and labels (the field and item template are in app_sys_attendancelist_aspx.3.cs).
+        // Day 15: its edit template and labels (the field and item template are in app_sys_attendancelist_aspx.Days15To17.cs).
         private void __BuildControl__control169(Control container) { this.DayField(15, "TextBoxDay15").EditItemTemplate.InstantiateIn(container); }
         public IOrderedDictionary __ExtractValues__control169(Control container) { return ((IBindableTemplate)this.DayField(15, "TextBoxDay15").EditItemTemplate).ExtractValues(container); }
         private Label __BuildControl__control172() { return this.DayLabel(15, "11"); }
@@ -141,7 +141,7 @@ namespace ASP {
         private Label __BuildControl__control176() { return this.DayLabel(15, "31"); }
         private Label __BuildControl__control177() { return this.DayLabel(15, "30"); }
 
-        // Day 31: its edit template and labels (the field and item template are in attendancelist.2.aspx.designer.cs).
+        // Day 31: its edit template and labels (the field and item template are in app_sys_attendancelist_aspx.GridAndDay31.cs).
         private void __BuildControl__control329(Control container) { this.DayField(31, "TextBoxDay31").EditItemTemplate.InstantiateIn(container); }
         public IOrderedDictionary __ExtractValues__control329(Control container) { return ((IBindableTemplate)this.DayField(31, "TextBoxDay31").EditItemTemplate).ExtractValues(container); }
         private Label __BuildControl__control332() { return this.DayLabel(31, "11"); }

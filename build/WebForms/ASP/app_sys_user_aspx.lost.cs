@@ -218,7 +218,7 @@ namespace ASP {
             return __ctrl;
         }
 
-        // Column "审核": the user's Censor flag (edit 188, footer 190 and the item's CheckBox4 are in user.2.aspx.designer.cs).
+        // Column "审核": the user's Censor flag (edit 188, footer 190 and the item's CheckBox4 are in app_sys_user_aspx.RoleAndStatusColumns.cs).
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control192(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));

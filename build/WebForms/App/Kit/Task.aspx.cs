@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 namespace Web.App.Kit
 {
     // The controls and handlers of the task page (~/App/Kit/Task.aspx) that its compiled page (ASP.app_kit_task_aspx)
-    // wires and its code-behind (task.aspx.cs, task.3.aspx.cs) lacks: the list of the tasks (View0), a new task
+    // wires and its code-behind (task.aspx.cs, task.Description.aspx.cs) lacks: the list of the tasks (View0), a new task
     // (View1) and the search of the tasks (View2), tasks in system_UserTask.
     public partial class Task
     {
