@@ -311,6 +311,17 @@ namespace WebUI.Controllers
             }
         }
 
+        /// <summary>
+        /// Whether the signed-in user may handle a request held by a unit at a level: a user of that
+        /// unit with that level as role, or one who may see the system menu (administrators and
+        /// HCC leaders), as the level lists show them.
+        /// </summary>
+        protected bool UserCanHandle(int? donvi_id, int capdo)
+        {
+            var user = _User;
+            return user != null && ((user.donvi_id == donvi_id && user.vaitro_id == capdo) || UserCanViewSystemMenu);
+        }
+
         private void SetViewBags()
         {
             ViewBag.UseFilterV2 = SystemConfigs.UseFilterV2;

@@ -134,18 +134,8 @@ namespace WebUI.Controllers
                 try
                 {
                     YeuCau _yeucau = YeuCau.Find( _db, yeucau_id );
-                    p_NguoiDung_Result _NguoiDungCurrent = this._User;
 
-                    if( _yeucau == null || _yeucau.trangthai_id == 99 || _NguoiDungCurrent == null )
-                    {
-                        return 0;
-                    }
-
-                    bool quyenAdmin = _NguoiDungCurrent.vaitro_id == 99 || _NguoiDungCurrent.vaitro_id == 98
-                                    || _NguoiDungCurrent.vaitro_id == 10;
-                    bool lanhDaoHCC = _NguoiDungCurrent.lanhdao == true && SystemConfigs.DONVIID_HCC == _NguoiDungCurrent.donvi_id;
-
-                    if( !( ( _NguoiDungCurrent.donvi_id == _yeucau.donvi_c2_id && _NguoiDungCurrent.vaitro_id == 2 ) || quyenAdmin || lanhDaoHCC ) )
+                    if( _yeucau == null || _yeucau.trangthai_id == 99 || !UserCanHandle( _yeucau.donvi_c2_id, 2 ) )
                     {
                         return 0;
                     }

@@ -139,10 +139,7 @@ namespace WebUI.Controllers
           YeuCau yeu_cau = YeuCau.Find(model,yeucau_id);
           if (yeu_cau == null)
             return 0;
-          var nguoiDung = this._User;
-          if (nguoiDung == null
-              || !((nguoiDung.donvi_id == yeu_cau.donvi_c3_id && (nguoiDung.vaitro_id == 3 || nguoiDung.vaitro_id == 10))
-                   || CoreRules.isUserHasAdminRole(nguoiDung.vaitro_id) || CoreRules.isHccManager(nguoiDung.lanhdao, nguoiDung.donvi_id)))
+          if (!UserCanHandle(yeu_cau.donvi_c3_id, 3))
             return 0;
           yeu_cau.trangthai_id = new int?(trangthai_id);
           yeu_cau.nguoidung_c3_id = this.User.Identity.Name;
@@ -222,10 +219,7 @@ namespace WebUI.Controllers
           var yeuCau = YeuCau.Find(context,yeucau_id);
           if (yeuCau == null)
             return 0;
-          var nguoiDung = this._User;
-          if (nguoiDung == null
-              || !((nguoiDung.donvi_id == yeuCau.donvi_c3_id && (nguoiDung.vaitro_id == 3 || nguoiDung.vaitro_id == 10))
-                   || CoreRules.isUserHasAdminRole(nguoiDung.vaitro_id) || CoreRules.isHccManager(nguoiDung.lanhdao, nguoiDung.donvi_id)))
+          if (!UserCanHandle(yeuCau.donvi_c3_id, 3))
             return 0;
           yeuCau.c3_file_name = yeuCau.c3_file_title = string.Empty;
           result = context.SaveChanges();

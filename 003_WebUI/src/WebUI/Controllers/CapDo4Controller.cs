@@ -147,10 +147,7 @@ namespace WebUI.Controllers
                     YeuCau item = YeuCau.Find(model,yeucau_id);
                     if (item == null)
                         return 0;
-                    var user = _User;
-                    if (user == null
-                        || !((user.donvi_id == item.donvi_c4_id && (user.vaitro_id == 4 || user.vaitro_id == 10))
-                             || CoreRules.isUserHasAdminRole(user.vaitro_id) || CoreRules.isHccManager(user.lanhdao, user.donvi_id)))
+                    if (!UserCanHandle(item.donvi_c4_id, 4))
                         return 0;
                     item.nguoidung_c4_id = this.User.Identity.Name;
                     item.noidung_c4_xuly = noidung_c4_xuly;
