@@ -474,10 +474,10 @@ namespace AspNetCore
                         body: JSON.stringify(realization)
                     })
                     .then(res => {                                          
-                        if(res.status !== 400)
+                        if(res.ok)
                             window.location.href = res.url
                         else
-                            return res.json()
+                            return res.status === 400 ? res.json() : { message: res.statusText }
                     })
                     .then(res => {
                       

@@ -551,7 +551,7 @@ using WebUI.Services.User;
             productZeroCost = true;
 
         if (productZeroCost == false)
-            this.confirmForm.sendData().then(res => window.location.href = res.url)
+            this.confirmForm.sendData().then(res => { if (res.ok) window.location.href = res.url; else { alert(res.statusText); $('#confirm_form_button').prop('disabled', false) } })
         else
       ");
             WriteLiteral(@"      { alert('В продаже присутствуют товары с нулевой стоимостью'); $('#confirm_form_button').prop('disabled', false) }

@@ -477,7 +477,7 @@ using Data.Models;
             WriteLiteral(@".log(res, $('#manager_select'))
                     res.forEach(x => {
                         $('#manager_select')
-                            .append('<option>' + x.name + '</option>');
+                            .append($('<option>').text(x.name));
                     })
                 })
                 
@@ -491,7 +491,7 @@ using Data.Models;
                 .then(res => {
                     res.forEach(x => {
                         $('#supplier_select')
-                            .append('<option>' + x.name + '</option>')
+                            .append($('<option>').text(x.name))
                     })
                 })                 
             },
@@ -574,10 +574,10 @@ using Data.Models;
                     })
                     .then(res => {
                       
-                      if(res.status !== 400)
+                      if(res.ok)
                         window.location.href = res.url
                       else
-                        return res.json()
+                        return res.status === 400 ? res.json() : { message: res.statusText }
          ");
             WriteLiteral(@"           })
                     .then(res => {

@@ -222,6 +222,7 @@ namespace Hotline.Tests
                 Assert.Equal(sound, c1.GetByteArrayAsync(new Uri(url).AbsolutePath).Result);
                 Assert.Contains(id, admin.GetStringAsync("/AudioMatch").Result);
 
+                Assert.Equal("ERR1", Post(c1, "/PlayAudio/DeleteAudio", "audio_id", (string)track["id"]));
                 Assert.Equal("ok", Post(admin, "/PlayAudio/DeleteAudio", "audio_id", (string)track["id"]));
                 Assert.Empty(JArray.Parse(Post(admin, "/CapDo1/GetPlayList", "yeucau_id", id)));
             }

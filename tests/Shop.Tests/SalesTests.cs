@@ -16,9 +16,12 @@ public class SalesTests : IClassFixture<ShopApp>
     private int LastSaleId() => app.Db(db => db.Sales.Max(x => x.Id));
     private Data.Models.Sale Sale(int id) => app.Db(db => db.Sales.Include(x => x.Products).Single(x => x.Id == id));
 
-    // Goes through a sale page's three steps: pick the product, fill the second step, send.
-    private static async Task Wizard(IPage page, string path, string product, Func<Task> secondStep)
+    // Goes through a sale page's three steps: pick the product, fill the second step, send. With serverError the
+    // server answers the send with 500: the page stays, says so, and can send again.
+    private static async Task Wizard(IPage page, string path, string product, Func<Task> secondStep, bool serverError = false)
     {
+        if (serverError)
+            await page.RouteAsync("**" + path + "*", route => route.Request.Method == "POST" ? route.FulfillAsync(new() { Status = 500 }) : route.ContinueAsync());
         await page.GotoAsync(path);
         await page.ClickAsync($"#products button:has-text('{product}')");
         await page.ClickAsync("button.nextStep:visible");
@@ -26,8 +29,20 @@ public class SalesTests : IClassFixture<ShopApp>
         await page.SelectOptionAsync("#manager_select", new SelectOptionValue { Label = "Анна Смирнова" });
         await secondStep();
         await page.ClickAsync("button.nextStep:visible >> nth=-1");
-        await page.ClickAsync("#third_step button:has-text('Отправить')");
-        await page.WaitForURLAsync("**/Manager/SaleList");
+        var send = page.Locator("#third_step button:has-text('Отправить')");
+        if (!serverError)
+        {
+            await send.ClickAsync();
+            await page.WaitForURLAsync("**/Manager/SaleList");
+            return;
+        }
+        var dialog = new TaskCompletionSource<string>();
+        page.Dialog += (_, shown) => dialog.TrySetResult(shown.Message);
+        await send.ClickAsync();
+        Assert.Equal("Internal Server Error", await dialog.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+        await page.UnrouteAllAsync();
+        Assert.EndsWith(path, page.Url);
+        Assert.True(await send.IsEnabledAsync());
     }
 
     private static Task Fill(IPage page, string label, string value) =>
@@ -38,6 +53,7 @@ public class SalesTests : IClassFixture<ShopApp>
     {
         var before = Stock(3);
         var page = await app.Browse("manager");
+        await Wizard(page, "/Manager/Realization", "Чехол кожаный", () => Fill(page, "Внесение наличных средств", "1500"), serverError: true);
         await Wizard(page, "/Manager/Realization", "Чехол кожаный", async () =>
         {
             await Fill(page, "Внесение наличных средств", "1500");
@@ -82,7 +98,14 @@ public class SalesTests : IClassFixture<ShopApp>
     {
         var stock = app.Db(db => db.ProductsInStock.AsEnumerable().Sum(x => x.Amount));
         var operations = app.Db(db => db.MoneyOperations.Count());
+        app.Db(db => db.Suppliers.Add(new Data.Models.Supplier { Title = "Склад <North>" }).Context.SaveChanges());
         var page = await app.Browse("manager");
+        await Wizard(page, "/Manager/SaleFromStock", "Телефон B2", async () =>
+        {
+            await page.SelectOptionAsync("#supplier_select", new SelectOptionValue { Label = "Склад <North>" });
+            await page.FillAsync("#sale_form li input", "17000");
+            await Fill(page, "Внесение наличных средств", "22000");
+        }, serverError: true);
         await Wizard(page, "/Manager/SaleFromStock", "Телефон B2", async () =>
         {
             await page.Locator("#supplier_select option").Nth(1).WaitForAsync(new() { State = WaitForSelectorState.Attached });

@@ -13,7 +13,7 @@ namespace Web
     {
         namespace Sys
         {
-            public partial class User : System.Web.UI.Page
+            public partial class User : MyPage
             {
                 /// <summary>
                 /// Centers the grid on every load, including postbacks, so the layout survives a

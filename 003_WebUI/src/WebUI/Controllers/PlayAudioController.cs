@@ -21,7 +21,9 @@ namespace WebUI.Controllers
             {
                 HotlineEntities entities = new HotlineEntities();
                 YeuCauFile audio = entities.YeuCauFile.Where(x => x.cache_id == audio_id).SingleOrDefault();
-                if (null != audio)
+                bool canDownload, canListen, canDelete;
+                UserRoleManager.getUserAudioPermission(_UserName, SystemConfigs.HOTLINE_HCC_CONNECTION_STRING, out canDownload, out canListen, out canDelete);
+                if (null != audio && canDelete)
                 {
                     FileInfo file1 = new FileInfo(AudioRecordManager.getFilePathOnDisk(Server, audio.save_path, audio.ten_file, audio.cache_id));
                     if (file1.Exists) file1.Delete();

@@ -33,7 +33,7 @@ namespace Web.App.Sys
             base.OnLoadComplete(e);
         }
 
-        // The Init handlers of the page's other code-behind (Web/user.aspx.cs, whose Page_Load and base class clash with these).
+        // The Init handlers of the page's other code-behind (Web/user.aspx.cs, whose Page_Load clashes with User.aspx.cs's).
         protected void tbx_UserName_Init(object sender, EventArgs e)
         {
             ((TextBox)sender).Focus();

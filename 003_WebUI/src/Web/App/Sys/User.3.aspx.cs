@@ -6,7 +6,7 @@ namespace Web.App.Sys {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Data.SqlClient;
-    public partial class User : System.Web.UI.Page {
+    public partial class User : MyPage {
 
     }
 }

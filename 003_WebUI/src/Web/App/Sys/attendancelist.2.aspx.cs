@@ -424,7 +424,7 @@ namespace Web.App.Sys
                     }
 
                     //配列数以内のとき
-                    for (int i = 0; i < holidayRow; i++)
+                    for (int i = 9; i < holidayRow; i++)
                     {
                         // The last three characters of the query decide whether it is rebuilt. An
                         // empty or short query yields "", so it is always rebuilt.
